@@ -1,0 +1,9 @@
+namespace Collector.DataContracts.Dtos
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class TaxBillDto
+    {
+    }
+}

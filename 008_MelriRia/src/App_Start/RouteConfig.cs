@@ -1,0 +1,9 @@
+namespace MelriRia.App_Start
+{
+    /// <summary>
+    /// Empty class.
+    /// </summary>
+    public class RouteConfig
+    {
+    }
+}

@@ -1,0 +1,33 @@
+namespace MelriRiaClientProxy.TracxServiceProxy
+{
+    using System.Diagnostics;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+
+    [DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [DataContract(Namespace = "http://service.example/")]
+    public class acctGetDetailsRequestBody
+    {
+        [DataMember(Order = 0)]
+        public int uid;
+        
+        [DataMember(Order = 1)]
+        public int taxyear;
+        
+        [DataMember(Order = 2)]
+        public MelriRiaClientProxy.TracxServiceProxy.ACCT_TYPES type;
+        
+        public acctGetDetailsRequestBody()
+        {
+        }
+        
+        public acctGetDetailsRequestBody(int uid, int taxyear, MelriRiaClientProxy.TracxServiceProxy.ACCT_TYPES type)
+        {
+            this.uid = uid;
+            this.taxyear = taxyear;
+            this.type = type;
+        }
+    }
+}
