@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# The one test command: starts MariaDB (schema loaded), builds the solution (which lays out the
+# sites), starts the sites, runs every test project under Mono, and stops what it started.
+set -euo pipefail
+top=$(cd "$(dirname "$0")/.." && pwd)
+cd "$top"
+export MONO_IOMAP=all
+bash scripts/db.sh start
+dotnet build Collector.sln -nologo -v q
+started_site=
+if [ -x scripts/site.sh ]; then bash scripts/site.sh start; started_site=1; fi
+status=0
+dotnet test Collector.sln --no-build -nologo || status=$?
+[ -n "$started_site" ] && bash scripts/site.sh stop || true
+bash scripts/db.sh stop
+exit $status
