@@ -10,7 +10,7 @@ namespace CollectorPrintServerConfig
 /// Shares page state between PrintPdfPages and its print handler, so one instance must run only one
 /// print job at a time.
 /// </summary>
-class VintasoftPDFPrinter
+public class VintasoftPDFPrinter
 {
     /// <summary>
     /// The collection of PDF pages, which need to print.

@@ -362,7 +362,7 @@ namespace braleLin
                         searchTypeString = "REAL";
                         break;
                     case 1:
-                        searchType = SEARCH_TYPES.PERSONAL;
+                        searchType = SEARCH_TYPES.PP;
                         searchTypeString = "PP";
                         break;
                     case 2:
@@ -648,7 +648,7 @@ namespace braleLin
                         tmp.postDate = reader.GetDateTime("post_date");
                         // Only pdfull = 2 counts as paid in full. Every other value is treated as
                         // not paid.
-                        tmp.pdFull = reader.GetInt32("pdfull") == 2 ? ACCT_STATUS.PAID_IN_FULL : ACCT_STATUS.NOT_PAID;
+                        tmp.pdFull = reader.GetInt32("pdfull") == 2 ? ACCT_STATUS.PAID : ACCT_STATUS.UNPAID;
                         int priorEnt = reader.GetInt32("priorentity");
                         int priorVal = reader.GetInt32("priorvaluation");
                         int paidEnt = reader.GetInt32("paidentity");

@@ -43,9 +43,9 @@ namespace braleLin
             string countyName = "";
             string acctTypeString = "";
 
-            if (p.acctType == ACCT_TYPES.REALPERSONAL)
+            if (p.acctType == ACCT_TYPES.REAL)
                 acctTypeString = "Real Estate";
-            else if (p.acctType == ACCT_TYPES.PERSONAL)
+            else if (p.acctType == ACCT_TYPES.PP)
                 acctTypeString = "Personal Property";
 
             if (asStatement)
@@ -53,13 +53,13 @@ namespace braleLin
                 string barCode = "";
                 switch (p.acctType)
                 {
-                    case ACCT_TYPES.REALPERSONAL:
+                    case ACCT_TYPES.REAL:
                         barCode = "PR";
                         break;
-                    case ACCT_TYPES.PERSONAL:
+                    case ACCT_TYPES.PP:
                         barCode = "PP";
                         break;
-                    case ACCT_TYPES.LIFE:
+                    case ACCT_TYPES.LEVEE:
                         barCode = "PL";
                         break;
                 }
@@ -137,7 +137,7 @@ namespace braleLin
             this.lblReceiptTitle.Text = String.Format(this.lblReceiptTitle.Text, countyName, acctTypeString, reportTitle);
 
             // Only the caption labels are hidden; the value labels keep their empty designer text.
-            if (p.acctType == ACCT_TYPES.PERSONAL)
+            if (p.acctType == ACCT_TYPES.PP)
             {
                 this.lblLegalText.Visible = false;
                 this.lblSitusText.Visible = false;

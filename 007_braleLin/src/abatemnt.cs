@@ -64,8 +64,8 @@ namespace braleLin
                             StringBuilder sb = new StringBuilder();
 
                             //abatment
-                            cmd.Parameters.AddWithValue("@courtTypeAbate", COURT_TYPES.DOLLAR);
-                            cmd.Parameters.AddWithValue("@courtTypeRevert", COURT_TYPES.DOLLAR_RECUR);
+                            cmd.Parameters.AddWithValue("@courtTypeAbate", COURT_TYPES.ABATE);
+                            cmd.Parameters.AddWithValue("@courtTypeRevert", COURT_TYPES.REVERT);
                             cmd.Parameters.Add("@date_start", MySqlDbType.Date).Value = dateStart;
                             cmd.Parameters.Add("@date_end", MySqlDbType.Date).Value = dateEnd;
 
@@ -100,7 +100,7 @@ namespace braleLin
                             }
 
 
-                            if (searchType != SEARCH_TYPES.BOTH)
+                            if (searchType != SEARCH_TYPES.REALPP)
                             {
                                 cmd.Parameters.AddWithValue("@acctType", searchType);
                                 sb.Append(" AND a.type = @acctType");

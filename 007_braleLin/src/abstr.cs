@@ -92,10 +92,10 @@ namespace braleLin
             // every later check sees ALL_REAL.
             if (includeDrainageOnAllReal && type == SEARCH_TYPES.REAL)
             {
-                type = SEARCH_TYPES.ALL_REAL;
+                type = SEARCH_TYPES.REALLEVEE;
             }
-            bool includeMiscMerch = type == SEARCH_TYPES.MS || type == SEARCH_TYPES.ALL || type == SEARCH_TYPES.MIXED;
-            bool includeEnts = type == SEARCH_TYPES.REAL || type == SEARCH_TYPES.ALL || type == SEARCH_TYPES.ALL_REAL || type == SEARCH_TYPES.MIXED;
+            bool includeMiscMerch = type == SEARCH_TYPES.MISC || type == SEARCH_TYPES.ALL || type == SEARCH_TYPES.MIXED;
+            bool includeEnts = type == SEARCH_TYPES.REAL || type == SEARCH_TYPES.ALL || type == SEARCH_TYPES.REALLEVEE || type == SEARCH_TYPES.MIXED;
             if (includeMiscMerch || includeEnts)
             {
                 // Fills h with the entity groups up front, so groups appear in the output even
@@ -141,7 +141,7 @@ namespace braleLin
                         dt.priorbasepayment, dt.priorentity, dt.priorvaluation, dt.paidentity, dt.paidvaluation,
                         (dt.lf + dt.cityStkr + dt.merch + dt.citystkrpen) AS PPfees, (d.cidTot) AS CIDtotal, p.formattedParcel, d.feeOvrd AS 'override',
                         dr.name as 'leveeName', dr.code as 'leveeAbbr' ");
-                        if (searchType == SEARCH_TYPES.MISCELLANEOUS || searchType == SEARCH_TYPES.ALL)
+                        if (searchType == SEARCH_TYPES.MISC || searchType == SEARCH_TYPES.ALL)
                         {
                             sb.Append(" , mt.`desc` AS 'misctype'");
                         }
@@ -149,7 +149,7 @@ namespace braleLin
                         JOIN acct_detail ad ON (d.id = ad.detail_id) JOIN acct a ON (ad.acct_id = a.id AND ad.acct_type = a.type) 
                         LEFT JOIN parcel p ON (d.parcel_id = p.id) 
                         LEFT JOIN drainage dr ON (dr.id = d.leveecode)");
-                        if (searchType == SEARCH_TYPES.MISCELLANEOUS || searchType == SEARCH_TYPES.ALL)
+                        if (searchType == SEARCH_TYPES.MISC || searchType == SEARCH_TYPES.ALL)
                         {
                             sb.Append(@" LEFT JOIN detail_misc dm ON (dm.detail_id = d.id)
                             LEFT JOIN misc m ON (dm.misc_id = m.id) LEFT JOIN misctypes mt on (m.typeId = mt.id)");
@@ -182,12 +182,12 @@ namespace braleLin
                         // limited to types 0 and 3 by the next clause, while REAL gets both
                         // filters.
                         if (!(searchType == SEARCH_TYPES.ALL ||
-                            searchType == SEARCH_TYPES.ALL_REAL ||
+                            searchType == SEARCH_TYPES.REALLEVEE ||
                             searchType == SEARCH_TYPES.MIXED))
                         {
                             sb.Append(" AND a.type = @acctType");
                         }
-                        if (searchType == SEARCH_TYPES.REAL || searchType == SEARCH_TYPES.ALL_REAL)
+                        if (searchType == SEARCH_TYPES.REAL || searchType == SEARCH_TYPES.REALLEVEE)
                         {
                             sb.Append(" AND (a.type = 0 OR a.type = 3)");
                         }
@@ -385,7 +385,7 @@ namespace braleLin
                             {
                                 bool txFeeOverride = mdr.GetBoolean("override"); ;
                             }
-                            if (searchType == SEARCH_TYPES.MISCELLANEOUS || searchType == SEARCH_TYPES.ALL)
+                            if (searchType == SEARCH_TYPES.MISC || searchType == SEARCH_TYPES.ALL)
                             {
                                 if (mdr["misctype"] != DBNull.Value)
                                 {
@@ -589,9 +589,9 @@ namespace braleLin
                 }
                 foreach (List<abstrItem> citylist in abstractByCity.Values)
                 {
-                    foreach (abstrItem ai in citylist)
+                    foreach (abstrItem cityItem in citylist)
                     {
-                        abstrItem.Add(ai);
+                        abstrItem.Add(cityItem);
                     }
                 }
                 // Sorts by parcel number, then by name. The default string ordering puts null

@@ -105,7 +105,7 @@ namespace braleLin
         calcTax = collections.commission
       };
       entries.Add(item);
-      if (((abst.searchType == SEARCH_TYPES.REAL_ESTATE) || (abst.searchType == SEARCH_TYPES.COMBINED)) || ((collections.clerkFee != decimal.Zero) || (collections.collectionFee != decimal.Zero)))
+      if (((abst.searchType == SEARCH_TYPES.REAL) || (abst.searchType == SEARCH_TYPES.ALL)) || ((collections.clerkFee != decimal.Zero) || (collections.collectionFee != decimal.Zero)))
       {
         item = new taxEntityItem {
           entityDesc = "Total Clerk Fee",
@@ -128,7 +128,7 @@ namespace braleLin
           entries.Add(item);
         }
       }
-      if ((abst.searchType == SEARCH_TYPES.PERSONAL_PROPERTY) || (abst.searchType == SEARCH_TYPES.COMBINED))
+      if ((abst.searchType == SEARCH_TYPES.PP) || (abst.searchType == SEARCH_TYPES.ALL))
       {
         if (collections.cityStkr != decimal.Zero)
         {
@@ -350,12 +350,12 @@ namespace braleLin
       }
       this.m_subRealEstate.ReportSource = new listRealEstateYears(abst);
       this.m_subPersonalProperty.ReportSource = new listPersonalPropertyYears(abst);
-      this.m_subLeveeCollections.ReportSource = new listMiscItems(abst, ACCT_TYPES.TA_LEVEE_MISC, "Drainage Districts");
-      this.m_subMiscCollections.ReportSource = new listMiscItems(abst, ACCT_TYPES.TA_MISC, "Miscellaneous");
+      this.m_subLeveeCollections.ReportSource = new listMiscItems(abst, ACCT_TYPES.LEVEE, "Drainage Districts");
+      this.m_subMiscCollections.ReportSource = new listMiscItems(abst, ACCT_TYPES.MISC, "Miscellaneous");
       // The drainage section shows for MISC_AND_LEVEE, COMBINED and LEVEE searches. The
       // miscellaneous section shows for MISC, MISC_AND_LEVEE and COMBINED searches.
-      this.m_subLeveeCollections.Visible = ((abst.searchType == SEARCH_TYPES.MISC_AND_LEVEE) || (abst.searchType == SEARCH_TYPES.COMBINED)) || (abst.searchType == SEARCH_TYPES.LEVEE);
-      this.m_subMiscCollections.Visible = ((abst.searchType == SEARCH_TYPES.MISC) || (abst.searchType == SEARCH_TYPES.MISC_AND_LEVEE)) || (abst.searchType == SEARCH_TYPES.COMBINED);
+      this.m_subLeveeCollections.Visible = ((abst.searchType == SEARCH_TYPES.MISC_AND_LEVEE) || (abst.searchType == SEARCH_TYPES.ALL)) || (abst.searchType == SEARCH_TYPES.LEVEE);
+      this.m_subMiscCollections.Visible = ((abst.searchType == SEARCH_TYPES.MISC) || (abst.searchType == SEARCH_TYPES.MISC_AND_LEVEE)) || (abst.searchType == SEARCH_TYPES.ALL);
       totalCollectionsItem totals = this.createTotalsSummary(abst, abst.collections);
       this.m_subTotal.ReportSource = totals;
       // Reversal sections are filled only when reversals exist; otherwise both reversal subreports
@@ -404,17 +404,17 @@ namespace braleLin
       // txt fills the "{0}" in the "{0} Details" and "{0} Totals" titles. Search types not listed
       // here leave it empty. LEVEE uses the caller's optionalDescription.
       string txt = "";
-      if (abst.searchType == SEARCH_TYPES.PERSONAL_PROPERTY)
+      if (abst.searchType == SEARCH_TYPES.PP)
       {
         txt = "PersProp";
         this.m_subRealEstate.Visible = false;
       }
-      if (abst.searchType == SEARCH_TYPES.REAL_ESTATE)
+      if (abst.searchType == SEARCH_TYPES.REAL)
       {
         txt = "Real";
         this.m_subPersonalProperty.Visible = false;
       }
-      if (abst.searchType == SEARCH_TYPES.COMBINED)
+      if (abst.searchType == SEARCH_TYPES.ALL)
       {
         txt = "Combined";
       }

@@ -143,7 +143,7 @@ namespace braleLin {
                     }
 
                     // if real estate & personal property is selected, we can fetch all parcels
-                    if (searchType != SEARCH_TYPES.RPP) {
+                    if (searchType != SEARCH_TYPES.REALPP) {
                         sb.Append(" AND a.type = @acctType");
                     }
 
@@ -176,8 +176,8 @@ namespace braleLin {
 
                         // Real Estate && Real Estate & Personal Property
 						// set parcel data and legal info. do we need to pad the data?
-						if (searchType == SEARCH_TYPES.REI ||
-							searchType == SEARCH_TYPES.RPP) {
+						if (searchType == SEARCH_TYPES.REAL ||
+							searchType == SEARCH_TYPES.REALPP) {
 							if (dr["formattedParcel"] != DBNull.Value) {
 								item.parcelNum = dr.GetString("formattedParcel");
 							}
@@ -487,7 +487,7 @@ namespace braleLin {
             Dictionary<string, ent> entGroup;
 
             // prepopulate the entDict with the entity description groups
-            braleLin.generic.tracxUtil.prepopulateEntityGroups(MelriRia.SEARCH_TYPES.RPP, out entDict);
+            braleLin.generic.tracxUtil.prepopulateEntityGroups(MelriRia.SEARCH_TYPES.REALPP, out entDict);
 
             // This method has no catch, so a database error goes to the caller. Like
             // getCourtItems, the running totals are added onto rather than reset.

@@ -90,7 +90,7 @@ namespace braleLin {
 			string searchType;
 			if (courtList.searchType == SEARCH_TYPES.REAL) {
 				searchType = "Real";
-			} else if (courtList.searchType == SEARCH_TYPES.PERSONAL) {
+			} else if (courtList.searchType == SEARCH_TYPES.PP) {
 				searchType = "PersProp";
 			} else {
 				searchType = "Combined";
@@ -267,7 +267,7 @@ namespace braleLin {
 
 				totalCollectionsItem tci = new totalCollectionsItem(tList);
 				m_subTotal.ReportSource = tci;
-			} else if (courtList.searchType == SEARCH_TYPES.PERSONAL) {
+			} else if (courtList.searchType == SEARCH_TYPES.PP) {
 				taxEntityItem tei;
 				List<taxEntityItem> tList = new List<taxEntityItem>();
 

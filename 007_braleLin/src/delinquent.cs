@@ -49,7 +49,7 @@ namespace braleLin
             Hashtable entitys;
             tracxItem tracx;
 
-            ACCT_TYPES acctType = ACCT_TYPES.LAND;
+            ACCT_TYPES acctType = ACCT_TYPES.REAL;
 
             int? detailid = null;
 
@@ -64,7 +64,7 @@ namespace braleLin
             // Output Building
             var errors = new StringBuilder();
 
-            bool personal = type == SEARCH_TYPES.PERSONAL || type == SEARCH_TYPES.ALL || type == SEARCH_TYPES.PERSONAL_LEVEE;
+            bool personal = type == SEARCH_TYPES.PP || type == SEARCH_TYPES.ALL || type == SEARCH_TYPES.PERSONAL_LEVEE;
             bool real = type == SEARCH_TYPES.REAL || type == SEARCH_TYPES.ALL || type == SEARCH_TYPES.MINERAL || type == SEARCH_TYPES.PERSONAL_LEVEE;
             Dictionary<int, tracxItem> detailInfo = new Dictionary<int, tracxItem>();
 
@@ -74,9 +74,9 @@ namespace braleLin
                 tracxUtil.prepopulateEntityGroups(type, out groupEntitys);
             }
             
-            if (searchType == SEARCH_TYPES.REAL) { acctType = ACCT_TYPES.LAND; }
-            else if (searchType == SEARCH_TYPES.PERSONAL) { acctType = ACCT_TYPES.PERSONAL; }
-            else if (searchType == SEARCH_TYPES.LEVEES) { acctType = ACCT_TYPES.LEVEECODE; }
+            if (searchType == SEARCH_TYPES.REAL) { acctType = ACCT_TYPES.REAL; }
+            else if (searchType == SEARCH_TYPES.PP) { acctType = ACCT_TYPES.PP; }
+            else if (searchType == SEARCH_TYPES.LEVEE) { acctType = ACCT_TYPES.LEVEE; }
 
             int counter = 0;
             
@@ -136,7 +136,7 @@ namespace braleLin
                                                 "a.id AS acctID, a.type, ad.name, ad.ico, ad.addr1, ad.addr2, ad.city, ad.state, ad.zip");
                                                 
                                 if(searchType == SEARCH_TYPES.ALL || searchType == SEARCH_TYPES.REAL ||
-                                    searchType == SEARCH_TYPES.MINERAL || searchType == SEARCH_TYPES.LEVEES)
+                                    searchType == SEARCH_TYPES.MINERAL || searchType == SEARCH_TYPES.LEVEE)
                                 {
                                     sb.Append(", p.formattedParcel, p.legdesc1, p.legdesc2, p.deedacre, p.sec, p.twn, p.rng, p.deedacre");
                                     sb.Append(", dr.name as 'leveeName', dr.code as 'leveeAbbr'");
@@ -145,7 +145,7 @@ namespace braleLin
                                 sb.Append(" FROM detail d JOIN acct_detail ad ON (d.id = ad.detail_id) JOIN acct a ON (ad.acct_id = a.id AND ad.acct_type = a.type)");
 
                                 if (searchType == SEARCH_TYPES.ALL || searchType == SEARCH_TYPES.REAL || 
-                                    searchType == SEARCH_TYPES.MINERAL || searchType == SEARCH_TYPES.LEVEES)
+                                    searchType == SEARCH_TYPES.MINERAL || searchType == SEARCH_TYPES.LEVEE)
                                 {
                                     sb.Append(" LEFT JOIN parcel p ON (d.parcel_id = p.id)");
                                     sb.Append(" LEFT JOIN drainage dr ON (dr.id = d.leveecode)");
@@ -205,7 +205,7 @@ namespace braleLin
                                 }
 
 
-                                if (searchType == SEARCH_TYPES.LEVEES && onlyDrainage.Length > 0) {
+                                if (searchType == SEARCH_TYPES.LEVEE && onlyDrainage.Length > 0) {
                                     cmd.Parameters.AddWithValue("@leveecode", onlyDrainage);
                                     sb.Append(" AND d.leveeCode = @leveeCode");
                                 }
@@ -220,7 +220,7 @@ namespace braleLin
 
                                 if (taxYear.Length == 0)
                                 {
-                                    if (searchType == SEARCH_TYPES.PERSONAL || searchType == SEARCH_TYPES.ALL
+                                    if (searchType == SEARCH_TYPES.PP || searchType == SEARCH_TYPES.ALL
                                         || searchType == SEARCH_TYPES.PERSONAL_LEVEE)
                                     {
                                         // Limits personal property (type 1) to recent years, and
@@ -240,7 +240,7 @@ namespace braleLin
                                     }
                                 }
 
-                                if (searchType == SEARCH_TYPES.PERSONAL)
+                                if (searchType == SEARCH_TYPES.PP)
                                 {
                                     cmd.CommandText += " ORDER BY a.name ASC;";
                                 }
@@ -305,7 +305,7 @@ namespace braleLin
                                         int entityCode = 0;
                                         int? leveeCode = null;
 
-                                        if (searchType == SEARCH_TYPES.ALL || searchType == SEARCH_TYPES.REAL || searchType == SEARCH_TYPES.LEVEES)
+                                        if (searchType == SEARCH_TYPES.ALL || searchType == SEARCH_TYPES.REAL || searchType == SEARCH_TYPES.LEVEE)
                                         {
                                             if (reader["formattedParcel"] != DBNull.Value) { tracx.parcelNum = reader.GetString("formattedParcel"); }
                                             if (reader["legdesc1"] != DBNull.Value) { tracx.legalDesc1 = reader.GetString("legdesc1"); }

@@ -70,10 +70,10 @@ namespace braleLin
 
             switch (delq.searchType)
             {
-                case SEARCH_TYPES.REAL_ESTATE:
+                case SEARCH_TYPES.REAL:
                     taxTitle = "Real";
                     break;
-                case SEARCH_TYPES.PERS_PROP:
+                case SEARCH_TYPES.PP:
                     taxTitle = "PersProp";
                     break;
                 default:
@@ -103,7 +103,7 @@ namespace braleLin
                 // the three handled ones adds no detail subreport, which shifts that alignment.
                 if (!compactReport)
                 {
-                    if (ti.acctType == ACCT_TYPES.REAL_ESTATE)
+                    if (ti.acctType == ACCT_TYPES.REAL)
                     {
                         var realEstate = new DevExpress.XtraReports.UI.XRSubreport
                         {
@@ -123,7 +123,7 @@ namespace braleLin
                         };
                         lxrD.Add(levee);
                     }
-                    else if (ti.acctType == ACCT_TYPES.PERS_PROP)
+                    else if (ti.acctType == ACCT_TYPES.PP)
                     {
                         var pers = new DevExpress.XtraReports.UI.XRSubreport
                         {
@@ -146,7 +146,7 @@ namespace braleLin
                 }
                 else
                 {
-                    if (ti.acctType == ACCT_TYPES.REAL_ESTATE)
+                    if (ti.acctType == ACCT_TYPES.REAL)
                     {
                         var realEstate = new DevExpress.XtraReports.UI.XRSubreport
                         {
@@ -166,7 +166,7 @@ namespace braleLin
                         };
                         lxrD.Add(levee);
                     }
-                    else if (ti.acctType == ACCT_TYPES.PERS_PROP)
+                    else if (ti.acctType == ACCT_TYPES.PP)
                     {
                         var pers = new DevExpress.XtraReports.UI.XRSubreport
                         {
@@ -269,7 +269,7 @@ namespace braleLin
 
             
             //totals
-            if (delq.searchType == SEARCH_TYPES.REAL_ESTATE)
+            if (delq.searchType == SEARCH_TYPES.REAL)
             {
                 var totalCollectionsItems = new List<taxEntityItem>();
                 var item = new taxEntityItem { entityDesc = "Total Taxes", calcTax = delq.taxes };
@@ -280,7 +280,7 @@ namespace braleLin
                 var totalsubrep = new totalCollectionsItem(totalCollectionsItems);
                 m_subTotal.ReportSource = totalsubrep;
             }
-            else if(delq.searchType == SEARCH_TYPES.PERS_PROP)
+            else if(delq.searchType == SEARCH_TYPES.PP)
             {
                 var totalCollectionsItems = new List<taxEntityItem>();
                 var item = new taxEntityItem { entityDesc = "Total Taxes", calcTax = delq.taxes };

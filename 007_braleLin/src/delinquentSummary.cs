@@ -110,13 +110,13 @@ namespace braleLin {
 
                     switch (searchType) {
                         case SEARCH_TYPES.LEVIED_BY:
-                        case SEARCH_TYPES.REPORT:
+                        case SEARCH_TYPES.REALPP:
                             cmd.CommandText = string.Format(cmd.CommandText, "AND (ad.acct_type = 0 OR ad.acct_type = 1) ");
                             break;
-                        case SEARCH_TYPES.PARTY:
+                        case SEARCH_TYPES.REAL:
                             cmd.CommandText = string.Format(cmd.CommandText, "AND (ad.acct_type = 0) ");
                             break;
-                        case SEARCH_TYPES.TOWNSHIP:
+                        case SEARCH_TYPES.PP:
                             cmd.CommandText = string.Format(cmd.CommandText, "AND (ad.acct_type = 1) ");
                             break;
                         // Other search types get no account type filter, so every type with pia =

@@ -501,7 +501,7 @@ namespace braleLin
                                         // ---
                                         // now run calculations, etc.
                                         // ---
-                                        if (detailID != null && entityCode != null && (at == ACCT_TYPES.acctREAL || at == ACCT_TYPES.acctPERSONAL))
+                                        if (detailID != null && entityCode != null && (at == ACCT_TYPES.REAL || at == ACCT_TYPES.PP))
                                         {
                                             ents = new List<entity>();
                                             List<entity> protestedEnts = new List<entity>();

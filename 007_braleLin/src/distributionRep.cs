@@ -92,13 +92,13 @@ namespace braleLin
             // Set Subtitle info
             switch (dist.searchType)
             {
-                case SEARCH_TYPES.REAL_ESTATE:
+                case SEARCH_TYPES.REAL:
                     m_subTitle.Text = string.Format("Distribution Report - Real Estate {0}", dist.distyear);
                     m_pageTitle.Text = "Real Estate";
                     lblTaxes.Text = "Taxes Plus";
                     m_subHeader.ReportSource = new distributionRealEstateHeader(dist);
                     break;
-                case SEARCH_TYPES.PERSONAL_PROPERTY:
+                case SEARCH_TYPES.PP:
                     lblHeaderInfo.Text = "Protested Tax Collections are not included.";
                     m_subTitle.Text = string.Format("Distribution Report - Personal Property {0}", dist.distyear);
                     m_pageTitle.Text = "Personal Property";
@@ -107,7 +107,7 @@ namespace braleLin
                     break;
                 // The combined report reuses the personal property header and leaves the page
                 // footer title empty.
-                case SEARCH_TYPES.Real_Personal:
+                case SEARCH_TYPES.REALPP:
                     m_subTitle.Text = String.Format("Distribution Report - Real+Personal {0}", dist.distyear);
                     m_subHeader.ReportSource = new distributionPersonalPropertyHeader(dist);
                     lblTaxes.Text = String.Format("Taxes Plus{0}LF Penalty", Environment.NewLine);

@@ -268,7 +268,7 @@ namespace braleLin
                         {
                             sb.Append(" proResDate >= @date_start AND proResDate <= @date_end");
                         }
-                        if (searchType != SEARCH_TYPES.SEARCH_TYPE_ALLACCTS)
+                        if (searchType != SEARCH_TYPES.ALL)
                         {
                             sb.Append(" AND ad.acct_type = @acctType");
                         }

@@ -76,12 +76,12 @@ namespace braleLin
             }
             // Any other search type leaves the designer subtitle and an empty page footer title.
             // Only the real estate subtitle includes taxyear.
-            if ((MelriRia.SEARCH_TYPES)dist.searchType == SEARCH_TYPES.E_REAL_ESTATE)
+            if ((MelriRia.SEARCH_TYPES)dist.searchType == SEARCH_TYPES.REAL)
             {
                 this.m_subTitle.Text = string.Format("{0} Surtax Distribution Report", taxyear);
                 this.m_pageTitle.Text = "Real Estate";
             }
-            else if ((MelriRia.SEARCH_TYPES)dist.searchType == SEARCH_TYPES.E_PERSONAL_PROPERTY)
+            else if ((MelriRia.SEARCH_TYPES)dist.searchType == SEARCH_TYPES.PP)
             {
                 this.m_subTitle.Text = "Consolidated Surtax Distribution Report - Personal Property";
                 this.m_pageTitle.Text = "Personal Property";

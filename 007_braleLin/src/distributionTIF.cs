@@ -20,7 +20,7 @@ namespace braleLin
         {
             this.dateStart = start;
             this.dateEnd = end;
-            this.searchType = SEARCH_TYPES.RE;
+            this.searchType = SEARCH_TYPES.REAL;
             distyear = year;
             this.tifID = tifID.ToString();
             MySqlDataReader dr;
@@ -42,7 +42,7 @@ namespace braleLin
                                 StringBuilder query = new StringBuilder();
                                 cmd.Parameters.AddWithValue("@date_start", dateStart.ToString("yyyy-MM-dd"));
                                 cmd.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd"));
-                                cmd.Parameters.AddWithValue("@acctType", ACCT_TYPES.RE);
+                                cmd.Parameters.AddWithValue("@acctType", ACCT_TYPES.REAL);
                                 cmd.Parameters.AddWithValue("@taxYear", year);
                                 cmd.Parameters.AddWithValue("@tifID", tifID);
 
@@ -82,7 +82,7 @@ namespace braleLin
                                     // Only entities coded "TIF" add to fees, and they are computed
                                     // as of the end date. A detail with none of them has fees of
                                     // zero.
-                                    entityDetails ent = MelriRia.sqlCollector.detailsEntities(dr.GetInt32("id"), ACCT_TYPES.RE, true, "", dateEnd);
+                                    entityDetails ent = MelriRia.sqlCollector.detailsEntities(dr.GetInt32("id"), ACCT_TYPES.REAL, true, "", dateEnd);
                                     decimal fees = 0;
                                     foreach (entity ent2 in ent.ents)
                                     {
@@ -119,7 +119,7 @@ namespace braleLin
                                     }
                                     // Only pdfull 2 means paid in full. Every other value,
                                     // including partly paid, maps to OPEN.
-                                    item.pdFull = dr.GetInt32("pdfull") == 2 ? ACCT_STATUS.PAIDFULL : ACCT_STATUS.OPEN;
+                                    item.pdFull = dr.GetInt32("pdfull") == 2 ? ACCT_STATUS.PAID : ACCT_STATUS.UNPAID;
                                     accts.Add(item);
                                 }
                                 // The sort uses the owner name with the default comparer. Equal

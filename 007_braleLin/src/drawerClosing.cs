@@ -222,7 +222,7 @@ namespace braleLin
         /// This loads drawers opened, and when dateEnd is given also closed, between the two dates.
         /// A non-empty transaction range skips the drawer query entirely.
         /// </summary>
-        public void getDrawerReport(string drawer, DateTime dateStart, DateTime? dateEnd, drawer drawerInfo, string transactionStart, string transactionEnd, bool showAllTransactions)
+        public void getDrawerReport(string drawer, DateTime dateStart, DateTime? dateEnd = null, drawer drawerInfo = null, string transactionStart = "", string transactionEnd = "", bool showAllTransactions = false)
         {
             // create list of detailed items for this drawer
             details = new List<generic.drawerItem>();

@@ -203,8 +203,8 @@ namespace braleLin
                 // The key is the tax year plus REAL, PERS or UNKNOWN. For example, two real-estate
                 // accounts of the same year with fees 10.00 and 5.50 become one key holding 15.50.
                 tmpValueYear = string.Format("{0} {1}", service.taxYear,
-                    service.acctType == MelriRia.ACCT_TYPES.REAL_ESTATE ? "REAL" :
-                    (service.acctType == MelriRia.ACCT_TYPES.PERSONAL_PROPERTY ? "PERS" : "UNKNOWN"));
+                    service.acctType == MelriRia.ACCT_TYPES.REAL ? "REAL" :
+                    (service.acctType == MelriRia.ACCT_TYPES.PP ? "PERS" : "UNKNOWN"));
                 // The first account of a key adds the key; later accounts add their fees to it.
                 if (taxyears.Keys.Contains(tmpValueYear))
                 {

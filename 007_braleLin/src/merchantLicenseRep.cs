@@ -118,9 +118,9 @@ namespace braleLin
                         // equals the amount due. Any leftover balance, or any overpayment, marks
                         // it NOT_PAID.
                         if ((sb_item.amtDue - sb_item.amt) == 0)
-                            sb_item.pdFull = ACCT_STATUS.PAID_FULL;
+                            sb_item.pdFull = ACCT_STATUS.PAID;
                         else
-                            sb_item.pdFull = ACCT_STATUS.NOT_PAID;
+                            sb_item.pdFull = ACCT_STATUS.UNPAID;
                         // The stored year is shifted one ahead, so an item read for tax year 2020
                         // carries 2021 from here on. The requested year shown in the headers is
                         // not shifted.
@@ -202,12 +202,12 @@ namespace braleLin
                 }
                 // A posting date prints only for accounts paid in full. Unpaid or never-posted
                 // accounts get an empty string, not a null.
-                if (x.postDate != null && x.pdFull == ACCT_STATUS.PAID_FULL)
+                if (x.postDate != null && x.pdFull == ACCT_STATUS.PAID)
                     newRow["datePaid"] = string.Format(m_datePaid.Text, x.postDate.Value.ToString("d"));
                 else
                     newRow["datePaid"] = "";
 
-                if (x.pdFull == ACCT_STATUS.PAID_FULL)
+                if (x.pdFull == ACCT_STATUS.PAID)
                 {
                     newRow["paid"] = "PAID";
                     // Collections sum payments from paid-in-full accounts only, so partial

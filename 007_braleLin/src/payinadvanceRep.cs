@@ -179,17 +179,17 @@ namespace braleLin
                 // search hides the personal property summary. A combined search shows both. Any
                 // other search type leaves searchType empty, so the titles become " Details" and "
                 // Totals".
-                if (pia.searchType == MelriRia.SEARCH_TYPES.SEARCH_TYPE_PERSONAL_PROPERTY)
+                if (pia.searchType == MelriRia.SEARCH_TYPES.PP)
                 {
                     searchType = "PersProp";
                     m_subRealEstate.Visible = false;
                 }
-                if (pia.searchType == MelriRia.SEARCH_TYPES.SEARCH_TYPE_REAL_ESTATE)
+                if (pia.searchType == MelriRia.SEARCH_TYPES.REAL)
                 {
                     searchType = "Real";
                     m_subPersonalProperty.Visible = false;
                 }
-                if (pia.searchType == MelriRia.SEARCH_TYPES.SEARCH_TYPE_COMBINED)
+                if (pia.searchType == MelriRia.SEARCH_TYPES.REALPP)
                 {
                     searchType = "Combined";
                 }

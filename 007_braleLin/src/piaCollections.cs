@@ -84,7 +84,7 @@ namespace braleLin {
 
                     // REPORT and LEVIED_BY cover every account type; other search types limit the
                     // rows to the one type matching the enum.
-                    if (searchType != SEARCH_TYPES.REPORT && searchType != SEARCH_TYPES.LEVIED_BY) {
+                    if (searchType != SEARCH_TYPES.REALPP && searchType != SEARCH_TYPES.LEVIED_BY) {
                         build.Append(" AND a.type = @acctType");
                     }
 

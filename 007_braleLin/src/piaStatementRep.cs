@@ -78,7 +78,7 @@ namespace braleLin
                         foreach (searchItemExtended thisSearchItem in txs.details)
                         {
                             ++i;
-                            if (thisSearchItem.type == ACCT_TYPES.ACCT_REAL)
+                            if (thisSearchItem.type == ACCT_TYPES.REAL)
                             {
                                 try
                                 {
@@ -98,7 +98,7 @@ namespace braleLin
                             // i is incremented twice per item, so the number in the log is not the
                             // row position.
                             ++i;
-                            if (thisSearchItem.type == ACCT_TYPES.ACCT_TANG)
+                            if (thisSearchItem.type == ACCT_TYPES.PP)
                             {
                                 try
                                 {

@@ -39,7 +39,7 @@ namespace braleLin
 
                 // Only these branches produce a slip. A drainage item whose parcel is not a dummy
                 // parcel, and any other account type, adds nothing.
-                if (ti.acctType == ACCT_TYPES.REALESTATE)
+                if (ti.acctType == ACCT_TYPES.REAL)
                 {
                     receiptRealEstate receiptt = new receiptRealEstate(ti, si);
                     ReceiptPage.Add(receiptt);
@@ -93,12 +93,12 @@ namespace braleLin
                         ReceiptPage.Add(receiptTax);
                     }
                 }
-                else if (ti.acctType == ACCT_TYPES.MISCELLANEOUS)
+                else if (ti.acctType == ACCT_TYPES.MISC)
                 {
                     receiptMisc receiptMisc = new receiptMisc(ti, si);
                     ReceiptPage.Add(receiptMisc);
                 }
-                else if (ti.acctType == ACCT_TYPES.DRAINAGE && tiedToDummyParcel(ti))  // that's really LEVEE
+                else if (ti.acctType == ACCT_TYPES.LEVEE && tiedToDummyParcel(ti))  // that's really LEVEE
                 {
                     receiptLevee receiptLevee = new receiptLevee(ti, si);
                     ReceiptPage.Add(receiptLevee);
@@ -187,12 +187,12 @@ namespace braleLin
             return PageOfStatements;
         }
 
-        public List<List<XtraReport>> getList(generic.piaReceipt rec, string reportTitle, string TransId = "")
+        public List<List<XtraReport>> getList(piaReceipt rec, string reportTitle, string TransId = "")
         {
             return getList(rec, 3, reportTitle, TransId);
         }
 
-        public List<List<XtraReport>> getList(generic.taxStatement tax, int receiptsPerPage)
+        public List<List<XtraReport>> getList(taxStatement tax, int receiptsPerPage)
         {
 
             systemInfo si = new systemInfo();
@@ -208,7 +208,7 @@ namespace braleLin
                         ReceiptPage = new List<XtraReport>();
                     }
 
-                    if (ti.acctType == ACCT_TYPES.REALESTATE)
+                    if (ti.acctType == ACCT_TYPES.REAL)
                     {
                         thirdStatementRealEstate thirdStatement = new thirdStatementRealEstate(ti, si);
                         ReceiptPage.Add(thirdStatement);
@@ -259,7 +259,7 @@ namespace braleLin
 
                         }
                     }
-                    else if (ti.acctType == ACCT_TYPES.DRAINAGE)
+                    else if (ti.acctType == ACCT_TYPES.LEVEE)
                     {
                         thirdStatementDrainage thirdStatementDrainage = new thirdStatementDrainage(ti, si);
                         ReceiptPage.Add(thirdStatementDrainage);
@@ -282,7 +282,7 @@ namespace braleLin
             return ReportPages;
         }
 
-        public List<List<XtraReport>> getList(generic.taxStatement tax)
+        public List<List<XtraReport>> getList(taxStatement tax)
         {
             return getList(tax, 3);
         }
@@ -291,7 +291,7 @@ namespace braleLin
         /// <summary>
         /// The flag's value is not read. This overload always puts one slip per page.
         /// </summary>
-        public List<List<XtraReport>> getList(generic.taxStatement tax, bool lenderTaxStatement)
+        public List<List<XtraReport>> getList(taxStatement tax, bool lenderTaxStatement)
         {
             return getList(tax, 1);
 

@@ -90,7 +90,7 @@ namespace braleLin
 
             foreach (tracxItem ti in txb.details)
             {
-                if ( ti.acctType == ACCT_TYPES.REAL_ESTATE)
+                if ( ti.acctType == ACCT_TYPES.REAL)
                 {
                     XRSubreport m_sub = new XRSubreport();
                     m_sub.ReportSource = new taxBookRealEstateItem(ti);
@@ -98,7 +98,7 @@ namespace braleLin
                     m_sub.LeftF = this.m_subDetail.LeftF;
                     lxrD.Add(m_sub);
                 }
-                else if (ti.acctType == ACCT_TYPES.PERSONAL_PROPERTY)
+                else if (ti.acctType == ACCT_TYPES.PP)
                 {
                     XRSubreport m_sub = new XRSubreport();
                     m_sub.ReportSource = new taxBookPersonalPropertyItem(ti, listPP);
@@ -106,7 +106,7 @@ namespace braleLin
                     m_sub.LeftF = this.m_subDetail.LeftF;
                     lxrD.Add(m_sub);
                 }
-                else if (ti.acctType == ACCT_TYPES.MANUFACTURED_HOME)
+                else if (ti.acctType == ACCT_TYPES.LEVEE)
                 {
                     XRSubreport m_sub = new XRSubreport();
                     m_sub.ReportSource = new taxBookLeveeItem(ti);
@@ -119,7 +119,7 @@ namespace braleLin
                 // Levee accounts get no court-entity subreport, so lxrCE can be shorter than lxrD.
                 // onRowChanged only looks up lxrCE when lxrCE.Count > 0, which assumes either
                 // every row has one or none does.
-                if (ti.acctType != ACCT_TYPES.MANUFACTURED_HOME )
+                if (ti.acctType != ACCT_TYPES.LEVEE )
                 {
                     courtEntities vce = new courtEntities(ti.taxEntity);
                     XRSubreport m_sub = new XRSubreport();
@@ -200,7 +200,7 @@ namespace braleLin
 
             // Each search type gets its own summary lines. Levee passes zero valuation. City
             // sticker and merchant lines appear only when their totals are positive.
-            if (txb.searchType == SEARCH_TYPES.SEARCH_REAL_ESTATE)
+            if (txb.searchType == SEARCH_TYPES.REAL)
             {
                 List<taxEntityItem> lsumRE = new List<taxEntityItem>();
                 taxEntityItem tiRE = new taxEntityItem() { entityDesc = "Total Taxes", calcTax = txb.taxes };
@@ -211,7 +211,7 @@ namespace braleLin
                 totalAssessmentItem tasRE = new totalAssessmentItem(lsumRE, txb.searchType,txb.valuation );
                 this.m_subTotal.ReportSource = tasRE;
             }
-            else if (txb.searchType == SEARCH_TYPES.SEARCH_PERSONAL_PROPERTY)
+            else if (txb.searchType == SEARCH_TYPES.PP)
             {
                 List<taxEntityItem> lsumPP = new List<taxEntityItem>();
                 taxEntityItem tiPP = new taxEntityItem() { entityDesc = "Total Taxes", calcTax = txb.taxes };
@@ -233,7 +233,7 @@ namespace braleLin
                 totalAssessmentItem tasPP = new totalAssessmentItem(lsumPP, txb.searchType,txb.valuation);
                 this.m_subTotal.ReportSource = tasPP;
             }
-            else if (txb.searchType == SEARCH_TYPES.SEARCH_LEVEE)
+            else if (txb.searchType == SEARCH_TYPES.LEVEE)
             {
                 List<taxEntityItem> lsumLevee = new List<taxEntityItem>();
                 taxEntityItem tiLevee = new taxEntityItem() { entityDesc = "Total Taxes", calcTax = txb.taxes };

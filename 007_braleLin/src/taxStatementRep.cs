@@ -90,7 +90,7 @@ namespace braleLin
                     // si is the 1-based position of the account in txs.details and appears in the
                     // error log entries to locate the bad statement.
                     si++;
-                    if (t.acctType == ACCT_TYPES.REALPROPERTY)
+                    if (t.acctType == ACCT_TYPES.REAL)
                     {
                         try
                         {
@@ -146,7 +146,7 @@ namespace braleLin
 
                         lxrDetail.Add(xrsub);
                     }
-                    else if (t.acctType == ACCT_TYPES.PERSONALPROPERTY)
+                    else if (t.acctType == ACCT_TYPES.PP)
                     {//
                         // Personal Property but watch for one of those giant accounts.
                         // Small acounts can be printed on "regular" personal property reports, but the giant responses need

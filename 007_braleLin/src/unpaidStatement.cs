@@ -326,7 +326,7 @@ namespace braleLin
                                                }
 
                                                //if real, we need to get the drainage levees also that are still unpaid.
-                                               if (ti.acctType == ACCT_TYPES.REAL_ESTATE)
+                                               if (ti.acctType == ACCT_TYPES.REAL)
                                                {
                                                    // Only real estate picks up its unpaid drainage
                                                    // levees, which the penalty steps below then use
@@ -362,7 +362,7 @@ namespace braleLin
                                                penSched.month = end.ToString("MMM");
                                                penSched.taxyear = end.Year;
 
-                                               if (ti.acctType == ACCT_TYPES.REAL_ESTATE)
+                                               if (ti.acctType == ACCT_TYPES.REAL)
                                                {
                                                    // This is reset every month so that drainageBase and
                                                    // the month's amount hold only this month's figures
@@ -384,14 +384,14 @@ namespace braleLin
                                                    // is why it must run after the levee loop.
                                                    penSched.amount += PenaltyFactory.getPenaltyCalculator().doFeesIntCalcReal(ti.taxYear, justTheAmtDue, ti.drainageBase, ti.pubcost, end).total;
                                                }
-                                               else if (ti.acctType == ACCT_TYPES.PERSONAL_PROPERTY)
+                                               else if (ti.acctType == ACCT_TYPES.PP)
                                                {
                                                    // The personal property projection includes the late
                                                    // fee, the city sticker, merchandise and the sticker
                                                    // vehicle count for the month being projected.
                                                    penSched.amount = ((realFees)PenaltyFactory.getPenaltyCalculator().doFeesIntCalcPP(ti.taxYear, ti.entitycodeID, ti.amtDue, ti.lf, ti.cityStkr, ti.merch, end, di)).total;
                                                }
-                                               else if (ti.acctType == ACCT_TYPES.ONLY_DRAINAGE)
+                                               else if (ti.acctType == ACCT_TYPES.LEVEE)
                                                {
                                                    penSched.amount = ((realFees)PenaltyFactory.getPenaltyCalculator().doFeesIntCalcDrainage(ti.taxYear, ti.amtDue, end)).total;
                                                }
@@ -400,7 +400,7 @@ namespace braleLin
                                                end = end.AddMonths(1);
                                            }
 
-                                           if (ti.acctType == ACCT_TYPES.REAL_ESTATE)
+                                           if (ti.acctType == ACCT_TYPES.REAL)
                                            {
                                                // This is reset again because the projection loop
                                                // left the values from its last month in these
@@ -418,7 +418,7 @@ namespace braleLin
 
                                                ti.fees += PenaltyFactory.getPenaltyCalculator().doFeesIntCalcReal(ti.taxYear, justTheAmtDue, ti.drainageBase, ti.pubcost, DateTime.Now).receiptFeesInterest;
                                            }
-                                           else if (ti.acctType == ACCT_TYPES.PERSONAL_PROPERTY)
+                                           else if (ti.acctType == ACCT_TYPES.PP)
                                            {
                                                // Here fees holds only the late fee column. It is
                                                // the same value that the projection passed as
@@ -431,7 +431,7 @@ namespace braleLin
                                                // addPenaltyEntities below receives this new value.
                                                ti.cityStkr = ppf.vehLateFee;
                                            }
-                                           else if (ti.acctType == ACCT_TYPES.ONLY_DRAINAGE)
+                                           else if (ti.acctType == ACCT_TYPES.LEVEE)
                                            {
                                                drainFees df = PenaltyFactory.getPenaltyCalculator().doFeesIntCalcDrainage(ti.taxYear, ti.amtDue, calcDate);
                                                ti.fees = df.totalFees;

@@ -42,12 +42,12 @@ namespace braleLin
                         re = new List<DevExpress.XtraReports.UI.XtraReport>();
                     }
 
-                    if (ti.acctType == ACCT_TYPES.REALPROPERTY)
+                    if (ti.acctType == ACCT_TYPES.REAL)
                     {
                         unpaidStatementRealEstate r = new unpaidStatementRealEstate(ti, sys);
                         re.Add(r);
                     }
-                    else if (ti.acctType == ACCT_TYPES.PERSONALPROPERTY)
+                    else if (ti.acctType == ACCT_TYPES.PP)
                     {
                         // For example, 20 items with a limit of 8 give a first statement with
                         // items 0-7, a continuation with 8-15, and a final continuation with
@@ -133,12 +133,12 @@ namespace braleLin
                     re = new List<DevExpress.XtraReports.UI.XtraReport>();
                 }
 
-                if (ti.acctType == ACCT_TYPES.REALPROPERTY)
+                if (ti.acctType == ACCT_TYPES.REAL)
                 {
                     unpaidStatementRealEstate r = new unpaidStatementRealEstate(ti, sys);
                     re.Add(r);
                 }
-                else if (ti.acctType == ACCT_TYPES.PERSONALPROPERTY)
+                else if (ti.acctType == ACCT_TYPES.PP)
                 {
                     if (ti.ppItem.Count > persprop_per_unpaid)
                     {
@@ -184,7 +184,7 @@ namespace braleLin
                         re.Add(up);
                     }
                 }
-                else if (ti.acctType == ACCT_TYPES.DRAINAGE)
+                else if (ti.acctType == ACCT_TYPES.LEVEE)
                 {
                     // Drainage accounts with no drainage info produce no report and take no slot
                     // on the page.

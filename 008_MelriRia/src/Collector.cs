@@ -9,9 +9,9 @@ namespace MelriRia
     [WebService(Namespace = "http://collector.example")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
     [ToolboxItem(false)]
-    public class Collector : WebService
+    public class CollectorService : WebService
     {
-        public Collector()
+        public CollectorService()
         {
         }
     }

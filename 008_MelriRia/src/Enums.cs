@@ -24,7 +24,11 @@ namespace MelriRia
         /// <summary>
         /// Sylatra style fees, tiered instead of fixed 10-vehicle gradients
         /// </summary>
-        PP_STICKER_SYLATRA_FEES = 3
+        PP_STICKER_SYLATRA_FEES = 3,
+        /// <summary>
+        /// Penalty charged per bike sticker
+        /// </summary>
+        PP_STICKER_PENALTY_BIKE = 4
     }
     /// <summary>
     /// Picks whether to include fees for Collector commissions on POS reports
@@ -45,7 +49,8 @@ namespace MelriRia
     public enum PENALTY_CALC_TYPE
     {
         PENALTY_STD = 0,
-        PENALTY_PEMISCOT = 1
+        PENALTY_PEMISCOT = 1,
+        PENALTY_DORMERIO = 2
     }
     /// <summary>
     /// Types of calculations to include when capturing search results
@@ -64,7 +69,9 @@ namespace MelriRia
         REAL = 0,
         PP = 1,
         MISC = 2,
-        LEVEE = 3
+        LEVEE = 3,
+        MOBILE = 4,
+        MERCHANT_ACCOUNT = 5
     }
     /// <summary>
     /// Stores the paid status of an account.  The DB has a similar field using the same values
@@ -75,7 +82,11 @@ namespace MelriRia
         PARTIAL = 1,
         PAID = 2,
         OUTLAWED = 3,
-        REFUNDABATEMENT = -1
+        REFUNDABATEMENT = -1,
+        /// <summary>
+        /// pdFull = TRUE (1) as the older boolean column stored it
+        /// </summary>
+        TRUE = 1
     }
     /// <summary>
     /// Internal server types of entities
@@ -106,7 +117,35 @@ namespace MelriRia
         REALPP = 4,
         REALLEVEE = 5,
         ALL = 6,
-        MERCHANT_LICENSE_ONLY = 7
+        MERCHANT_LICENSE_ONLY = 7,
+        MIXED = 8,
+        MISC_AND_LEVEE = 9,
+        MINERAL = 10,
+        PERSONAL_LEVEE = 11,
+        LEVIED_BY = 12,
+        DELQ = 13,
+        COURT = 14,
+        LIEN = 15,
+        NORMAL = 16,
+        PIASTATEMENT = 17,
+        TAXBOOK = 18,
+        TAXCODE = 19,
+        TRANSID = 20,
+        PriorYears = 21,
+        UTIL = 22,
+        DONT_SEARCH = 23,
+        CONSOLIDATED_PREPAYMENT = 24,
+        PROPERTY_INSURANCE_ASSOCIATES = 25,
+        RAILROAD = 26,
+        /// <summary>
+        /// Real estate, as the account type code 0
+        /// </summary>
+        RE = REAL,
+        /// <summary>
+        /// Search results with a parcel: real estate accounts
+        /// </summary>
+        PARCEL = REAL,
+        DRAINAGE = LEVEE
     }
     /// <summary>
     /// Calculation types as stored on the entity record at our discretion.
@@ -171,5 +210,15 @@ namespace MelriRia
         CAPPS_PROP_DETAILS = 0,
         CAPPS_PROP_ENTRY = 1,
         COPS_UI = 2
+    }
+
+    /// <summary>
+    /// Codes the web front end passes to doSearch: TEST as the search number of a follow-up
+    /// search (as doSearchWithDetailIdOnly uses -1), SEARCH as the calculation type (full calc).
+    /// </summary>
+    public enum TRACXWEB_FUNCTIONS
+    {
+        TEST = -1,
+        SEARCH = (int)SEARCH_CALC_TYPES.FULL_CALC
     }
 }

@@ -6,7 +6,6 @@ using System.Web.Http;
 using System.Web.SessionState;
 
 using Collector.DataAccess.MySql;
-using Microsoft.Owin.Security;
 
 namespace MelriRia
 {

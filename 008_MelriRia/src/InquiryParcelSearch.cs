@@ -30,7 +30,7 @@ namespace MelriRia
             }
             catch(Exception e)
             {
-                MelriRia.businessobjects.log.writeToLog(-1, LOGTYPES.TRACX_ERROR, String.Format("Error in inquiryParcelSearch.read: {0}", e.Message));
+                MelriRia.log.writeToLog(-1, LOGTYPES.TRACX_ERROR, String.Format("Error in inquiryParcelSearch.read: {0}", e.Message));
                 valid = false;
             }
         }

@@ -68,6 +68,7 @@ namespace MelriRia
             // that WebApiConfig.Register fills in.
             HttpConfiguration config = new HttpConfiguration();
                                     
+            ConfigureOAuth(app);
             app.UseWebApi(config);            
         }      
    }

@@ -41,7 +41,7 @@ namespace MelriRia
             winscp.StandardInput.WriteLine("option confirm off");
             // The DOR_FTP_UnPwd setting is placed straight before the @ in the session URL, so
             // whatever credentials it holds must already be in the form WinSCP accepts there.
-            string openStr = string.Format("open sftp://{0}@moftp.mo.gov", System.Configuration.ConfigurationManager.AppSettings["DOR_FTP_UnPwd"]);
+            string openStr = string.Format("open sftp://{0}@{1}", System.Configuration.ConfigurationManager.AppSettings["DOR_FTP_UnPwd"], System.Configuration.ConfigurationManager.AppSettings["DOR_FTP_HOSTNAME"]);
             openStr += " -hostkey=\"" + System.Configuration.ConfigurationManager.AppSettings["DOR_SSH_KEY"] + "\"";
             winscp.StandardInput.WriteLine(openStr);
             // Set only after the commands are written, so a failure in Start leaves the object
@@ -210,7 +210,7 @@ namespace MelriRia
         public bool DORtransfer(List<string> fileList)
         {
            
-            // Same flow as transferFileList but with the host fixed and DOR_ settings, no remote
+            // Same flow as transferFileList but with the DOR_ settings, no remote
             // clearing, and connection errors also written to the log before rethrowing.
             try
             {
@@ -219,7 +219,7 @@ namespace MelriRia
                 WinSCP.SessionOptions sessionOptions = new WinSCP.SessionOptions
                 {   
                     Protocol = WinSCP.Protocol.Sftp,
-                    HostName = "moftp.mo.gov",
+                    HostName = ConfigurationManager.AppSettings["DOR_FTP_HOSTNAME"],
                     UserName = ConfigurationManager.AppSettings["DOR_FTP_UN"],
                     Password = ConfigurationManager.AppSettings["DOR_FTP_PWD"],
                     SshHostKeyFingerprint = ConfigurationManager.AppSettings["DOR_SSH_KEY"]

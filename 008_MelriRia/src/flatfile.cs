@@ -1,4 +1,3 @@
-using Collector.Core.DataMigration;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,6 +1,5 @@
 using CsvHelper.Configuration;
 using Ionic.Zip;
-using Microsoft.Owin.Security;
 using System;
 using System.Collections.Generic;
 using MySql.Data.MySqlClient;

@@ -1,13 +1,8 @@
 using System.Web;
-using CollectorServices;
 using Collector.DataAccess.MySql;
-using Collector.Integration.DataAccess.MySql;
 using Collector.Integration.DataContracts;
-using Collector.Integration.DataContracts.Services;
-using MelriRia.Helpers;
 using System.Web.Http;
 using System.Net.Http;
-using Collector.Integration.DataContracts.enums;
 
 namespace MelriRia
 {

@@ -159,7 +159,7 @@ namespace MelriRia
             }
             catch (Exception ex)
             {
-                loggingDB.log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("pdfPrintInfo: retrieveList threw error {0}", ex.Message)); 
+                log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("pdfPrintInfo: retrieveList threw error {0}", ex.Message)); 
             }
             return pdfList;
         }
@@ -207,7 +207,7 @@ namespace MelriRia
             }
             catch (Exception ex)
             {
-                loggingDB.log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("pdfPrintInfo: add threw error {0}",ex.Message)); 
+                log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("pdfPrintInfo: add threw error {0}",ex.Message)); 
             }            
         }
 
@@ -239,7 +239,7 @@ namespace MelriRia
             }
             catch (Exception ex)
             {
-                loggingDB.log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("pdfPrintInfo: add threw error {0}", ex.Message));
+                log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("pdfPrintInfo: add threw error {0}", ex.Message));
             }
 
         }
@@ -272,7 +272,7 @@ namespace MelriRia
             }
             catch (Exception ex)
             {
-                loggingDB.log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("pdfPrintInfo: add threw error {0}", ex.Message));
+                log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("pdfPrintInfo: add threw error {0}", ex.Message));
             }
 
         }

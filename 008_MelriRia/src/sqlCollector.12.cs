@@ -10,7 +10,6 @@ using MySql.Data.MySqlClient;
 #if MONO
 using MonoSendLiveLink;
 #else
-using Livelink;
 #endif
 using Collector.DataAccess.MySql;
 using System.Configuration;

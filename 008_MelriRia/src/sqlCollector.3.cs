@@ -14,16 +14,11 @@ using melriRia.calculations;
 using CsvHelper.TypeConversion;
 using System.Runtime.Serialization.Json;
 using System.Threading;
-using MelriRia.enums;
-using MelriRia.calculations;
-using Collector.DataContracts.Response;
-using Collector.DataContracts.Request;
 using Collector.DataAccess.MySql;
 using Newtonsoft.Json;
 using Collector.Core;
 using Collector.Integration.DataContracts;
 using MelriRia.SQLcollector;
-using _TracxSqlConfig.Const.Responses;
 
 namespace MelriRia
 {
@@ -610,9 +605,9 @@ namespace MelriRia
                         if (trans.drawer != consts.PIA_TRANSFER_DRAWER) // pia transfer command can not partial pia
                         {
                             postPaymentResult pianDoPIATransaction = SQLCollector_PIAPayment.ProcessPotentialPIABills(
-                                    accts: accts, 
+                                    potentialPIAAccts: accts, 
                                     trans: trans,
-                                    passcmd: passcmd,
+                                    cmd: passcmd,
                                     conn: conn);
 
                             if (pianDoPIATransaction != null && pianDoPIATransaction.message != string.Empty)

@@ -10,7 +10,6 @@ using System.Security;
 using System.Data;
 using System.Web.Configuration;
 using MelriRia.businessobjects;
-using MelriRia.transformobjects;
 using Collector.Core;
 
 

@@ -17,9 +17,6 @@ using System.Web.UI;
 using System.Runtime.Serialization.Json;
 using System.Security.Authentication;
 using System.Web;
-using CollectorRestServer.Util;
-using TracxRestServer.Controllers;
-using MelriRia.MasterAdmin;
 
 namespace MelriRia
 {

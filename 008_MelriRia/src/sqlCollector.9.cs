@@ -262,10 +262,10 @@ namespace MelriRia
         //-----------------------------------------------------------------------
         //  user administration
 
-        public static businessobjects.user getUserInfo(string un)
+        public static user getUserInfo(string un)
         {
             // Returns null when no login row matches the user name or when the query fails.
-            businessobjects.user u = new businessobjects.user();
+            user u = new user();
             MySqlConnection conn = new MySqlConnection(m_strConn);
             MySqlCommand cmd = new MySqlCommand();
             try
@@ -295,11 +295,11 @@ namespace MelriRia
             }
             return u;
         }
-        public static List<businessobjects.user> getUserList()
+        public static List<user> getUserList()
         {
             // Fills in only id and un for each user. Other fields keep their defaults. Returns
             // null on error.
-            List<businessobjects.user> l = new List<businessobjects.user>(); ;
+            List<user> l = new List<user>(); ;
             MySqlConnection conn = new MySqlConnection(m_strConn);
             MySqlCommand cmd = new MySqlCommand();
             try
@@ -311,7 +311,7 @@ namespace MelriRia
                 MySqlDataReader drd = cmd.ExecuteReader();
                 while (drd.Read())
                 {
-                    businessobjects.user u = new businessobjects.user();
+                    user u = new user();
                     u.id = drd.GetInt32("id");
                     u.un = drd.GetString("un");
                     l.Add(u);
@@ -329,7 +329,7 @@ namespace MelriRia
             }
             return l;
         }
-        public static bool addUser(businessobjects.user u)
+        public static bool addUser(user u)
         {
             bool b = false;
 
@@ -376,7 +376,7 @@ namespace MelriRia
             return b;
         }
 
-        public static bool updateUser(businessobjects.user u)
+        public static bool updateUser(user u)
         {
             bool b = false;
             using (MySqlConnection conn = new MySqlConnection(m_strConn))

@@ -1,4 +1,3 @@
-using Collector.Core.DataMigration;
 using MySql.Data.MySqlClient;
 using System;
 using System.Configuration;

@@ -13,20 +13,20 @@ namespace Collector.DataAccess.MySql.Dao {
         }
 
         public List<PrintInfoDto> Get(DateTime start, DateTime end) {
-            return _database.Fetch<PrintInfoDto>("where printtime >= @0 and printtime <= @1", start, end);
+            return _database.Fetch<PrintInfoDto>("select * from printinfo where printtime >= @0 and printtime <= @1", start, end);
         }
 
         public List<PrintInfoDto> Get(DateTime date) {
-            return _database.Fetch<PrintInfoDto>("where printtime like @0", date.ToString("yyyy-MM-dd") + "%");
+            return _database.Fetch<PrintInfoDto>("select * from printinfo where printtime like @0", date.ToString("yyyy-MM-dd") + "%");
         }
 
         public List<PrintInfoDto> Get(DateTime start, DateTime end, string reportType) {
-            return _database.Fetch<PrintInfoDto>("where printtime >= @0 and printtime <= @1 and reporttype like @2",
+            return _database.Fetch<PrintInfoDto>("select * from printinfo where printtime >= @0 and printtime <= @1 and reporttype like @2",
                                                  start, end, reportType + "%");
         }
 
         public List<PrintInfoDto> GetRecent(int count) {
-            return _database.Fetch<PrintInfoDto>("order by id desc limit @0", count);
+            return _database.Fetch<PrintInfoDto>("select * from printinfo order by id desc limit @0", count);
         }
 
 

@@ -58,7 +58,7 @@ namespace Collector.DataAccess.MySql.Dao
 
         public bool Delete(SystemSettingsDto dto)
         {
-            var record = _database.Delete(dto);
+            var record = _database.Delete<SystemSettingsTable>(dto);
 
             // Returns true only when no row was deleted, and false when one or more were removed.
             if (record == 0)

@@ -83,7 +83,7 @@ namespace MelriRia
                 parameters.acct = acctinfo.acctID.ToString();
                 parameters.year = acctinfo.taxyear.ToString();
                 // COnverte the ACCT_TYPE to SEARCH_TYPE
-                parameters.type = acctinfo.acct_type == ACCT_TYPES.REAL ? SEARCH_TYPES.REAL : (acctinfo.acct_type == ACCT_TYPES.PERS ? SEARCH_TYPES.PERS : SEARCH_TYPES.RAILROAD);
+                parameters.type = acctinfo.acct_type == ACCT_TYPES.REAL ? SEARCH_TYPES.REAL : (acctinfo.acct_type == ACCT_TYPES.PP ? SEARCH_TYPES.PP : SEARCH_TYPES.RAILROAD);
                 parameters.calcDate = acctinfo.calcDate;  // We need to be able to process delq accounts!
                 // Only accounts with an amount due are searched, so an account already paid does
                 // not match and gets no second payment.

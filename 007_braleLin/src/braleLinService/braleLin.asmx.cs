@@ -54,7 +54,7 @@ namespace braleLinService {
         // switch the reporting configuration for the given county
         [System.Web.Services.WebMethod]
         public List<string> SwitchReportingConfig(string countyName) {
-            tracx tsql = new tracx();
+            braleLin.tracx tsql = new braleLin.tracx();
             return tsql.SwitchReportingConfig(countyName);
         }
 
@@ -287,7 +287,7 @@ namespace braleLinService {
         [System.Web.Services.WebMethod]
         public string xrAbstractRepDrainage(string taxYear, DateTime dateStart,  DateTime dateEnd, string drainageDistrict, bool totalsOnly, string printer) {
             string reportname = (drainageDistrict.Length>0?drainageDistrict:"Drainage") + " Abstract";
-            return encodeUrl(AbstractRep(taxYear, dateStart, dateEnd, SEARCH_TYPES.DRAINAGE, totalsOnly, "", drainageDistrict, false, false, PROTEST_REPORTING_TYPE.IGNORE_PROTEST, reportname, printer));
+            return encodeUrl(AbstractRep(taxYear, dateStart, dateEnd, SEARCH_TYPES.LEVEE, totalsOnly, "", drainageDistrict, false, false, PROTEST_REPORTING_TYPE.IGNORE_PROTEST, reportname, printer));
         }
 
         // returns abstract report link
@@ -391,7 +391,7 @@ namespace braleLinService {
                             break;
                         case "assrPrinterName":
                         case "assessorPrinterName":
-                            if (reportModel.cItem.acctType != ACCT_TYPES.PERSONAL) continue;
+                            if (reportModel.cItem.acctType != ACCT_TYPES.PP) continue;
                             if (sysVal.value.Length == 0) continue;
                             thisDestination.Add(sysVal.value);
                             thisDestination.Add("Assessor");
@@ -432,7 +432,7 @@ namespace braleLinService {
         public string xrMassCourtReceipt(DateTime dateStart, DateTime dateEnd, SEARCH_TYPES searchType)
         {
             
-            string filename = tracxUtil.reportFilename(string.Format(@"Court Order Batch Report {0} - {1}", dateStart.ToString(@"MM-dd"), dateEnd.ToString(@"MM-dd")), SEARCH_TYPES.PERSONAL);
+            string filename = tracxUtil.reportFilename(string.Format(@"Court Order Batch Report {0} - {1}", dateStart.ToString(@"MM-dd"), dateEnd.ToString(@"MM-dd")), SEARCH_TYPES.PP);
             string serverpath = Server.MapPath(filename);
             string folderPath = Server.MapPath("");
             string fpath = tracxUtil.reportPath(serverpath);
@@ -465,7 +465,7 @@ namespace braleLinService {
             dateStart = TimeZone.CurrentTimeZone.ToLocalTime(clientDateStart);
             dateEnd = TimeZone.CurrentTimeZone.ToLocalTime(clientDateEnd);
 
-            return encodeUrl(courtRep(taxYear,dateStart,dateEnd,searchType,COURT_TYPES.ALL,"Add-On",totalsOnly,sortByAlpha,printer));
+            return encodeUrl(courtRep(taxYear,dateStart,dateEnd,searchType,COURT_TYPES.ADDON,"Add-On",totalsOnly,sortByAlpha,printer));
         }
         [System.Web.Services.WebMethod]
         public string xrPendingCourtRep(string printer) {
@@ -507,8 +507,8 @@ namespace braleLinService {
                 for (int o = 0; o < 10; o++)
                 {
                     string tYear = (sqlCollector.currentYear() - o).ToString();
-                    SEARCH_TYPES type = i == 0 ? SEARCH_TYPES.REAL : SEARCH_TYPES.PERSONAL;
-                    if (type == SEARCH_TYPES.PERSONAL && o > 5)
+                    SEARCH_TYPES type = i == 0 ? SEARCH_TYPES.REAL : SEARCH_TYPES.PP;
+                    if (type == SEARCH_TYPES.PP && o > 5)
                         break;
                     var url = xrDelinquentRep(tYear,cutOff,type,OnlyEntity, DrainageDist,suppressPopup,printer);
                     retval.Add(url);
@@ -1613,10 +1613,10 @@ namespace braleLinService {
         [System.Web.Services.WebMethod]
         public string xrDrainageTaxBook(string tax_year, bool sortByParcel, string leveeDistrict,  bool totalsOnly, string printer) {
             taxBook reportData = new taxBook();
-            string filename = tracxUtil.reportFilename("Tax Book", SEARCH_TYPES.DRAINAGE);
+            string filename = tracxUtil.reportFilename("Tax Book", SEARCH_TYPES.LEVEE);
             string serverpath = Server.MapPath(filename);
             string fpath = tracxUtil.reportPath( filename);
-            reportData.getTaxBooks(tax_year,SEARCH_TYPES.DRAINAGE, sortByParcel, leveeDistrict,false,false);
+            reportData.getTaxBooks(tax_year,SEARCH_TYPES.LEVEE, sortByParcel, leveeDistrict,false,false);
             taxBookRep reportModel = new taxBookRep(reportData, totalsOnly,false);
             var info = new pdfPrintInfo(serverpath, fpath, string.Format("{0} Drainage Taxbook",leveeDistrict), null);
             new printer(reportModel, serverpath, false, info);
@@ -1784,9 +1784,9 @@ namespace braleLinService {
         public string xrPIAStatements(string taxyear, DateTime due_by, string printer) {
             piaStatementRep reportModel;
             if (!(ConfigurationManager.AppSettings.AllKeys.Contains("fullPageReceipt") && Boolean.Parse(ConfigurationManager.AppSettings["fullPageReceipt"]) == true)) {
-                piaReceipt reportData = new piaReceipt("", "", taxyear, "");
-                if (reportData.piaItems.Count > 0) {
-                    return xrPrintPIAReceipt(ref reportData,1,"Statement",printer);
+                piaReceipt receiptData = new piaReceipt("", "", taxyear, "");
+                if (receiptData.piaItems.Count > 0) {
+                    return xrPrintPIAReceipt(ref receiptData,1,"Statement",printer);
                 }
                 return "";
             }

@@ -261,7 +261,7 @@ namespace braleLinService
                         /** Penalty Entities **/
                         if (useTrans)
                         {
-                            if (tItem.acctType == ACCT_TYPES.Real || tItem.acctType == ACCT_TYPES.PersProp)
+                            if (tItem.acctType == ACCT_TYPES.REAL || tItem.acctType == ACCT_TYPES.PP)
                             {
                                 tItem.addPenaltyEntities(tItem.lf, tItem.merch, tItem.cityStkr, tItem.pubcost);
                                 tItem.addDrainageEntities();

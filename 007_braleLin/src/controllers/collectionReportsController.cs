@@ -179,7 +179,7 @@ namespace braleLin.controllers
             string repName = (report.drainageString.Length > 0 ? report.drainageString : "Drainage") + " Abstract";
 
 
-            return AbstractRep(report.primaryString, report.dateOne, report.dateTwo, SEARCH_TYPES.DRAINAGE,
+            return AbstractRep(report.primaryString, report.dateOne, report.dateTwo, SEARCH_TYPES.LEVEE,
                 report.totalsOnly, "", report.drainageString, false, false, generic.PROTEST_REPORTING_TYPE.IGNORE_PROTEST, repName, "");
         }
 
@@ -187,7 +187,7 @@ namespace braleLin.controllers
         [Route("api/collectionReports/drainAbstractRep/data")]
         public abstr AbstractRepDrainageData([FromBody] ReportObject report)
         {
-            report.type = SEARCH_TYPES.DRAINAGE;
+            report.type = SEARCH_TYPES.LEVEE;
 
             // The drainage filter is cleared before the name is built, so the name is always
             // "Drainage Abstract" and data covers all drainage districts.

@@ -114,7 +114,7 @@ namespace braleLin.controllers {
             bool totalsOnly = report.totalsOnly;
 
             // The search type is fixed to DRAINAGE, so the file name never depends on report.type.
-            string fileName = tracxUtil.reportFilename("Tax Book", MelriRia.SEARCH_TYPES.DRAINAGE);
+            string fileName = tracxUtil.reportFilename("Tax Book", MelriRia.SEARCH_TYPES.LEVEE);
             string pdfFile = path + fileName;
             string reportPath = tracxUtil.reportPath(fileName);
             taxBookRep report2 = this.getDrainageTaxBook(report);
@@ -136,7 +136,7 @@ namespace braleLin.controllers {
             taxBook tb = new taxBook();
             // Totals-only and additional sort are always false for the query; totalsOnly is
             // applied only when the report is built.
-            tb.getTaxBooks(primaryString, MelriRia.SEARCH_TYPES.DRAINAGE, orderBy, drainageString, false, false);
+            tb.getTaxBooks(primaryString, MelriRia.SEARCH_TYPES.LEVEE, orderBy, drainageString, false, false);
 
             return new taxBookRep(tb, totalsOnly, false);
         }

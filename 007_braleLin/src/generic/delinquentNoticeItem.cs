@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MelriRia;
+using MelriRia.calculation;
 
 namespace braleLin.generic
 {
@@ -49,7 +50,7 @@ namespace braleLin.generic
         /// </summary>
         public void AddYear(taxYearItem tyi, DateTime calcDate, ACCT_TYPES acct_type, decimal lf, decimal merchantLicense, decimal vehfee, int vehcount)
         {
-            if (acct_type == ACCT_TYPES.TYPE_REAL)
+            if (acct_type == ACCT_TYPES.REAL)
             {
                 realFees rfees = PenaltyFactory.getPenaltyCalculator().doFeesIntCalcReal(tyi.taxYear, tyi.yearBaseAmountWithoutFees, 0, tyi.yearPubcost, calcDate);
                 tyi.yearTotalAmountDue = rfees.total;
@@ -59,14 +60,14 @@ namespace braleLin.generic
                 tyi.yearTotalFeesWithoutPubcost = tyi.yearTotalFees - rfees.pubcost;
                 tyi.yearPubcost = rfees.pubcost;
             }
-            else if (acct_type == ACCT_TYPES.TYPE_PERSONAL)
+            else if (acct_type == ACCT_TYPES.PP)
             {
                 ppFees realFees = PenaltyFactory.getPenaltyCalculator().doFeesIntCalcPP(tyi.taxYear, tyi.entitycode, tyi.yearTotalAmountDue, lf, vehfee, merchantLicense, calcDate, vehcount);
                 tyi.yearTotalAmountDue = realFees.total;
                 tyi.merch = realFees.merch;
                 tyi.lf = lf;
             }
-            else if (acct_type == ACCT_TYPES.TYPE_DRAINAGE)
+            else if (acct_type == ACCT_TYPES.LEVEE)
             {
                 drainFees realFees = PenaltyFactory.getPenaltyCalculator().doFeesIntCalcDrainage(tyi.taxYear, tyi.yearTotalAmountDue, calcDate);
                 // Drainage adds fees onto the amount already due, while real property replaces it
@@ -84,14 +85,14 @@ namespace braleLin.generic
         /// </summary>
         public void AddToYear(taxYearItem tyi, DateTime calcDate, ACCT_TYPES acct_type)
         {
-            if (acct_type == ACCT_TYPES.TYPE_REAL)
+            if (acct_type == ACCT_TYPES.REAL)
             {
                 realFees rfees = PenaltyFactory.getPenaltyCalculator().doFeesIntCalcReal(tyi.taxYear, tyi.yearBaseAmountWithoutFees, 0, tyi.yearPubcost, calcDate);
                 tyi.yearTotalAmountDue += rfees.total;
                 tyi.yearPubcost += rfees.pubcost;
                 tyi.yearTotalFees = rfees.totalFees;
             }
-            else if (acct_type == ACCT_TYPES.TYPE_DRAINAGE)
+            else if (acct_type == ACCT_TYPES.LEVEE)
             {
                 drainFees realFees = PenaltyFactory.getPenaltyCalculator().doFeesIntCalcDrainage(tyi.taxYear, tyi.yearTotalAmountDue, calcDate);
                 tyi.yearTotalAmountDue += realFees.totalFees;

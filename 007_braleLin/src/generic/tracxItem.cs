@@ -602,7 +602,7 @@ namespace braleLin.generic
                     {
                         ps.amount = MelriRia.calculation.PenaltyFactory.getPenaltyCalculator().doFeesIntCalcPP(taxYear, entitycode, amtDue, lf, cityStkr, merch, currdate, cityStkrVehCount).total;
                     }
-                    else if (this.acctType == ACCT_TYPES.DRAINAGE)
+                    else if (this.acctType == ACCT_TYPES.LEVEE)
                     {
                         ps.amount = MelriRia.calculation.PenaltyFactory.getPenaltyCalculator().doFeesIntCalcDrainage(taxYear, amtDue, currdate).total;
                     }
@@ -620,7 +620,7 @@ namespace braleLin.generic
                     // PP reads receiptFeesInterest, while the other types read totalFees.
                     fees = MelriRia.calculation.PenaltyFactory.getPenaltyCalculator().doFeesIntCalcPP(taxYear, entitycode, amtDue, lf, cityStkr, merch, DateTime.Now, cityStkrVehCount).receiptFeesInterest;
                 }
-                else if (this.acctType == ACCT_TYPES.DRAINAGE)
+                else if (this.acctType == ACCT_TYPES.LEVEE)
                 {
                     fees = MelriRia.calculation.PenaltyFactory.getPenaltyCalculator().doFeesIntCalcDrainage(taxYear, amtDue, DateTime.Now).totalFees;
                 }
@@ -977,7 +977,7 @@ namespace braleLin.generic
             cmd.Parameters.AddWithValue("@acct_type", acctType);
             cmd.Parameters.AddWithValue("@now", DateTime.Now.ToString("yyyy-MM-dd"));
 
-            if (acctType == ACCT_TYPES.PP || acctType == ACCT_TYPES.DRAINAGE)
+            if (acctType == ACCT_TYPES.PP || acctType == ACCT_TYPES.LEVEE)
             {
                 cmdText.Append(@"SELECT d.taxYear, d.entitycode, d.id AS 'detailID', 
                 (calcOrigOverride(d.id) - calcPartialPayment(d.id, 'both')) AS 'amtDue',    
@@ -1095,7 +1095,7 @@ namespace braleLin.generic
                             case ACCT_TYPES.PP:
                                 y.yearTotalAmountDue = MelriRia.calculation.PenaltyFactory.getPenaltyCalculator().doFeesIntCalcPP(y.taxYear, y.entitycode, y.yearBaseAmountWithoutFees, y.lf, y.vehfee, y.merch, DateTime.Now, y.vehcount).total;
                                 break;
-                            case ACCT_TYPES.DRAINAGE:
+                            case ACCT_TYPES.LEVEE:
                                 y.yearTotalAmountDue = MelriRia.calculation.PenaltyFactory.getPenaltyCalculator().doFeesIntCalcDrainage(y.taxYear, y.yearBaseAmountWithoutFees, DateTime.Now).total;
                                 break;
 

@@ -87,6 +87,16 @@ namespace braleLin.renderer {
             }
         }
 
+        /// <summary>
+        /// The statements' form of the schedule: penaltyText (the boilerplate's ++PENALTY++ section)
+        /// heads it when given, and a fontSize above 0 sets the size of its rows.
+        /// </summary>
+        public delinquentPenaltySchedule(List<penaltySchedule> penalty, List<taxYearItem> delqYears, string penaltyText, float fontSize = -1f)
+            : this(penalty, delqYears, penalty.Count > 0 ? penalty[0].taxyear - 1 : MelriRia.sqlCollector.currentYear(), false) {
+            if (!string.IsNullOrEmpty(penaltyText)) m_header.Text = penaltyText;
+            if (fontSize > 0) m_month.Font = m_amount.Font = new Font("Verdana", fontSize);
+        }
+
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>

@@ -38,13 +38,13 @@ namespace braleLin.renderer {
 			// account type.
 			if (years.Count > 0) {
 				switch (years[0].type) {
-					case MelriRia.ACCT_TYPES.REAL_ESTATE:
+					case MelriRia.ACCT_TYPES.REAL:
 						m_title.Text = "Real Estate";
 						break;
-					case MelriRia.ACCT_TYPES.PERSONAL_PROPERTY:
+					case MelriRia.ACCT_TYPES.PP:
 						m_title.Text = "Personal Property";
 						break;
-					case MelriRia.ACCT_TYPES.DRAINAGE:
+					case MelriRia.ACCT_TYPES.LEVEE:
 						m_title.Text = "Drainage";
 						break;
 				}

@@ -28,7 +28,7 @@ namespace braleLin.renderer {
         private XRTableCell m_valuation;
         private XRLabel m_address2;
 
-        public delqRealEstate(galvomexItem ti) {
+        public delqRealEstate(tracxItem ti) {
             // InitializeComponent must run first, because the parcel and coordinate lines use the
             // designer text as their format templates.
             InitializeComponent();

@@ -3,7 +3,7 @@ using DevExpress.XtraReports.UI;
 
 using MelriRia;
 using MelriRia.calculation;
-using melriRia.calculations.calculations;
+using static melriRia.calculations.calculations;
 
 namespace braleLin.renderer
     {

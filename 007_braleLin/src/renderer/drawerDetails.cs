@@ -82,11 +82,11 @@ namespace braleLin.renderer {
                 // The account column depends on the account type. Business accounts print "Account
                 // #" for a positive id and "Control #" for a negative one, and leave the column
                 // empty for zero; any other type also leaves it empty.
-                if (ddi.acctType == ACCT_TYPES.PR) {
+                if (ddi.acctType == ACCT_TYPES.REAL) {
                     strTmp = string.Format("P #{0}", ddi.parcelNum);
-                } else if (ddi.acctType == ACCT_TYPES.DMV) {
+                } else if (ddi.acctType == ACCT_TYPES.LEVEE) {
                     strTmp = string.Format("D #{0}", ddi.parcelNum);
-                } else if (ddi.acctType == ACCT_TYPES.BP) {
+                } else if (ddi.acctType == ACCT_TYPES.PP) {
                     if (ddi.acctID > 0) {
                         strTmp = string.Format("Account # {0}", ddi.acctID);
                     } else if (ddi.acctID < 0) {

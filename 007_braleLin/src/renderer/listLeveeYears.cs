@@ -43,7 +43,7 @@ namespace braleLin.renderer
                         tyI.taxYear = ddI.taxYear;
                         tyI.yearTotalAmountDue = ddI.amtDue;
 
-                        if (ddI.acctType == ACCT_TYPES.DRNLEVY)
+                        if (ddI.acctType == ACCT_TYPES.LEVEE)
                         {
                             // This linear search keeps one entry per tax year. A repeated year
                             // adds its amount to the existing entry instead of adding a second
@@ -87,7 +87,7 @@ namespace braleLin.renderer
                 tyI.taxYear = aI.taxYear;
                 tyI.yearTotalAmountDue = aI.amtDue + aI.fees; ;
 
-                if (aI.acctType == ACCT_TYPES.DRNLEVY)
+                if (aI.acctType == ACCT_TYPES.LEVEE)
                 {
                     foreach (taxYearItem ty in arrY)
                     {

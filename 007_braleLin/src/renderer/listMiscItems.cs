@@ -39,7 +39,7 @@ namespace braleLin.renderer {
                         bExists = false;
                         if (subdetail.acctType == acctType) {
                             foreach (drawerDetailItem misc in MiscUsed) {
-                                if (acctType == ACCT_TYPES.MISC_RECEIPT_TYPE) {
+                                if (acctType == ACCT_TYPES.MISC) {
                                     // A blank misc type never matches an existing group, so each
                                     // blank entry becomes its own line rather than being merged.
                                     if (subdetail.miscType.Length > 0 && misc.miscType == subdetail.miscType) {
@@ -48,7 +48,7 @@ namespace braleLin.renderer {
                                         misc.name = subdetail.miscType;
                                         bExists = true;
                                     }
-                                } else if (acctType == ACCT_TYPES.DRAINAGE_ACCT_TYPE) {
+                                } else if (acctType == ACCT_TYPES.LEVEE) {
                                     // A blank district never matches, so blank districts are
                                     // listed separately, as blank misc types are.
                                     if (subdetail.drainageDist.Length > 0 && misc.drainageDist == subdetail.drainageDist) {
@@ -62,13 +62,13 @@ namespace braleLin.renderer {
                             if (!bExists) {
                                 //Add the item to the list
                                 drawerDetailItem miscNew = new drawerDetailItem();
-                                if (acctType == ACCT_TYPES.MISC_RECEIPT_TYPE) {
+                                if (acctType == ACCT_TYPES.MISC) {
                                     miscNew.miscType = subdetail.miscType;
                                     miscNew.name = subdetail.miscType;
                                 } else {
                                     // For any other account type the new entry has no name or key,
                                     // so every matching item becomes its own unnamed line.
-                                    if (acctType == ACCT_TYPES.DRAINAGE_ACCT_TYPE) {
+                                    if (acctType == ACCT_TYPES.LEVEE) {
                                         miscNew.drainageDist = subdetail.drainageDist;
                                         miscNew.name = subdetail.drainageDist;
                                     }
@@ -104,7 +104,7 @@ namespace braleLin.renderer {
                     bExists = false;
                     if (misc.acctType == acctType) {
                         foreach (drawerDetailItem dwcItem in MiscUsed) {
-                            if (acctType == ACCT_TYPES.MISC_RECEIPT_TYPE) {
+                            if (acctType == ACCT_TYPES.MISC) {
                                 // In the abstract, matched receipts add amtDue only, while a new
                                 // group starts with amtDue plus fees. This is the opposite of the
                                 // drawer closing constructor.
@@ -115,7 +115,7 @@ namespace braleLin.renderer {
                                     dwcItem.name = misc.miscType;
                                     bExists = true;
                                 }
-                            } else if (acctType == ACCT_TYPES.DRAINAGE_ACCT_TYPE) {
+                            } else if (acctType == ACCT_TYPES.LEVEE) {
                                 // Drainage items add fees both when matched and when starting a
                                 // group.
                                 if (misc.drainageDist.Length > 0 && dwcItem.drainageDist == misc.drainageDist) {
@@ -129,11 +129,11 @@ namespace braleLin.renderer {
                         if (!bExists) {
                             //Add the item to the list
                             drawerDetailItem dwcItem = new drawerDetailItem();
-                            if (acctType == ACCT_TYPES.MISC_RECEIPT_TYPE) {
+                            if (acctType == ACCT_TYPES.MISC) {
                                 dwcItem.miscType = misc.miscType;
                                 dwcItem.name = misc.miscType;
                             } else {
-                                if (acctType == ACCT_TYPES.DRAINAGE_ACCT_TYPE) {
+                                if (acctType == ACCT_TYPES.LEVEE) {
                                     dwcItem.drainageDist = misc.drainageDist;
                                     dwcItem.name = misc.drainageDist;
                                 }
@@ -156,7 +156,7 @@ namespace braleLin.renderer {
                     bExists = false;
                     if (misc.acctType == acctType) {
                         foreach (drawerDetailItem dwcItem in MiscUsed) {
-                            if (acctType == ACCT_TYPES.MISC_RECEIPT_TYPE) {
+                            if (acctType == ACCT_TYPES.MISC) {
                                 if (misc.miscType.Length > 0 && dwcItem.miscType == misc.miscType) {
                                     //Add to the total
                                     dwcItem.amtDue = dwcItem.amtDue + misc.amtDue;
@@ -164,7 +164,7 @@ namespace braleLin.renderer {
                                     dwcItem.name = misc.miscType;
                                     bExists = true;
                                 }
-                            } else if (acctType == ACCT_TYPES.DRAINAGE_ACCT_TYPE) {
+                            } else if (acctType == ACCT_TYPES.LEVEE) {
                                 if (misc.drainageDist.Length > 0 && dwcItem.drainageDist == misc.drainageDist) {
                                     //Add to the total
                                     dwcItem.amtDue = dwcItem.amtDue + misc.amtDue + misc.fees;
@@ -176,11 +176,11 @@ namespace braleLin.renderer {
 						if (!bExists) {
                             //Add the item to the list
                             drawerDetailItem dwcItem = new drawerDetailItem();
-                            if (acctType == ACCT_TYPES.MISC_RECEIPT_TYPE) {
+                            if (acctType == ACCT_TYPES.MISC) {
                                 dwcItem.miscType = misc.miscType;
                                 dwcItem.name = misc.miscType;
                             } else {
-                                if (acctType == ACCT_TYPES.DRAINAGE_ACCT_TYPE) {
+                                if (acctType == ACCT_TYPES.LEVEE) {
                                     dwcItem.drainageDist = misc.drainageDist;
                                     dwcItem.name = misc.drainageDist;
                                 }

@@ -64,7 +64,7 @@ namespace braleLin.renderer
                         pp.taxYear = det.taxYear;
                         pp.yearTotalAmountDue = det.amtDue;
 
-                        if (det.acctType == ACCT_TYPES.PERSONAL_PROPERTY)
+                        if (det.acctType == ACCT_TYPES.PP)
                         {
                             // The first detail for a year is added as its own entry. Later details
                             // for the same year add their amount into that entry, so the list
@@ -112,7 +112,7 @@ namespace braleLin.renderer
                 pp.taxYear = item.taxYear;
                 pp.yearTotalAmountDue = item.total;
 
-                if (item.acctType == ACCT_TYPES.PERSONAL_PROPERTY)
+                if (item.acctType == ACCT_TYPES.PP)
                 {
                     foreach (taxYearItem relief in arrPP)
                     {
@@ -142,7 +142,7 @@ namespace braleLin.renderer
                 pp.taxYear = item.taxYear;
                 pp.yearTotalAmountDue = item.total;
 
-                if (item.acctType == ACCT_TYPES.PERSONAL_PROPERTY)
+                if (item.acctType == ACCT_TYPES.PP)
                 {
                     foreach (taxYearItem relief in arrPP)
                     {
@@ -193,7 +193,7 @@ namespace braleLin.renderer
 
                 }
 
-                if (item.acctType == ACCT_TYPES.PERSONAL_PROPERTY)
+                if (item.acctType == ACCT_TYPES.PP)
                 {
                     foreach (taxYearItem relief in arrPP)
                     {

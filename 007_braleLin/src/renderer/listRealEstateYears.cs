@@ -44,7 +44,7 @@ namespace braleLin.renderer
                         tyi.yearTotalAmountDue = ddi.amtDue;
                         // Only real estate details are summed; other account types are passed
                         // over.
-                        if (ddi.acctType == MelriRia.ACCT_TYPES.real_estate)
+                        if (ddi.acctType == MelriRia.ACCT_TYPES.REAL)
                         {
                             // Linear search for an existing entry with the same tax year, so each
                             // year appears at most once; a detail for a year already listed adds
@@ -81,7 +81,7 @@ namespace braleLin.renderer
                 // Abstract amounts include fees, e.g. amtDue 100.00 with fees 5.00 adds 105.00 to
                 // that year.
                 tyi.yearTotalAmountDue = temp.amtDue + temp.fees;
-                if (temp.acctType == MelriRia.ACCT_TYPES.real_estate)
+                if (temp.acctType == MelriRia.ACCT_TYPES.REAL)
                 {
                     foreach (taxYearItem a in arrRE)
                     {
@@ -93,7 +93,7 @@ namespace braleLin.renderer
                         }
                     }//foreach (taxYearItem a in arrRE)
                     if (bExists == false) { arrRE.Add(tyi); }
-                }//if (temp.acctType == MelriRia.ACCT_TYPES.real_estate)
+                }//if (temp.acctType == MelriRia.ACCT_TYPES.REAL)
             }//foreach (abstrItem temp in abs.abstrItem)
             // Reversal items are added into the same per-year totals, with the same fees rule and
             // the same sign handling as the abstract items.
@@ -103,7 +103,7 @@ namespace braleLin.renderer
                 taxYearItem tyi = new taxYearItem();
                 tyi.taxYear = temp.taxYear;
                 tyi.yearTotalAmountDue = temp.amtDue + temp.fees;
-                if (temp.acctType == MelriRia.ACCT_TYPES.real_estate)
+                if (temp.acctType == MelriRia.ACCT_TYPES.REAL)
                 {
                     foreach (taxYearItem a in arrRE)
                     {
@@ -115,7 +115,7 @@ namespace braleLin.renderer
                         }
                     }//foreach (taxYearItem a in arrRE)
                     if (bExists == false) { arrRE.Add(tyi); }
-                }//if (temp.acctType == MelriRia.ACCT_TYPES.real_estate)
+                }//if (temp.acctType == MelriRia.ACCT_TYPES.REAL)
             }//foreach (abstrItem temp in abs.reversalItems)
             createLabels(arrRE);
         }
@@ -146,7 +146,7 @@ namespace braleLin.renderer
                         tyi.yearTotalAmountDue += pa.amt;
                     }//if (pa.postDate >= start && pa.postDate <= end)
                 }//foreach (piaPaymentInfo pa in pi.payments)
-                if (pi.acctType == ACCT_TYPES.real_estate)
+                if (pi.acctType == ACCT_TYPES.REAL)
                 {
                     foreach (taxYearItem a in arrRE)
                     {
@@ -158,7 +158,7 @@ namespace braleLin.renderer
                         }
                     }//foreach (taxYearItem a in arrRE)
                     if (bExists == false) { arrRE.Add(tyi); }
-                }//if (pi.acctType == ACCT_TYPES.real_estate)
+                }//if (pi.acctType == ACCT_TYPES.REAL)
             }//foreach (piaItem pi in pia.piaItems)
             createLabels(arrRE);
         }

@@ -92,7 +92,7 @@ namespace braleLin.renderer
         /// This builds a one-page levee receipt from a payment item and the system configuration.
         /// All the label text is set here, before the report is printed.
         /// </summary>
-        public receiptLeveeCal(galvomexItem ti, systemInfo sysInfo)
+        public receiptLeveeCal(tracxItem ti, systemInfo sysInfo)
         {
             string counties = string.Empty;
             string county = string.Empty;

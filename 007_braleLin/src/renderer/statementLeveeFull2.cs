@@ -81,7 +81,7 @@ namespace braleLin.renderer
 
         public int itemsPerColumn { get; }
 
-        public statementLeveeFull2(braleLin.generic.galvomexItem ti, MelriRia.systemInfo sysInfo, string boilerplate)
+        public statementLeveeFull2(braleLin.generic.tracxItem ti, MelriRia.systemInfo sysInfo, string boilerplate)
         {
             string collectorNameFromServer = string.Empty;
             string county = string.Empty;

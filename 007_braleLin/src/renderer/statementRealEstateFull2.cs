@@ -96,7 +96,7 @@ namespace braleLin.renderer
         private XRLabel lblPIN;
         #endregion
 
-        public statementRealEstateFull2(galvomexItem ti, systemInfo sysInfo, bool lenderTaxStatement, bool includeLevyRateColumn, string boilerplate, bool hidetearoff = false)
+        public statementRealEstateFull2(tracxItem ti, systemInfo sysInfo, bool lenderTaxStatement, bool includeLevyRateColumn, string boilerplate, bool hidetearoff = false)
         {
             string cname = string.Empty;
             string countyName = string.Empty;
@@ -383,7 +383,7 @@ namespace braleLin.renderer
         /// Reworks the stub penalty section for statements without a tear-off. It replaces the
         /// month list and the penalty title, and hides the detach instruction.
         /// </summary>
-        private void AlterMeltarelStatement(galvomexItem ti)
+        private void AlterMeltarelStatement(tracxItem ti)
         {
 
             //Penalty

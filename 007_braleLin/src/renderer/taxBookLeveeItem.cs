@@ -9,7 +9,7 @@ namespace braleLin.renderer {
         /// template is formatted once here; formatting the same control again would find no
         /// placeholders left.
         /// </summary>
-        public taxBookLeveeItem(galvomexItem ti) {
+        public taxBookLeveeItem(tracxItem ti) {
             InitializeComponent();
             // District shows the first levee's id, or stays blank when ti.levees is empty.
             m_parcelNum.Text = string.Format(m_parcelNum.Text, ti.parcelNum, ti.levees.Count > 0 ? ti.levees[0].leveeId : "");

@@ -139,7 +139,7 @@ namespace braleLin.renderer
 
             this.m_subCourtEntities.ReportSource = new courtEntities(ti.taxEntity, -1, true);
             // The penalty text from the boilerplate is handed to the penalty schedule subreport.
-            this.m_subPenaltySchedule.ReportSource = new penaltySchedule(ti.penalty, ti.delinquentYears, this.penaltyText, -1f);
+            this.m_subPenaltySchedule.ReportSource = new delinquentPenaltySchedule(ti.penalty, ti.delinquentYears, this.penaltyText, -1f);
 
             // The barcode reads "L", then the tax year, then the account ID, e.g. year 2010 and
             // account 999999 give "L2010999999", matching the designer sample. It uses Code 39

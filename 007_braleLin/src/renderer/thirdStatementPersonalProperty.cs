@@ -86,7 +86,7 @@ namespace braleLin.renderer {
             bcAcct.Text = string.Format("P{0}{1}", ti.taxYear, ti.acctID);
 
             m_subCourtEntities.ReportSource = new courtEntities(ti.taxEntity, -1, true);
-            m_subPenaltySchedule.ReportSource = new penaltySchedule(ti.penalty, ti.delinquentYears, penaltyText, 6f);
+            m_subPenaltySchedule.ReportSource = new delinquentPenaltySchedule(ti.penalty, ti.delinquentYears, penaltyText, 6f);
 
             // A count of 0 prints no items. A negative count never reaches 0, so every item
             // prints.

@@ -123,7 +123,7 @@ namespace braleLin.renderer {
 
             // The subreport is created once per statement with this tax item's penalty and
             // delinquent years.
-            m_subPenaltySchedule.ReportSource = new penaltySchedule(ti.penalty, ti.delinquentYears, penaltyText, -1);
+            m_subPenaltySchedule.ReportSource = new delinquentPenaltySchedule(ti.penalty, ti.delinquentYears, penaltyText, -1);
 
             foreach (var item in ppItem) {
                 var lblLabel = new XRLabel {

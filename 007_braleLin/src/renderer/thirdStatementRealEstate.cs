@@ -109,10 +109,10 @@ namespace braleLin.renderer
 
             //Subreport of Court Entities and Penalty Schedule
 
-            m_subCourtEntities.ReportSource = new braleLin.renderer.courtEntities(ti.taxEntity, -1M, true);
+            m_subCourtEntities.ReportSource = new braleLin.courtEntities(ti.taxEntity, -1M, true);
             // penaltyText from the boilerplate is passed to the penalty schedule subreport. It is
             // empty when the ++PENALTY++ key is absent.
-            m_subPenaltySchedule.ReportSource = new braleLin.renderer.penaltySchedule(ti.penalty, ti.delinquentYears, penaltyText, 6f);
+            m_subPenaltySchedule.ReportSource = new braleLin.renderer.delinquentPenaltySchedule(ti.penalty, ti.delinquentYears, penaltyText, 6f);
 
             // The address block is rebuilt from the record after its position was shifted above.
             m_name.Lines = FormattedAddressBlock(ti.name, ti.ico, ti.addr1, ti.addr2, ti.city, ti.state, ti.zip);

@@ -276,18 +276,18 @@ namespace braleLin.renderer
                 
             }
 
-            if (type == SEARCH_TYPES.REAL_ESTATE)
+            if (type == SEARCH_TYPES.REAL)
             {
                 // m_lblTotalTax.Text still holds the "Total {0} Charge" template from
                 // InitializeComponent, so each branch fills {0} exactly once; formatting it a
                 // second time would find no placeholder.
                 m_lblTotalTax.Text = string.Format(m_lblTotalTax.Text, "Real Estate");
             }
-            else if (type == SEARCH_TYPES.PERSONAL_PROPERTY)
+            else if (type == SEARCH_TYPES.PP)
             {
                 m_lblTotalTax.Text = string.Format(m_lblTotalTax.Text, "Personal Property");
             }
-            else if (type == SEARCH_TYPES.DRAINAGE_DISTRICT)
+            else if (type == SEARCH_TYPES.LEVEE)
             {
                 m_lblTotalTax.Text = string.Format(m_lblTotalTax.Text, "Drainage Districts");
             }

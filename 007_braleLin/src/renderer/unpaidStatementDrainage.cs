@@ -160,7 +160,7 @@ namespace braleLin.renderer
             // on the other.
             this.m_subCourtEntities.ReportSource = new courtEntities(ti.taxEntity, ti.fees, true);
             this.m_subPenaltySchedule.ReportSource =
-                new penaltySchedule(ti.penalty, ti.delinquentYears, penaltyText, -1);
+                new delinquentPenaltySchedule(ti.penalty, ti.delinquentYears, penaltyText, -1);
 
             float locationY = 0;
             int iterator = 0;

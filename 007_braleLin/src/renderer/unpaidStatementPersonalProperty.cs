@@ -117,7 +117,7 @@ namespace braleLin.renderer
             this.m_valuation.Text = string.Format(this.m_valuation.Text, ti.valuation);
 
             this.m_subCourtEntities.ReportSource = new courtEntities(ti.taxEntity, ti.fees, true);
-            this.m_subPenaltySchedule.ReportSource = new penaltySchedule(ti.penalty, ti.delinquentYears, this.penaltyText, 6f);
+            this.m_subPenaltySchedule.ReportSource = new delinquentPenaltySchedule(ti.penalty, ti.delinquentYears, this.penaltyText, 6f);
 
             // An empty list leaves both item panels blank.
             foreach (indivPersPropItem item in ppItem)

@@ -5,6 +5,7 @@ using System.Configuration;
 using System.Linq;
 using System.Collections.Generic;
 using DevExpress.XtraReports.UI;
+using DevExpress.XtraPrinting;
 using MelriRia;
 using braleLin.generic;
 
@@ -55,7 +56,7 @@ namespace braleLin.renderer
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell1;
         private DevExpress.XtraReports.UI.XRLabel m_collectorName;
 
-        public unpaidStatementPersonalPropertyContinued(galvomexItem ti, List<indivPersPropItem> ppItem, systemInfo sysInfo)
+        public unpaidStatementPersonalPropertyContinued(tracxItem ti, List<indivPersPropItem> ppItem, systemInfo sysInfo)
         {
             float lastHeight = 0;
             int isOdd = 0;
@@ -138,7 +139,7 @@ namespace braleLin.renderer
             // The designer text "Note: {0}" is the format string. Once it is replaced, a second
             // call would have no placeholder left to fill.
             m_notes.Text = string.Format(m_notes.Text, ti.note);
-            m_subPenaltySchedule.ReportSource = new penaltySchedule(ti.penalty, ti.delinquentYears, penaltyText, 6.0f);
+            m_subPenaltySchedule.ReportSource = new delinquentPenaltySchedule(ti.penalty, ti.delinquentYears, penaltyText, 6.0f);
            
             // Items alternate between the columns: left, right, left, right. The row position only
             // moves down after the right-hand item of a pair is placed.

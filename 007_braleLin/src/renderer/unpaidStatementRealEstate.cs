@@ -157,7 +157,7 @@ namespace braleLin.renderer
             this.m_subCourtEntities.ReportSource = new courtEntities(ti.taxEntity, ti.fees, true);
             // penaltyText must already be read from the boilerplate at this point. It is empty
             // when the ++PENALTY++ key is absent.
-            this.m_subPenaltySchedule.ReportSource = new penaltySchedule(ti.penalty, ti.delinquentYears, penaltyText);
+            this.m_subPenaltySchedule.ReportSource = new delinquentPenaltySchedule(ti.penalty, ti.delinquentYears, penaltyText);
         }
 
         /// <summary>

@@ -132,15 +132,15 @@ namespace braleLin.reportbuilders
 
             // Splitting by account type lets each group go to its own paper tray in printReport.
             realReceiptData = new receipt();
-            realReceiptData.details = receiptData.details.Where(x => x.acctType == ACCT_TYPES.AT_REAL).ToList();
+            realReceiptData.details = receiptData.details.Where(x => x.acctType == ACCT_TYPES.REAL).ToList();
 
             persReceiptData = new receipt();
-            persReceiptData.details = receiptData.details.Where(x => x.acctType == ACCT_TYPES.AT_PERSONAL).ToList();
+            persReceiptData.details = receiptData.details.Where(x => x.acctType == ACCT_TYPES.PP).ToList();
 
             otherReceiptData = new receipt();
             // Everything that is neither real estate nor personal property, such as misc and
             // levee, goes here.
-            otherReceiptData.details = receiptData.details.Where(x => x.acctType != ACCT_TYPES.AT_PERSONAL && (x.acctType != ACCT_TYPES.AT_REAL)).ToList();
+            otherReceiptData.details = receiptData.details.Where(x => x.acctType != ACCT_TYPES.PP && (x.acctType != ACCT_TYPES.REAL)).ToList();
 
             // The prepayment receipt always uses the original transID, even when the regular bill
             // id replaced it above.

@@ -24,7 +24,7 @@ namespace braleLin.reportbuilders
                 switch (detail.acctType)
                 {
 
-                    case MelriRia.ACCT_TYPES.AT_PERSONAL:
+                    case MelriRia.ACCT_TYPES.PP:
                         // This list is never used; every page comes from ppr alone.
                         var pprList = new List<DevExpress.XtraReports.UI.XtraReport>();
                         var ppr =  new receiptPersonalPropertyFull(detail, detail.ppItem, sinfo);
@@ -38,7 +38,7 @@ namespace braleLin.reportbuilders
 						}
 
                         break;
-                    case MelriRia.ACCT_TYPES.AT_REAL:
+                    case MelriRia.ACCT_TYPES.REAL:
                         {
                             var rer = new receiptRealEstateFull(detail, sinfo);
                             for (int cpy = 0; cpy < rparams.copies; cpy++)
@@ -49,7 +49,7 @@ namespace braleLin.reportbuilders
 
 						}
                         break;
-                    case MelriRia.ACCT_TYPES.AT_MISC:
+                    case MelriRia.ACCT_TYPES.MISC:
                         {
                             var mir = new receiptMiscFull(detail, sinfo);
                             for (int cpy = 0; cpy < rparams.copies; cpy++)
@@ -60,7 +60,7 @@ namespace braleLin.reportbuilders
 
 						}
                         break;
-                    case MelriRia.ACCT_TYPES.AT_LEVEE:
+                    case MelriRia.ACCT_TYPES.LEVEE:
                         {
                             var lfr = new receiptLeveeFull2(detail, sinfo);
                             for (int cpy = 0; cpy < rparams.copies; cpy++)

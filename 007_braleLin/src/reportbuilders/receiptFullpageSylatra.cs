@@ -23,7 +23,7 @@ namespace braleLin.reportbuilders
                 // create a report for the account type and add its pages
                 switch (detail.acctType)
                 {
-                    case MelriRia.ACCT_TYPES.AT_PERSONAL:
+                    case MelriRia.ACCT_TYPES.PP:
                         var pprList = new List<DevExpress.XtraReports.UI.XtraReport>();
                         var ppr =  new receiptPersonalPropertyCal(detail, sinfo );
 
@@ -59,7 +59,7 @@ namespace braleLin.reportbuilders
 						}
 
                         break;
-                    case MelriRia.ACCT_TYPES.AT_REAL:
+                    case MelriRia.ACCT_TYPES.REAL:
 						
                         {
 							var rer = new receiptRealEstateCal(detail, sinfo);
@@ -71,7 +71,7 @@ namespace braleLin.reportbuilders
 							}
 						}
                         break;
-                    case MelriRia.ACCT_TYPES.AT_MISC:
+                    case MelriRia.ACCT_TYPES.MISC:
 						
                         {
 							var mir = new receiptMiscFull(detail, sinfo);
@@ -82,7 +82,7 @@ namespace braleLin.reportbuilders
 							}
 						}
                         break;
-                    case MelriRia.ACCT_TYPES.AT_LEVEE:
+                    case MelriRia.ACCT_TYPES.LEVEE:
 						
                         {
 							var lfr = new receiptLeveeCal(detail, sinfo);

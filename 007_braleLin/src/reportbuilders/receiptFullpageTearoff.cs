@@ -21,7 +21,7 @@ namespace braleLin.reportbuilders
                 // create a report for the account type and add its pages
                 switch (detail.acctType)
                 {
-                    case MelriRia.ACCT_TYPES.AT_PERSONAL:
+                    case MelriRia.ACCT_TYPES.PP:
 						List<DevExpress.XtraReports.UI.XtraReport> pprList = new List<DevExpress.XtraReports.UI.XtraReport>();
 						var ppr = new receiptPersonalPropertyFull2(detail, sinfo);
 						// set a small top margin so it prints right where the boxes were cut away.  
@@ -52,7 +52,7 @@ namespace braleLin.reportbuilders
 						}
 
 						break;
-                    case MelriRia.ACCT_TYPES.AT_REAL:
+                    case MelriRia.ACCT_TYPES.REAL:
                         {
                             var rer = new receiptRealEstateFull2(detail, sinfo);
                             for (int cpy = 0; cpy < rparams.copies; cpy++)
@@ -63,7 +63,7 @@ namespace braleLin.reportbuilders
 
 						}
                         break;
-                    case MelriRia.ACCT_TYPES.AT_MISC:
+                    case MelriRia.ACCT_TYPES.MISC:
                         {
                             var mir = new receiptMiscFull(detail, sinfo);
                             for (int cpy = 0; cpy < rparams.copies; cpy++)
@@ -74,7 +74,7 @@ namespace braleLin.reportbuilders
 
 						}
                         break;
-                    case MelriRia.ACCT_TYPES.AT_LEVEE:
+                    case MelriRia.ACCT_TYPES.LEVEE:
                         {
                             var lfr = new receiptLeveeFull2(detail, sinfo);
                             for (int cpy = 0; cpy < rparams.copies; cpy++)

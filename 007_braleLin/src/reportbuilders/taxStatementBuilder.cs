@@ -52,11 +52,11 @@ namespace braleLin.reportbuilders
             if (ConfigurationManager.AppSettings.AllKeys.Contains(consts.APP_SETTING_PRINT_TRAY_FOR_PERSONAL)
                 && ConfigurationManager.AppSettings.AllKeys.Contains(consts.APP_SETTING_PRINT_TRAY_FOR_REAL))
             {
-                realStatements = new taxStatement() { details = tax.details.Where(x => x.acctType == ACCT_TYPES.REAL_ESTATE).ToList() };
-                persStatements = new taxStatement() { details = tax.details.Where(x => x.acctType == ACCT_TYPES.PERSONAL_PROPERTY).ToList() };
+                realStatements = new taxStatement() { details = tax.details.Where(x => x.acctType == ACCT_TYPES.REAL).ToList() };
+                persStatements = new taxStatement() { details = tax.details.Where(x => x.acctType == ACCT_TYPES.PP).ToList() };
                 // Levee, merchant and any other type fall here, so each detail lands in exactly
                 // one of the three lists.
-                otherStatements = new taxStatement() { details = tax.details.Where(x => x.acctType != ACCT_TYPES.PERSONAL_PROPERTY && x.acctType != ACCT_TYPES.REAL_ESTATE).ToList() };
+                otherStatements = new taxStatement() { details = tax.details.Where(x => x.acctType != ACCT_TYPES.PP && x.acctType != ACCT_TYPES.REAL).ToList() };
 
             }
         }
@@ -195,11 +195,11 @@ namespace braleLin.reportbuilders
             {
                 if (report != null && taxparams.printerName.Length > 0)
                 {   // if individual document, print to named printer BEFORE rendering to pdf
-                    printer prnt = new printer(report?.getReport(), "", printer: taxparams.printerName, paperSourceTray:paperSourceTray);
+                    printer prnt = new printer(report?.getReport(), "", false, taxparams.printerName, paperSourceTray);
                 }
             }
             // Always renders the report to the mapped file and the PDF, then returns the PDF path.
-            printer p = new printer(report?.getReport(), printFilename: fileNoPath, showPrintDialog: false, pdfPrint: printpackage);
+            printer p = new printer(report?.getReport(), fileNoPath, false, printpackage);
             return pdfFilename;
         }
 

@@ -44,17 +44,17 @@ namespace braleLin.reportbuilders
             }
 
 
-            foreach (galvomexItem t in tax.details)
+            foreach (tracxItem t in tax.details)
             {
                 switch (t.acctType)
                 {
-                    case ACCT_TYPES.REAL_ESTATE:
+                    case ACCT_TYPES.REAL:
                         DevExpress.XtraReports.UI.XtraReport r = new renderer.taxStatementRealEstate(t, sysinfo, lenderTaxStatement, realBoilerPlate);
                         r.CreateDocument();
                         // Only the first page of each item's own report is kept.
                         rep.Pages.Add(r.Pages[0]);
                         break;
-                    case ACCT_TYPES.PERSONAL_PROPERTY:
+                    case ACCT_TYPES.PP:
                         List<indivPersPropItem> thisPpItem = t.ppItem;
                         // Items go 14 per page, so 30 items give pages of 14, 14 and 2, and an
                         // empty list still gives one page. This consumes the original list:

@@ -51,13 +51,13 @@ namespace braleLin.reportbuilders
             {
                 switch (t.acctType)
                 {
-                    case ACCT_TYPES.REAL_ESTATE:
+                    case ACCT_TYPES.REAL:
                         var r = new renderer.statementRealEstateFull2(t, sysinfo, lenderTaxStatement, statementIncludesLevyRate, realBoilerPlate, hidetearoff);
                         r.CreateDocument();
                         rep.Pages.Add(r.Pages[0]);
                         break;
 
-                    case ACCT_TYPES.PERSONAL_PROPERTY:
+                    case ACCT_TYPES.PP:
                         // Printed when an amount is due, or when a city sticker balance remains
                         // and the setting makes that balance count as delinquent.
                         if (t.amtDue > 0 || (t.CityStkrBalanceDue > 0 && causeCityStkrDdelinquent))

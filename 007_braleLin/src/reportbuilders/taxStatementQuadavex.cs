@@ -39,16 +39,16 @@ namespace braleLin.reportbuilders
                 return;
             }
 
-            foreach (galvomexItem t in tax.details)
+            foreach (tracxItem t in tax.details)
             {
                 switch (t.acctType)
                 {
-                    case ACCT_TYPES.REAL_ESTATE:
+                    case ACCT_TYPES.REAL:
                         DevExpress.XtraReports.UI.XtraReport r = new renderer.statementRealEstateQuadavex(t, sysinfo, lenderTaxStatement, realBoilerPlate);
                         r.CreateDocument();
                         rep.Pages.Add(r.Pages[0]);
                         break;
-                    case ACCT_TYPES.PERSONAL_PROPERTY:
+                    case ACCT_TYPES.PP:
                         // Personal property pages appear only when an amount is due. The merchant
                         // page below is decided separately.
                         if (t.amtDue > 0)

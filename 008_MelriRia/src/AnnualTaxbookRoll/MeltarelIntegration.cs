@@ -7,12 +7,9 @@ using System.Configuration;
 using System.Diagnostics;
 using System.Linq;
 using MelriRia.cama.classes;
-using MelriRia.cama.constants;
 using MelriRia.cama.methods;
-using MelriRia.cap;
 using MelriRia.capps.classes;
 using MelriRia.cops.classes;
-using MelriRia.fas;
 using MelriRia.taxbook.Fennovio;
 
 namespace MelriRia.AnnualTaxbookRoll

@@ -1,6 +1,3 @@
-using Collector.Core.Mysql;
-using Collector.DataContracts.CAMA;
-using Collector.DataContracts.Enums;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections;
@@ -15,20 +12,8 @@ using MelriRia.cama.methods;
 using MelriRia.cops.classes;
 using MelriRia.cops.sql;
 using MelriRia.cops.utils;
-using MelriRia.cops.api;
 using MelriRia.capps.classes;
 using MelriRia.capps.utils;
-using MelriRia.capps.api;
-using MelriRia.cuts.taxforms;
-using MelriRia.cuts.utils;
-using MelriRia.cuts.classes;
-using MelriRia.ctreas.refunds;
-using MelriRia.ctreas.collections;
-using MelriRia.ctreas.statements;
-using MelriRia.ctreas.stats;
-using MelriRia.ctreasPublic.classes;
-using MelriRia.ctreasPublic.getPayments;
-using MelriRia.ctreasPublic.sql;
 namespace MelriRia.AnnualTaxbookRoll
 {
     public class VanguardIntegration: AnnualTaxbook

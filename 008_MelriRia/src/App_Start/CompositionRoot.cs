@@ -146,6 +146,11 @@ namespace MelriRia.App_Start
                 request.RegisterForDispose(factory);
                 return new MelriRia.controllers.UsersController(factory);
             }
+            if (controllerType == typeof(ImporterController))
+            {
+                request.RegisterForDispose(factory);
+                return new MelriRia.controllers.ImporterController();
+            }
             // null makes Web API report that the controller could not be created; each new
             // controller needs its own branch above.
             return null;

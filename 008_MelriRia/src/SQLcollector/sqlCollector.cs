@@ -17,13 +17,13 @@ using MelriRia.cops.ClassMaps;
 using MelriRia.cops.sql;
 using MelriRia.cops.methods;
 
-namespace MelriRia.SQLCollector
+namespace MelriRia
 {
     /// <summary>
     /// Static batch jobs that each open their own connection from the "tracx" connection string;
     /// nothing is shared between calls.
     /// </summary>
-    public class sqlCollector
+    public partial class sqlCollector
     {
         /// <summary>
         /// Accepts the current tax year as a parameter. Assumes that the previous year had CID data, but one or more of the parcels changed,

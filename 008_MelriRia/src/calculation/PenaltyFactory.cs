@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Configuration;
-using melriRia.calculations.calculations;
+using static melriRia.calculations.calculations;
 
 namespace MelriRia.calculation
 {

@@ -11,7 +11,6 @@ using Collector.DataAccess.MySql;
 using Collector.DataContracts.Daos;
 using Collector.DataContracts.Dtos;
 using MySql.Data.MySqlClient;
-using static MelriRia.utils.TracxUtils;
 using MelriRia.cops.classes;
 using MelriRia.cops.sql;
 

@@ -13,7 +13,6 @@ using Collector.DataAccess.MySql;
 using Collector.Core;
 using Collector.Integration.DataContracts;
 using Collector.Integration.DataContracts.CourtOrder.Personal;
-using Collector.Core.Utility;
 using Collector.Core.PersonalProperty;
 using MelriRia.cops;
 using MelriRia.cops.methods;

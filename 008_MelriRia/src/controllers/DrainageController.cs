@@ -5,7 +5,6 @@ using System.Web.Http;
 using Collector.DataContracts;
 using Collector.DataContracts.Dtos;
 
-using DTO;
 
 using System.Xml.Serialization;
 using Ionic.Zip;

@@ -301,7 +301,7 @@ namespace MelriRia.controllers
     /// </summary>
     public class PostingDetails
     {
-        public List<MelriRia.controllers.postAcctDetails> accts { get; set; }
+        public List<MelriRia.postAcctDetails> accts { get; set; }
         public List<miscRec> miscAccts { get; set; }
         public liteTransaction tran { get; set; }
     }

@@ -7,15 +7,8 @@ using System.Web.Services;
 using System.Xml.Serialization;
 using Collector.DataAccess.MySql;
 using Collector.DataContracts.Dtos;
-using Collector.DataContracts.Models;
 using MySql.Data.MySqlClient;
 using MelriRia.cama.methods;
-using MelriRia.cop3.classes;
-using MelriRia.cop3.methods;
-using MelriRia.cop5.classes;
-using MelriRia.cop5.methods;
-using MelriRia.cop6.classes;
-using MelriRia.cop6.methods;
 using MelriRia.cops.classes;
 using MelriRia.cops.methods;
 using MelriRia.cops.startup;
@@ -23,11 +16,7 @@ using MelriRia.cops.utils;
 using MelriRia.cops2.classes;
 using MelriRia.cops2.methods;
 using MelriRia.cops2.utils;
-using MelriRia.cops2004.classes;
-using MelriRia.cops2004.methods;
 using MelriRia.evtanix;
-using MelriRia.SQLCollector;
-using MelriRia.tracxFunctions;
 
 
 namespace MelriRia.cops //CopsService

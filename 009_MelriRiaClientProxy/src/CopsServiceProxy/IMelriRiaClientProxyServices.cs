@@ -44,7 +44,7 @@ namespace MelriRiaClientProxy.CopsServiceProxy
     public int entityCodeId;
     
     [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
-    public string marionTownship;
+    public string weldaniaTownship;
     
     [global::System.Runtime.Serialization.DataMemberAttribute(Order=7)]
     public bool commercial;
@@ -60,14 +60,14 @@ namespace MelriRiaClientProxy.CopsServiceProxy
     /// <summary>
     /// Each parameter is stored as given, with no validation, trimming or null checks.
     /// </summary>
-    public copsFwdAcctTaxyearRequestBody(string token, string auth, int acctId, global::MelriRiaClientProxy.CopsServiceProxy.ACCT_TYPES acctType, int taxYear, int entityCodeId, string marionTownship, bool commercial) {
+    public copsFwdAcctTaxyearRequestBody(string token, string auth, int acctId, global::MelriRiaClientProxy.CopsServiceProxy.ACCT_TYPES acctType, int taxYear, int entityCodeId, string weldaniaTownship, bool commercial) {
       this.token = token;
       this.auth = auth;
       this.acctId = acctId;
       this.acctType = acctType;
       this.taxYear = taxYear;
       this.entityCodeId = entityCodeId;
-      this.marionTownship = marionTownship;
+      this.weldaniaTownship = weldaniaTownship;
       this.commercial = commercial;
     }
   }

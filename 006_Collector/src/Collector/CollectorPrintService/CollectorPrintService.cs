@@ -5,6 +5,9 @@ using System.ServiceProcess;
 using System.Timers;
 using Newtonsoft.Json;
 using System.Diagnostics;
+using System.IO;
+using System.Net;
+using CollectorPrintServerConfig;
 using MelriRiaClientProxy;
 using MelriRiaClientProxy.TracxServiceProxy;
 using MelriRiaClientProxy.BraleLinServiceProxy;
@@ -22,6 +25,7 @@ namespace Collector.CollectorPrintService
         private string EventLogName = "SelneTro";
         public System.Diagnostics.EventLog eventLogCollector;
         private System.Timers.Timer Timer;
+        private System.Threading.CancellationTokenSource printCancel = new System.Threading.CancellationTokenSource();
         private System.ComponentModel.IContainer components = null;
         public CollectorPrintService()
         {
@@ -68,15 +72,64 @@ namespace Collector.CollectorPrintService
         /// </summary>
         private async void OnElapsedTime(object source, ElapsedEventArgs e)
         {
+            // The timer waits while the queue is worked, so one tick does not print what another
+            // is printing.
+            Timer.Enabled = false;
+            StartPrintProcessing(printCancel.Token);
+            Timer.Enabled = !printCancel.IsCancellationRequested;
         }
 
+        /// <summary>
+        /// Prints each queued report not yet printed whose report type (the start of reportArgs)
+        /// and drawer a printmap matches, on that map's printer, and marks it printed on the server.
+        /// </summary>
         private async void StartPrintProcessing(System.Threading.CancellationToken token)
         {
+            try
+            {
+                ArrayOfPdfPrintInfo jobs = client.trxGetPDFReportList();
+                foreach (pdfPrintInfo job in jobs ?? new ArrayOfPdfPrintInfo())
+                {
+                    if (token.IsCancellationRequested)
+                        break;
+                    if (job.printed)
+                        continue;
+                    string reportArgs = (job.reportArgs ?? "").ToLower();
+                    printmap map = cfg.reportmappings.Find(pm => reportArgs.StartsWith(pm.reporttype) && pm.drawerid == (job.drawerID ?? ""));
+                    if (map == null)
+                        continue;
+                    try
+                    {
+                        Uri pdfURL = new Uri(new Uri(serviceURL.TrimEnd(new char[] { '/' }) + "/"), job.pdfPath);
+                        string localFile = Path.Combine(cfg.configdirectory, Path.GetFileName(pdfURL.LocalPath));
+                        using (WebClient wc = new WebClient())
+                        {
+                            wc.DownloadFile(pdfURL, localFile);
+                        }
+                        new VintasoftPDFPrinter().PrintPdfPages(localFile, map.destinationprinter);
+                        client.trxMarkPDFReportPrinted(job.printInfoID);
+                        if (map.delete)
+                        {
+                            File.Delete(localFile);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        eventLogCollector.WriteEntry("Printing report " + job.printInfoID + " (" + job.reportArgs + ") on " + map.destinationprinter + " failed: " + ex.Message, EventLogEntryType.Error);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                eventLogCollector.WriteEntry("Reading the print queue from " + serviceURL + " failed: " + ex.Message, EventLogEntryType.Error);
+            }
         }
 
         protected override void OnStop()
         {
-            // The timer is not stopped here, so it keeps firing until the process exits.
+            // The timer is not stopped here, so it keeps firing until the process exits; once
+            // cancelled, the queue work ends and the timer stays off after the current tick.
+            printCancel.Cancel();
             eventLogCollector.WriteEntry("SelneTro Collector Remote Print Service Stopped");
         }
         protected override void Dispose(bool disposing)
@@ -97,7 +150,7 @@ namespace Collector.CollectorPrintService
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            this.ServiceName = "Service1";
+            this.ServiceName = "CollectorPrintService";
         }
         #endregion
 

@@ -45,7 +45,7 @@ namespace Collector.CollectorPrintService
                 Directory.CreateDirectory(configdirectory);
             }
             string dtext = "";
-            string fName = configdirectory + "\\" + PrintConfig.configfile;
+            string fName = System.IO.Path.Combine(configdirectory, PrintConfig.configfile);
             if (File.Exists(fName))
             {
                 dtext = File.ReadAllText(fName);
@@ -81,7 +81,7 @@ namespace Collector.CollectorPrintService
             // Serializes this whole object, including configdirectory, so a later load of the file
             // reads that path too but keeps its own.
             string fileContents = JsonConvert.SerializeObject(this);
-            File.WriteAllText(configdirectory + "\\" + configfile, fileContents);
+            File.WriteAllText(System.IO.Path.Combine(configdirectory, configfile), fileContents);
         }
     }
 }

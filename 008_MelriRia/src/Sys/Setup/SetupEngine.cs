@@ -57,7 +57,7 @@ namespace MelriRia.Sys.Setup
         public void addVerifyResponse(VerifyResponse response)
         {
             // Any other status, such as info, leaves the run verified.
-            if(response.status == VerificationStatus.failed || response.status == VerificationStatus.unknown)
+            if(response.status == VerificationStatus.failed || response.status == VerificationStatus.undefined)
                 isVerified = false;
             this._verifications.Add(response);
         }

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using melriRia.calculations.calculations;
+using static melriRia.calculations.calculations;
 
 namespace MelriRia.calculation.providers
 {

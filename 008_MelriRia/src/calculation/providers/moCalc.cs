@@ -1,7 +1,7 @@
 using System;
 using System.Configuration;
 using System.Linq;
-using melriRia.calculations.calculations;
+using static melriRia.calculations.calculations;
 
 namespace MelriRia.calculation.providers
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using System.Web;
-using consts = MelriRia.calculation.consts;
+using consts = MelriRia.consts;
 
 namespace MelriRia.calculation.providers {
 	/// <summary>
@@ -461,7 +461,7 @@ namespace MelriRia.calculation.providers {
 		}
 
 		//takes an entitycode and a value and calulates the assessment for a given tax year
-		public static decimal calcEntity(int taxyear, Int64 val, mo.entity e) {
+		public static decimal calcEntity(int taxyear, Int64 val, entity e) {
 			//the rounding adjustment only applies to tax years up to the threshold
             decimal roundingError = m_RoundingError;
 			int threshold = 2016;
@@ -479,7 +479,7 @@ namespace MelriRia.calculation.providers {
 									  2, MidpointRounding.AwayFromZero);
 				} else {
 
-					foreach(mo.entityYear ey in e.years) {
+					foreach(entityYear ey in e.years) {
 						if(taxyear == ey.year) {
 							return Math.Round(ey.rate * (((decimal) val) / 100) + (val > 0 ? roundingError : -roundingError), 
 												2, MidpointRounding.AwayFromZero);

@@ -381,7 +381,7 @@ namespace MelriRia.cama.classes
             // An unresolved entity throws here before any amount is worked out.
             if (this.tracxEntityCode() == -1) throw new System.Exception();
             int allVals = resVal + agVal() + comVal;
-            return Collector.DataAccess.MySql.sqlCollector.calculateAmtFromEntities(tracxEntityCode(), taxYear, allVals, false);
+            return sqlCollector.calculateAmtFromEntities(tracxEntityCode(), taxYear, allVals, false);
         }
 
         public decimal surtaxDue()
@@ -390,9 +390,9 @@ namespace MelriRia.cama.classes
             if (this.comVal == 0) return 0m;
             // Surtax is the commercial amount with the surtax flag set, minus the amount without
             // it.
-            decimal ppVals = Collector.DataAccess.MySql.sqlCollector.calculateAmtFromEntities(tracxEntityCode(), taxYear, comVal, false);
+            decimal ppVals = sqlCollector.calculateAmtFromEntities(tracxEntityCode(), taxYear, comVal, false);
             decimal ppVals_ss =
-                Collector.DataAccess.MySql.sqlCollector.calculateAmtFromEntities(tracxEntityCode(), taxYear, comVal,
+                sqlCollector.calculateAmtFromEntities(tracxEntityCode(), taxYear, comVal,
                                                                                  true);
             return ppVals_ss - ppVals;
         }

@@ -38,7 +38,7 @@ namespace MelriRia.cama.methods
                 foreach (detailMatchDto item in tmatchlist)
                 {
                     string detailKey = (acct_type == ACCT_TYPES.REAL) ? item.parcelNum : item.acctID.ToString();
-                    detailMatch dm;
+                    detailMatch dm = new detailMatch();
                     dm.dID = item.detailID;
                     dm.acctID = item.acctID;
                     dm.name = item.name;

@@ -4,10 +4,6 @@ using System.Linq;
 using System.Text;
 using System.IO;
 using System.Collections;
-using MelriRia.cops.data;
-using static MelriRia.cops.utils.CopsConsts;
-using static MelriRia.utils.HttpUtils;
-using static MelriRia.utils.TracxUtils;
 using MySql.Data.MySqlClient;
 using System.Configuration;
 using MelriRia.cops.sql;
@@ -17,6 +13,7 @@ using System.Globalization;
 using MelriRia.cama.classes;
 using CsvHelper;
 using CsvHelper.Configuration;
+using Collector.DataContracts;
 using Collector.DataContracts.Daos;
 using Collector.DataContracts.Dtos;
 using Collector.DataAccess.MySql;
@@ -69,8 +66,8 @@ namespace MelriRia.cama.methods
             bool isSuccess = false;
             string resultDetails = "";
             IPersistenceFactory pf = new PersistenceFactory(Environment.GetEnvironmentVariable("tracx"), PetaPocoProviders.MySql);
-            IFennovioVehTypeDao uvehTypeDao = pf.getFennovioVehTypeDao();
-            List<collectorUlrVehType> uvlist = uvehTypeDao.get();
+            IFennovioVehTypeMapDao uvehTypeDao = pf.getFennovioVehTypeDao();
+            List<fennovioVehTypeMapDto> uvlist = uvehTypeDao.get();
 
             var csvConfig = new CsvConfiguration(CultureInfo.InvariantCulture)
             { HasHeaderRecord = false, Delimiter = "|", Mode = CsvMode.NoEscape };
@@ -234,7 +231,7 @@ namespace MelriRia.cama.methods
                     int parcelID = CopsInserts.insertIntoParcel(comm, record.cleanParcelNumber(), record.taxYear, record.deedAcre, record.calcAcre, tracxLegalPartOne, tracxLegalPartTwo, record.section, record.township, record.range, record.fmtParcelNumber, record.situsAddr, record.situsDir, record.situsStreet, record.situsSuffix);
 
                     // Create a CopsInsertAcct describing the account for the next inserts.
-                    CopsInsertAcct acctInsert;
+                    CopsInsertAcct acctInsert = new CopsInsertAcct();
                     acctInsert.acctType = ACCT_TYPES.REAL;
                     acctInsert.name = camaOwner;
                     acctInsert.ico = record.ownerCareOf;

@@ -7,7 +7,6 @@ using System.Configuration;
 using Collector.Integration.DataContracts.CourtOrder;
 using MySql.Data.MySqlClient;
 using System.Data;
-using Collector.Integration.DataContracts.Reports;
 using Collector.DataContracts.Daos;
 using Collector.DataContracts.Dtos;
 using MelriRia.capps.classes;
@@ -20,14 +19,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using MelriRia.cops.sql;
-using Collector.DataContracts.Dtos.CourtAutomation;
 using MelriRia.cops2.methods;
 using MelriRia.cops2.utils;
-using Collector.DataContracts.Dtos.Revenue;
-using MelriRia.capps.Dtos;
 using MelriRia.cops2.classes;
-using MelriRia.cops2.DtOs;
-using MelriRia.capps.capps.dtos;
 
 namespace MelriRia.capps.methods {
     public class Capps {
@@ -153,7 +147,7 @@ namespace MelriRia.capps.methods {
 			// BEGIN VALIDATION
 
 			// Check.0
-			if (courtOrder.owner.taxYear > Collector.DataAccess.MySql.sqlCollector.currentYear()) {
+			if (courtOrder.owner.taxYear > sqlCollector.currentYear()) {
 					hasNewTbill = true;
 					throw new CourtFailException(courtOrder, "parseCourtOrder()", 0,
 							string.Format("|WARNING: Court order submitted for tax year {0}. Please contact SelneTro support to resubmit after tax bills have been rolled.",
@@ -216,7 +210,7 @@ namespace MelriRia.capps.methods {
 
                     var accountTable = new CopsInsertAcct();
                     accountTable.id = courtOrder.owner.ownerId;
-                    accountTable.acctType = Collector.DataAccess.MySql.ACCT_TYPES.PP;
+                    accountTable.acctType = ACCT_TYPES.PP;
                     accountTable.name = courtOrder.owner.name;
                     accountTable.ico = "";
                     accountTable.addr1 = courtOrder.owner.addr1;
@@ -417,7 +411,7 @@ namespace MelriRia.capps.methods {
         /// <returns></returns>
         public static string FennovioRollPersonalTaxbook(string pathToFennovioPersonalCSV, string pathToFennovioItemsCsv)
         {
-            var mapper = new PersistenceFactory(Environment.GetEnvironmentVariable("tracx"), PetaPocoProviders.MySQL)
+            var mapper = new PersistenceFactory(Environment.GetEnvironmentVariable("tracx"), PetaPocoProviders.MySql)
                 .getFennovioVehTypeDao();
             var map = mapper.get();
 
@@ -456,7 +450,7 @@ namespace MelriRia.capps.methods {
 
         public static List<CappsTaxbookProperty> parceFennovioItemFile(string pathToFennovioItemsCsv)
         {
-            var mapper = new PersistenceFactory(Environment.GetEnvironmentVariable("tracx"), PetaPocoProviders.MySQL)
+            var mapper = new PersistenceFactory(Environment.GetEnvironmentVariable("tracx"), PetaPocoProviders.MySql)
                 .getFennovioVehTypeDao();
             var map = mapper.get();
 
@@ -487,7 +481,7 @@ namespace MelriRia.capps.methods {
             int recordsUpdated = 0;
             // Distinct owner ids in the input, so each account's stored items are loaded once.
             List<int> ownerids = items.GroupBy(item => item.ownerId).Select(g => g.Key).ToList();
-            IPersonalPropertyDao personalPropertyDao = new PersistenceFactory(Environment.GetEnvironmentVariable("tracx"), PetaPocoProviders.MySQL)
+            IPersonalPropertyDao personalPropertyDao = new PersistenceFactory(Environment.GetEnvironmentVariable("tracx"), PetaPocoProviders.MySql)
                     .GetPersonalPropertyDao();
 
             //since everything is indexed by id, enumerate through  id by id.
@@ -665,9 +659,9 @@ namespace MelriRia.capps.methods {
                             return string.Format("Error: tracxEntityRowId == -1 on acct {0} values {1} {2} {3} {4}", o.ownerId, o.group1, o.group2, o.group3, o.group4);
                         }
 
-                        var entvalcalc = Collector.DataAccess.MySql.sqlCollector.calculateAmtFromEntities(tracxEntityRowId, o.taxYear, o.valuation, false);
+                        var entvalcalc = sqlCollector.calculateAmtFromEntities(tracxEntityRowId, o.taxYear, o.valuation, false);
                         var acctTbl = new CopsInsertAcct();
-                        acctTbl.acctType = Collector.DataAccess.MySql.ACCT_TYPES.PP;
+                        acctTbl.acctType = ACCT_TYPES.PP;
                         acctTbl.name = o.name;
                         acctTbl.ico = "";
                         acctTbl.addr1 = o.addr1;
@@ -702,7 +696,7 @@ namespace MelriRia.capps.methods {
                        command,
                        detailId,
                        o.ownerId,
-                       Collector.DataAccess.MySql.ACCT_TYPES.PP,
+                       ACCT_TYPES.PP,
                        acctTbl);
 
                         if (merchantdcpas == 25)
@@ -721,7 +715,7 @@ namespace MelriRia.capps.methods {
                                 command,
                                 mlDetailId,
                                 o.ownerId,
-                                Collector.DataAccess.MySql.ACCT_TYPES.PP,
+                                ACCT_TYPES.PP,
                                 acctttn);
 
                             }
@@ -754,7 +748,7 @@ namespace MelriRia.capps.methods {
 
                     // Only details in entities that apply city stickers collect sticker amounts
                     // from their items.
-                    if (Collector.DataAccess.MySql.sqlCollector.applyCityStkrForEntCode(o.entityCode, o.taxYear))
+                    if (sqlCollector.applyCityStkrForEntCode(o.entityCode, o.taxYear))
                     {
                         cityStickerSet.Add(detailId);
                     }
@@ -834,7 +828,7 @@ namespace MelriRia.capps.methods {
                                     {
                                         throw new Exception(String.Format("Could not find entitycode when adding property {0} to acct {1} to add vehicle fee", p.uniqueId, p.ownerId));
                                     }
-                                decimal citystr = Collector.DataAccess.MySql.sqlCollector.cityStkrRateForVehTypeAndTaxyear(vehtypeid, entitycode, cappsYear);
+                                decimal citystr = sqlCollector.cityStkrRateForVehTypeAndTaxyear(vehtypeid, entitycode, cappsYear);
                                 if (citystr > decimal.Zero)
                                 {
                                     if (!DetailCityStickerDictionary.ContainsKey(detailId))
@@ -955,8 +949,8 @@ namespace MelriRia.capps.methods {
                     // new base year value
                     tmpCAD += copsItem.value;
 
-                    if (Collector.DataAccess.MySql.sqlCollector.applyCityStkrForEntCode(entityRowId, courtOrder.owner.taxYear)) {
-                        totalCityStkrValue += Collector.DataAccess.MySql.sqlCollector.cityStkrRateForVehTypeAndTaxyear(copsItem.typeId, entityRowId, courtOrder.owner.taxYear);
+                    if (sqlCollector.applyCityStkrForEntCode(entityRowId, courtOrder.owner.taxYear)) {
+                        totalCityStkrValue += sqlCollector.cityStkrRateForVehTypeAndTaxyear(copsItem.typeId, entityRowId, courtOrder.owner.taxYear);
                     }
 
                 }
@@ -982,16 +976,16 @@ namespace MelriRia.capps.methods {
                     // uses.
                     abateItem.courtValue = -1 * System.Math.Abs(p.value);
                     abateItem.propId = Convert.ToUInt32(p.uniqueId);
-                    abateItem.sourceType = Collector.DataAccess.MySql.SOURCE_TYPE.CAPPS_PROP_ENTRY;
+                    abateItem.sourceType = SOURCE_TYPE.CAPPS_PROP_ENTRY;
                     abateItem.cappsPropEntry = p;
 
                     listOfItemsToDelete.Add(abateItem);
 
-                    if (Collector.DataAccess.MySql.sqlCollector.applyCityStkrForEntCode(entityRowId, courtOrder.owner.taxYear)) {
+                    if (sqlCollector.applyCityStkrForEntCode(entityRowId, courtOrder.owner.taxYear)) {
                         var tempTypeId = CappsUtils.typeIdForCappsPropType(p.propertyType);
                         // Each deleted item takes off its type's sticker rate, just as each added
                         // item adds one.
-                        totalCityStkrValue -= Collector.DataAccess.MySql.sqlCollector.cityStkrRateForVehTypeAndTaxyear(tempTypeId, entityRowId, courtOrder.owner.taxYear);
+                        totalCityStkrValue -= sqlCollector.cityStkrRateForVehTypeAndTaxyear(tempTypeId, entityRowId, courtOrder.owner.taxYear);
                     }
                 }
             }

@@ -1,4 +1,3 @@
-using Collector.DataAccess.MySql.proc;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections;

@@ -46,7 +46,7 @@ namespace MelriRia.cops.classes
             catch (Exception ex)
             {
                 string inner = ex.InnerException?.Message;
-                MelriRia.classes.log.writeToLog(-1, "ERROR", "Error in CopsCourtOrderImportProcessor: " + ex.Message + "   Inner exception: " + inner);
+                MelriRia.log.writeToLog(-1, "ERROR", "Error in CopsCourtOrderImportProcessor: " + ex.Message + "   Inner exception: " + inner);
             }
 
             // If the load above failed, pendingCourtOrders is still null and this line throws.
@@ -71,7 +71,7 @@ namespace MelriRia.cops.classes
             catch (Exception ex)
             {
                 string inner = ex.InnerException?.Message;
-                MelriRia.classes.log.writeToLog(-1, "ERROR", "Error in CopsCourtOrderImportProcessor: " + ex.Message + "   Inner exception: " + inner);
+                MelriRia.log.writeToLog(-1, "ERROR", "Error in CopsCourtOrderImportProcessor: " + ex.Message + "   Inner exception: " + inner);
             }
 
             importsToProcess = pendingCourtOrders.Count;
@@ -85,11 +85,11 @@ namespace MelriRia.cops.classes
             {
                 // Returns 0 when the lock is not obtained, so a caller cannot tell a timeout from
                 // an empty queue.
-                MelriRia.classes.log.writeToLog(-1, LOGTYPES.COPS_ERROR, "processPendingCourtOrders() timed out waiting 5000 sec for mutex lock");
+                MelriRia.log.writeToLog(-1, LOGTYPES.COPS_ERROR, "processPendingCourtOrders() timed out waiting 5000 sec for mutex lock");
                 return 0;
             }
 
-            MelriRia.classes.log.writeToLog(-1, "Debug", "Court Order Import Processor acquired lock processing " + importsToProcess.ToString() + " court orders.");
+            MelriRia.log.writeToLog(-1, "Debug", "Court Order Import Processor acquired lock processing " + importsToProcess.ToString() + " court orders.");
 
             //refresh court order records from db in case a new capps file has been processed since last call
             if (pendingCourtOrders.Count == 0)
@@ -101,7 +101,7 @@ namespace MelriRia.cops.classes
             
             if (pendingCourtOrders.Count < 1)
             {
-                MelriRia.classes.log.writeToLog(-1, "Debug", "Court Order Import Processor received lock but has " + pendingCourtOrders.Count.ToString() + " unprocessed court orders, returning lock");
+                MelriRia.log.writeToLog(-1, "Debug", "Court Order Import Processor received lock but has " + pendingCourtOrders.Count.ToString() + " unprocessed court orders, returning lock");
                 // The mutex is released on the empty path too, because it is owned by the thread
                 // that acquired it.
                 CourtProcessingMutex.ReleaseMutex();
@@ -121,7 +121,7 @@ namespace MelriRia.cops.classes
                 // The lock is released even if processing throws, so later batches are not
                 // blocked.
                 CourtProcessingMutex.ReleaseMutex();
-                MelriRia.classes.log.writeToLog(-1, "Debug", "Court Order Import Processor relinquished lock.");
+                MelriRia.log.writeToLog(-1, "Debug", "Court Order Import Processor relinquished lock.");
             }
             return processed;
         }
@@ -158,7 +158,7 @@ namespace MelriRia.cops.classes
                 catch (Exception ex)
                 {
                     // A failing order is logged and skipped, and the rest of the batch goes on.
-                    MelriRia.classes.log.writeToLog(-1, "Exception thrown in processPendingCourtOrders() " + coi.id.ToString() + ": " +  ex.Message);
+                    MelriRia.log.writeToLog(-1, "Exception thrown in processPendingCourtOrders() " + coi.id.ToString() + ": " +  ex.Message);
                 }
             }
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Web;
-using MelriRia.API.Code.Search;
 
 namespace MelriRia.cops.classes
 {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
-using MelriRia.API.classes;
 using MelriRia.AnnualTaxbookRoll;
 using MelriRia.capps.classes;
 using MelriRia.cama.classes;

@@ -2,9 +2,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using System.Configuration;
-using Collector.DataAccess.CrossReference;
 using Collector.DataAccess.MySql;
-using Collector.DataAccess.Reference;
 using MySql.Data.MySqlClient;
 using MelriRia.cops.sql;
 

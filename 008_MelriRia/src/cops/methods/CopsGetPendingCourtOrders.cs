@@ -138,7 +138,7 @@ namespace MelriRia.cops.methods
                 // Rows already added stay in the list ahead of the error strings.
                 returnArr.Add(ex.Message);
                 returnArr.Add(ex.StackTrace);
-                CopsLogger.log.writeToLog(-1, LOGTYPES.COPS_ERROR, ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace);
+                log.writeToLog(-1, LOGTYPES.COPS_ERROR, ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace);
             }
             finally
             {

@@ -55,7 +55,7 @@ namespace MelriRia.cops.methods
                 }
                 value += otherValue;
 
-                int existingTotal = sqlCollector.getCurrentDetailTotal(detailId, ACCT_TYPES.PP);
+                decimal existingTotal = sqlCollector.getCurrentDetailTotal(detailId, ACCT_TYPES.PP);
                 existingValue = sqlCollector.getCurrentDetailValuation(detailId, ACCT_TYPES.PP);
                 taxYear = sqlCollector.getTaxyearForDetail(detailId);
 

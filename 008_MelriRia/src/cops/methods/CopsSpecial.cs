@@ -99,7 +99,7 @@ namespace MelriRia.cops.methods
                 {
                     cmd.Transaction.Rollback();
                 }
-                CopsLogger.log.writeToLog(-1, LOGTYPES.COPS_ERROR, ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace);
+                log.writeToLog(-1, LOGTYPES.COPS_ERROR, ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace);
                 copsResponse.code = CopsResponse.CODE.UNKNOWN_FAILURE;
                 copsResponse.message = "Failed to add parcel with the error:" + Environment.NewLine + ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace;
             }

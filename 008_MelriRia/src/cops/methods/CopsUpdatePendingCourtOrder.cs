@@ -180,7 +180,7 @@ namespace MelriRia.cops.methods
                 {
                     cmd.Transaction.Rollback();
                 }
-                CopsLogger.log.writeToLog(-1, LOGTYPES.COPS_ERROR, ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace);
+                log.writeToLog(-1, LOGTYPES.COPS_ERROR, ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace);
                 retVal = ex.Message + "\nCourt order #" + courtId.ToString() + "|fail";
             }
             finally

@@ -68,7 +68,7 @@ namespace MelriRia.cops.methods
                     }
 
                     // A courttype of -1 is read as account type 1.
-                    failRecord.courttype = (MelriRia.cops.classes.ACCT_TYPES)((myReader.GetInt32("courttype") != -1) ? myReader.GetInt32("courttype") : 1);
+                    failRecord.courttype = (ACCT_TYPES)((myReader.GetInt32("courttype") != -1) ? myReader.GetInt32("courttype") : 1);
 
                     
                     returnArr.Add(failRecord);
@@ -79,7 +79,7 @@ namespace MelriRia.cops.methods
                 returnArr.Add(ex.Message);
                 returnArr.Add(ex.StackTrace);
 
-                CopsLogger.log.writeToLog(-1, LOGTYPES.COPS_ERROR, ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace);
+                log.writeToLog(-1, LOGTYPES.COPS_ERROR, ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace);
 
             }
             finally

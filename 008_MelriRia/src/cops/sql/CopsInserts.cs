@@ -4,7 +4,6 @@ using System.Text;
 using MySql.Data.MySqlClient;
 using Collector.DataAccess.MySql;
 using MelriRia.cops.classes;
-using Collector.DataContracts.Utilities;
 using Collector.DataContracts;
 
 namespace MelriRia.cops.sql
@@ -319,7 +318,7 @@ namespace MelriRia.cops.sql
 
         public static Int32 insertIntoAcct(MySqlCommand command, Int32 acctId, ACCT_TYPES acctType, 
             string name, string ico, string addr1, string addr2, string city, string state, 
-                string zip, DateTime? date, string note)
+                string zip, DateTime? date = null, string note = "")
         {
             command.Parameters.Clear();
             // An acctId of -1 means the id column is omitted and the database generates it. Any
@@ -417,7 +416,7 @@ namespace MelriRia.cops.sql
         /// piaReference is accepted here, but it is not written to any column in this method.
         /// </summary>
         public static Int32 insertIntoDetail(MySqlCommand command, Int32 taxYear, Int32 entityCode, Int32? entityCodeAtRoll, string township, decimal amountDue, Int32 valuation, 
-            decimal lateFilePenalty, Int32 merch, Int32 merchLicenseNo, bool commercialAcct, Int32? piaReference)
+            decimal lateFilePenalty, Int32 merch, Int32 merchLicenseNo, bool commercialAcct, Int32? piaReference = null)
         {
             command.Parameters.Clear();
             command.CommandText = @"INSERT INTO 

@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Text;
 
 using MySql.Data.MySqlClient;
-using MelriRia.classes;
 using System.Diagnostics;
 
 //loads the system table values that can be used to properly

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Configuration;
 using System.Text;
-using MelriRia.classes;
 using MelriRia.cops.classes;
 
 /**

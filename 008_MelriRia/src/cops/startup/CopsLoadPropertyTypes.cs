@@ -2,7 +2,6 @@ using MySql.Data.MySqlClient;
 using System;
 using System.Collections;
 using System.Configuration;
-using MelriRia.classes;
 
 /**
  * loads TracxClerk Motor Vehicle Types

@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Text;
 
 using MySql.Data.MySqlClient;
-using MelriRia.classes;
 
 namespace MelriRia.cops.utils
 {

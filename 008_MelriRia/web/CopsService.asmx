@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="cops/CopsService.cs" Class="MelriRia.cops.CopsService" %>

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="tracx.asmx.cs" Class="MelriRia.tracx" %>

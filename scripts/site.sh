@@ -1,0 +1,87 @@
+#!/usr/bin/env bash
+# Starts or stops the web sites: MelriRia (008) at / and, when it has been laid out, braleLin (007)
+# at /reporting, under fastcgi-mono-server4 behind nginx on 127.0.0.1 (http 8080, https 8443).
+# MariaDB is started first (scripts/db.sh) when it is not running.
+# Usage: scripts/site.sh start | stop     (build first: dotnet build Collector.sln lays out the sites)
+set -euo pipefail
+top=$(cd "$(dirname "$0")/.." && pwd)
+RUN=${COLLECTOR_SITE_DIR:-/tmp/collector-site}
+SITE008=$top/008_MelriRia/site
+SITE007=$top/007_braleLin/site
+SOCK=${COLLECTOR_DB_DIR:-/tmp/collector-mariadb}/mysqld.sock
+
+stop() {
+  if [ -f "$RUN/nginx.pid" ]; then nginx -c "$RUN/nginx.conf" -p "$RUN" -s stop 2>/dev/null || true; fi
+  if [ -f "$RUN/fastcgi.pid" ]; then
+    pid=$(cat "$RUN/fastcgi.pid")
+    kill "$pid" 2>/dev/null || true
+    for i in $(seq 1 20); do kill -0 "$pid" 2>/dev/null || break; sleep 0.5; done
+    kill -9 "$pid" 2>/dev/null || true
+    rm -f "$RUN/fastcgi.pid"
+  fi
+}
+
+start() {
+  [ -f "$SITE008/Global.asax" ] || { echo "no site at $SITE008: build 008_MelriRia first" >&2; exit 1; }
+  if ! mariadb-admin --no-defaults --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
+    bash "$top/scripts/db.sh" start
+  fi
+  stop
+  mkdir -p "$RUN/logs" "$RUN/tmp"
+  if [ ! -f "$RUN/cert.pem" ]; then
+    openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/CN=127.0.0.1" \
+      -keyout "$RUN/key.pem" -out "$RUN/cert.pem" >/dev/null 2>&1
+  fi
+  apps="/:$SITE008"
+  if [ -f "$SITE007/Global.asax" ] || [ -f "$SITE007/Web.config" ]; then apps="$apps,/reporting:$SITE007"; fi
+
+  (cd "$RUN" && MONO_IOMAP=all setsid fastcgi-mono-server4 /applications="$apps" \
+      /socket=tcp:127.0.0.1:9000 /loglevels=Standard >"$RUN/logs/fastcgi.log" 2>&1 &
+   echo $! >"$RUN/fastcgi.pid")
+
+  cat >"$RUN/nginx.conf" <<EOF
+worker_processes 1;
+pid $RUN/nginx.pid;
+error_log $RUN/logs/error.log;
+events { worker_connections 256; }
+http {
+  access_log $RUN/logs/access.log;
+  client_body_temp_path $RUN/tmp/body;
+  fastcgi_temp_path $RUN/tmp/fastcgi;
+  proxy_temp_path $RUN/tmp/proxy;
+  uwsgi_temp_path $RUN/tmp/uwsgi;
+  scgi_temp_path $RUN/tmp/scgi;
+  client_max_body_size 50m;
+  fastcgi_read_timeout 600s;
+  server {
+    listen 127.0.0.1:8080;
+    listen 127.0.0.1:8443 ssl;
+    ssl_certificate $RUN/cert.pem;
+    ssl_certificate_key $RUN/key.pem;
+    root $SITE008;
+    location / {
+      fastcgi_pass 127.0.0.1:9000;
+      include /etc/nginx/fastcgi_params;
+      fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+      fastcgi_param PATH_INFO "";
+    }
+  }
+}
+EOF
+  nginx -c "$RUN/nginx.conf" -p "$RUN"
+
+  # Wait until the application answers (the first request compiles Global.asax).
+  for i in $(seq 1 120); do
+    code=$(curl -s -o /dev/null -w '%{http_code}' --max-time 60 http://127.0.0.1:8080/CopsService.asmx || true)
+    case "$code" in 2*|3*|4*) echo "site up (http://127.0.0.1:8080/, https://127.0.0.1:8443/)"; return 0 ;; esac
+    sleep 1
+  done
+  echo "site did not answer; see $RUN/logs" >&2
+  exit 1
+}
+
+case "${1:-start}" in
+  start) start ;;
+  stop) stop ;;
+  *) echo "usage: $0 start|stop" >&2; exit 2 ;;
+esac
