@@ -412,6 +412,8 @@ CREATE TABLE IF NOT EXISTS printinfo (
   drawerID VARCHAR(255) NULL,
   printed TINYINT(1) NOT NULL DEFAULT 0
 );
+ALTER TABLE printinfo ADD COLUMN IF NOT EXISTS drawerID VARCHAR(255) NULL;
+ALTER TABLE printinfo ADD COLUMN IF NOT EXISTS printed TINYINT(1) NOT NULL DEFAULT 0;
 
 -- core billing tables (the start-up chain, controllers and COPS service; sqlCollector*.cs, cops/**)
 CREATE TABLE IF NOT EXISTS system (
@@ -535,6 +537,34 @@ CREATE TABLE IF NOT EXISTS courtfail (
   assrCrtId INT NULL, crtDocNum VARCHAR(64) NULL, procCode INT NULL, errMsg TEXT NULL, errStack TEXT NULL, courttype INT NULL, time DATETIME NULL
 );
 CREATE TABLE IF NOT EXISTS taxsalestate (taxyear INT NULL, phase INT NULL, date DATETIME NULL, value VARCHAR(255) NULL, `desc` VARCHAR(255) NULL);
+
+-- stored functions the 008 queries call (GetTotalDueForDetailId, CopsUpdates, searches); the
+-- others they call (calcOrigOnly, calcFees, calcPartialDue, getCityStkrVehicles, ...) are not here yet
+DELIMITER //
+-- base + surtax due: the override columns (set on court approval) win over the rolled amounts
+CREATE OR REPLACE FUNCTION calcOrigOverride(did INT) RETURNS DECIMAL(12,2) READS SQL DATA
+  RETURN (SELECT COALESCE(d.amtdueoverride, d.amt_due, 0) + COALESCE(d.surdueoverride, d.surdue, 0) FROM detail d WHERE d.id = did)//
+-- paid so far on a bill (refund rows carry negative amounts): 'both' = base + surtax
+CREATE OR REPLACE FUNCTION calcPartialPayment(did INT, kind VARCHAR(16)) RETURNS DECIMAL(12,2) READS SQL DATA
+  RETURN (SELECT COALESCE(SUM(CASE kind
+      WHEN 'both' THEN dt.base + dt.surtax WHEN 'base' THEN dt.base WHEN 'surtax' THEN dt.surtax
+      WHEN 'citystkr' THEN dt.citystkr WHEN 'merch' THEN dt.merch WHEN 'lf' THEN dt.lf ELSE 0 END), 0)
+    FROM detail_trans dt WHERE dt.detail_id = did)//
+-- a field summed over the bill's approved court orders dated up to calcDate
+CREATE OR REPLACE FUNCTION calcCrtField(did INT, calcDate DATETIME, field VARCHAR(16)) RETURNS DECIMAL(12,2) READS SQL DATA
+  RETURN (SELECT COALESCE(SUM(CASE field
+      WHEN 'merch' THEN c.merch WHEN 'latefee' THEN c.laf + c.lfp WHEN 'citystkr' THEN c.cityStkr
+      WHEN 'base' THEN COALESCE(c.amtDelta, 0) WHEN 'surtax' THEN COALESCE(c.surtaxDelta, 0)
+      WHEN 'value' THEN c.value + c.resValue + c.agValue + c.comValue ELSE 0 END), 0)
+    FROM detail_court dc JOIN court c ON (c.id = dc.court_id)
+    WHERE dc.detail_id = did AND c.clerkCode = 0 AND (calcDate IS NULL OR c.date <= calcDate))//
+-- a vehicle's value with its approved court changes
+CREATE OR REPLACE FUNCTION calcVehicleValue(ppid INT) RETURNS INT READS SQL DATA
+  RETURN (SELECT pp.value + COALESCE((SELECT SUM(cp.courtValue) FROM court_prop cp JOIN court c ON (c.id = cp.court_id)
+      WHERE cp.persProp_id = pp.id AND c.clerkCode = 0), 0) FROM persprop pp WHERE pp.id = ppid)//
+CREATE OR REPLACE FUNCTION arePendingCourtOrders(did INT) RETURNS TINYINT READS SQL DATA
+  RETURN (SELECT COUNT(*) > 0 FROM detail_court dc JOIN court c ON (c.id = dc.court_id) WHERE dc.detail_id = did AND c.clerkCode = 1)//
+DELIMITER ;
 
 -- widen tables another section may have made first
 ALTER TABLE system ADD COLUMN IF NOT EXISTS name VARCHAR(64) NOT NULL;
@@ -820,3 +850,96 @@ ALTER TABLE taxsalestate ADD COLUMN IF NOT EXISTS value VARCHAR(255) NULL;
 ALTER TABLE taxsalestate ADD COLUMN IF NOT EXISTS `desc` VARCHAR(255) NULL;
 
 -- 007 braleLin --------------------------------------------------------------------------------
+-- columns the reports read beyond the sections above
+ALTER TABLE drainage ADD COLUMN IF NOT EXISTS acre DECIMAL(12,4) NULL;
+ALTER TABLE drainage ADD COLUMN IF NOT EXISTS percent DECIMAL(10,5) NULL;
+ALTER TABLE drainage ADD COLUMN IF NOT EXISTS minimum DECIMAL(12,2) NULL;
+-- extra (non-levy) entities listed after the entities (EntityIndexToIDMapper, sqlCollector.getExtEntityCodes)
+CREATE TABLE IF NOT EXISTS entitydetailsext (id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, entity_group_code INT NOT NULL DEFAULT 0, entity_desc VARCHAR(255) NOT NULL DEFAULT '');
+ALTER TABLE tifs ADD COLUMN IF NOT EXISTS startDate DATETIME NULL;
+ALTER TABLE tifs ADD COLUMN IF NOT EXISTS endDate DATETIME NULL;
+ALTER TABLE tifs ADD COLUMN IF NOT EXISTS appliesAll TINYINT NOT NULL DEFAULT 0;
+ALTER TABLE tifs ADD COLUMN IF NOT EXISTS percentage DECIMAL(10,5) NOT NULL DEFAULT 0;
+ALTER TABLE tifs ADD COLUMN IF NOT EXISTS entityLevy INT NULL;
+
+-- functions the report queries call beside those of the 008 section (calcOrigOverride,
+-- calcPartialPayment, calcCrtField, calcVehicleValue). Court orders (court via detail_court) count
+-- once the clerk approved them (clerkCode 0) and, where a date is given, when dated up to it; their
+-- value and amount columns hold changes. Payments are the detail_trans rows of the bill.
+DELIMITER $$
+-- change in a valuation kind ('pp' personal, 'res', 'ag', 'comm') by court orders up to asOf
+CREATE OR REPLACE FUNCTION calcCrtVal(did INT, asOf DATETIME, kind VARCHAR(16)) RETURNS INT READS SQL DATA
+BEGIN
+  RETURN (SELECT COALESCE(SUM(CASE kind WHEN 'pp' THEN c.value WHEN 'res' THEN c.resValue WHEN 'ag' THEN c.agValue
+                                        WHEN 'comm' THEN c.comValue ELSE 0 END), 0)
+          FROM detail_court dc JOIN court c ON (c.id = dc.court_id)
+          WHERE dc.detail_id = did AND c.clerkCode = 0 AND (asOf IS NULL OR c.date <= asOf));
+END$$
+-- change in valuation by court orders up to asOf: personal value for account type 1, else real
+CREATE OR REPLACE FUNCTION calcCrtValue(did INT, acctType INT, asOf DATETIME) RETURNS INT READS SQL DATA
+BEGIN
+  IF acctType = 1 THEN RETURN calcCrtVal(did, asOf, 'pp'); END IF;
+  RETURN calcCrtVal(did, asOf, 'res') + calcCrtVal(did, asOf, 'ag') + calcCrtVal(did, asOf, 'comm');
+END$$
+-- a bill's valuation as of a date: its own values plus the court orders' changes
+CREATE OR REPLACE FUNCTION calcValue(did INT, acctType INT, asOf DATETIME) RETURNS INT READS SQL DATA
+BEGIN
+  RETURN (SELECT IF(acctType = 1, COALESCE(d.valuation, 0),
+                    COALESCE(d.res_val, 0) + COALESCE(d.ag_val, 0) + COALESCE(d.comm_val, 0))
+          FROM detail d WHERE d.id = did) + calcCrtValue(did, acctType, asOf);
+END$$
+-- the tax change (amount and surtax) of all the approved court orders of a bill
+CREATE OR REPLACE FUNCTION calcCrt(did INT) RETURNS DECIMAL(12,2) READS SQL DATA
+BEGIN
+  RETURN calcCrtField(did, NULL, 'base') + calcCrtField(did, NULL, 'surtax');
+END$$
+-- paid on a bill up to asOf (post date), by part as calcPartialPayment: 'base', 'surtax', 'both'
+-- (the two), 'lf', 'merch', 'citystkr'
+CREATE OR REPLACE FUNCTION calcPartialPaymentBefore(did INT, asOf DATETIME, field VARCHAR(16)) RETURNS DECIMAL(12,2) READS SQL DATA
+BEGIN
+  RETURN (SELECT COALESCE(SUM(CASE field WHEN 'base' THEN dt.base WHEN 'surtax' THEN dt.surtax
+                                         WHEN 'both' THEN COALESCE(dt.base, 0) + COALESCE(dt.surtax, 0)
+                                         WHEN 'lf' THEN dt.lf WHEN 'merch' THEN dt.merch WHEN 'citystkr' THEN dt.citystkr ELSE 0 END), 0)
+          FROM detail_trans dt JOIN trans t ON (t.id = dt.trans_id)
+          WHERE dt.detail_id = did AND (asOf IS NULL OR t.post_date <= asOf));
+END$$
+-- still due on a bill by part ('base' or 'surtax'); the override columns carry approved court orders
+CREATE OR REPLACE FUNCTION calcPartialDue(did INT, field VARCHAR(16)) RETURNS DECIMAL(12,2) READS SQL DATA
+BEGIN
+  IF field = 'surtax' THEN
+    RETURN (SELECT COALESCE(d.surDueOverride, d.surDue, 0) FROM detail d WHERE d.id = did) - calcPartialPayment(did, 'surtax');
+  END IF;
+  RETURN (SELECT COALESCE(d.amtDueOverride, d.amt_due, 0) FROM detail d WHERE d.id = did) - calcPartialPayment(did, 'base');
+END$$
+-- unpaid on a bill as of a date by part: 'base', 'surtax' or 'any' (the two): the rolled amounts,
+-- the court orders dated up to then, less the payments posted up to then
+CREATE OR REPLACE FUNCTION calcDelinquentBefore(did INT, asOf DATETIME, field VARCHAR(16)) RETURNS DECIMAL(12,2) READS SQL DATA
+BEGIN
+  DECLARE base DECIMAL(12,2);
+  DECLARE sur DECIMAL(12,2);
+  SET base = (SELECT COALESCE(d.amtDueOverride, d.amt_due, 0) FROM detail d WHERE d.id = did)
+             + calcCrtField(did, asOf, 'base') - calcPartialPaymentBefore(did, asOf, 'base');
+  SET sur = (SELECT COALESCE(d.surDueOverride, d.surDue, 0) FROM detail d WHERE d.id = did)
+            + calcCrtField(did, asOf, 'surtax') - calcPartialPaymentBefore(did, asOf, 'surtax');
+  RETURN CASE field WHEN 'base' THEN base WHEN 'surtax' THEN sur ELSE base + sur END;
+END$$
+-- vehicles on a personal bill that carry a value (all of them with withZero)
+CREATE OR REPLACE FUNCTION getCityStkrVehicles(did INT, withZero TINYINT) RETURNS INT READS SQL DATA
+BEGIN
+  RETURN (SELECT COUNT(*) FROM detail_prop dp JOIN persprop pp ON (pp.id = dp.persProp_id)
+          WHERE dp.detail_id = did AND (withZero OR COALESCE(pp.value, 0) > 0));
+END$$
+-- a bill's city sticker fees (its override when set), with the court orders' changes up to asOf;
+-- withPenalty adds the sticker penalty the payments carried
+CREATE OR REPLACE FUNCTION getCityStkrFeesBefore(did INT, withPenalty TINYINT, asOf DATETIME) RETURNS DECIMAL(12,2) READS SQL DATA
+BEGIN
+  RETURN (SELECT COALESCE(d.cityStkrOverride, d.cityStkr, 0) FROM detail d WHERE d.id = did)
+         + calcCrtField(did, asOf, 'citystkr')
+         + IF(withPenalty, (SELECT COALESCE(SUM(dt.citystkrpen), 0) FROM detail_trans dt JOIN trans t ON (t.id = dt.trans_id)
+                            WHERE dt.detail_id = did AND (asOf IS NULL OR t.post_date <= asOf)), 0);
+END$$
+CREATE OR REPLACE FUNCTION getCityStkrFees(did INT, withPenalty TINYINT) RETURNS DECIMAL(12,2) READS SQL DATA
+BEGIN
+  RETURN getCityStkrFeesBefore(did, withPenalty, NULL);
+END$$
+DELIMITER ;

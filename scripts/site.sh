@@ -21,6 +21,16 @@ stop() {
   fi
 }
 
+# One GET of the service page over bash's /dev/tcp; true on a 2xx-4xx status line.
+probe() {
+  exec 3<>/dev/tcp/127.0.0.1/8080 2>/dev/null || return 1
+  printf 'GET /CopsService.asmx HTTP/1.0\r\nHost: 127.0.0.1\r\n\r\n' >&3
+  local line
+  line=$(timeout 60 head -n 1 <&3 || true)
+  exec 3>&-
+  [[ "$line" =~ ^HTTP/1\.[01]\ [234] ]]
+}
+
 start() {
   [ -f "$SITE008/Global.asax" ] || { echo "no site at $SITE008: build 008_MelriRia first" >&2; exit 1; }
   if ! mariadb-admin --no-defaults --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
@@ -33,11 +43,12 @@ start() {
       -keyout "$RUN/key.pem" -out "$RUN/cert.pem" >/dev/null 2>&1
   fi
   apps="/:$SITE008"
-  if [ -f "$SITE007/Global.asax" ] || [ -f "$SITE007/Web.config" ]; then apps="$apps,/reporting:$SITE007"; fi
+  if [ -d "$SITE007" ]; then apps="$apps,/reporting:$SITE007"; fi
 
-  (cd "$RUN" && MONO_IOMAP=all setsid fastcgi-mono-server4 /applications="$apps" \
-      /socket=tcp:127.0.0.1:9000 /loglevels=Standard >"$RUN/logs/fastcgi.log" 2>&1 &
-   echo $! >"$RUN/fastcgi.pid")
+  # exec keeps one pid from the subshell through the wrapper script to mono, so stop can kill it.
+  (cd "$RUN" && MONO_IOMAP=all exec fastcgi-mono-server4 /applications="$apps" \
+      /socket=tcp:127.0.0.1:9000 /loglevels=Standard </dev/null >"$RUN/logs/fastcgi.log" 2>&1) &
+  echo $! >"$RUN/fastcgi.pid"
 
   cat >"$RUN/nginx.conf" <<EOF
 worker_processes 1;
@@ -72,8 +83,7 @@ EOF
 
   # Wait until the application answers (the first request compiles Global.asax).
   for i in $(seq 1 120); do
-    code=$(curl -s -o /dev/null -w '%{http_code}' --max-time 60 http://127.0.0.1:8080/CopsService.asmx || true)
-    case "$code" in 2*|3*|4*) echo "site up (http://127.0.0.1:8080/, https://127.0.0.1:8443/)"; return 0 ;; esac
+    if probe; then echo "site up (http://127.0.0.1:8080/, https://127.0.0.1:8443/)"; return 0; fi
     sleep 1
   done
   echo "site did not answer; see $RUN/logs" >&2

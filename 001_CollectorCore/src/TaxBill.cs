@@ -40,10 +40,10 @@ namespace Collector.Core
         /// </summary>
         public List<TaxBill> GetRealDelinquentByYear(int year, IPersistenceFactory StorageFactory)
         {
-            // The detail lookup compares taxYear with the date given, so January 1st of the year
-            // selects that year's bills.
-            var details = StorageFactory.GetDetailDao().Get(new DateTime(year, 1, 1));
-            return details.Where(d => d.taxYear == year && !d.PayInAdvanceAccount)
+            // Each account-year row of the year carries its bill; a bill shared by several rows
+            // is counted once.
+            var details = StorageFactory.GetAccountDetailDao().Get(year, false, true).Select(a => a.Detail);
+            return details.GroupBy(d => d.id).Select(g => g.First())
                           .Select(d => new TaxBill(d, StorageFactory))
                           .Where(b => b._amountPaid < b.TaxFeesAndInterestTotal)
                           .ToList();

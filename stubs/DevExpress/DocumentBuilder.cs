@@ -189,6 +189,7 @@ namespace DevExpress.XtraReports.UI
             if (page != null) ClosePage(false);
             page = new Page();
             pages.Add(page);
+            report.PrintingSystem.PageOpen = true;
             PrintPageBand(report.Bands.OfType<TopMarginBand>().FirstOrDefault());
             PageHeaderBand header = report.Bands.OfType<PageHeaderBand>().FirstOrDefault();
             bool firstWithReportHeader = pages.Count == 1 && report.Bands.OfType<ReportHeaderBand>().Any(b => b.Visible);
@@ -208,6 +209,7 @@ namespace DevExpress.XtraReports.UI
             PrintPageBand(report.Bands.OfType<BottomMarginBand>().FirstOrDefault());
             closing.Watermark = report.Watermark.Text;
             page = null;
+            report.PrintingSystem.PageOpen = false;
         }
 
         /// <summary>Once the page count is known: page numbers, and PrintOnPage for the controls that handle it.</summary>

@@ -36,7 +36,7 @@ namespace Collector.DataAccess.MySql.Dao
         {
             // Fetch returns an empty list when nothing matches, so callers get an empty list for a
             // year with no bills.
-            var record = _database.Fetch<DetailTable>("where taxYear = @0 ", Year);
+            var record = _database.Fetch<DetailTable>("where taxYear = @0 ", Year.Year);
 
             if (record == null) { return null; }
 
@@ -48,7 +48,7 @@ namespace Collector.DataAccess.MySql.Dao
             // several accounts of that type appears once per link.
             var records = _database.Fetch<DetailTable>(Sql.Builder.Append("SELECT *, acct_type FROM detail ")
                                                       .Append("join acct_detail on (acct_detail.detail_id = detail.id)")
-                                                      .Append("where detail.taxYear = @0 and acct_type = @1 ", Year, Type));
+                                                      .Append("where detail.taxYear = @0 and acct_type = @1 ", Year.Year, Type));
 
             if (records == null) { return null; }
 

@@ -258,7 +258,7 @@ namespace Collector.DataAccess.MySql.Dao
             var record = new courtPropTable(dto);
             var query = Sql.Builder;
             query
-            .Append("insert Court_Prop")
+            .Append("insert Court_Prop (court_id, persprop_id, courtValue)")
             .Append("values (@0", dto.court_id)
             .Append(", @0",  dto.persprop_id) 
             .Append(", @0)", dto.courtValue);

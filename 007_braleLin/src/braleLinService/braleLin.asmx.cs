@@ -27,7 +27,7 @@ namespace braleLinService {
     /// <summary>
     /// Web service that generates and prints the tax reports
     /// </summary>
-    [WebService(Namespace="http://reports.example/")]
+    [WebService(Namespace="http://selremex.com/")]
     [WebServiceBinding(ConformsTo=WsiProfiles.BasicProfile1_1)]
     [ToolboxItem(false)]
     public class braleLinService : System.Web.Services.WebService {

@@ -121,7 +121,7 @@ namespace Collector.CollectorPrintService
             }
             catch (Exception ex)
             {
-                eventLogCollector.WriteEntry("Reading the print queue from " + serviceURL + " failed: " + ex.Message, EventLogEntryType.Error);
+                eventLogCollector.WriteEntry("Reading the print queue from " + serviceURL + " failed: " + ex.ToString(), EventLogEntryType.Error);
             }
         }
 

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="WebApiApplication.cs" Inherits="braleLin.WebApiApplication" Language="C#" %>

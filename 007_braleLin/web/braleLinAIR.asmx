@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="braleLinAir.cs" Class="braleLinAIR.braleLinAIR" %>

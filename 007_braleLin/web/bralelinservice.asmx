@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="braleLin.asmx.cs" Class="braleLinService.braleLinService" %>
