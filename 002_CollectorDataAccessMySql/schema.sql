@@ -229,10 +229,10 @@ CREATE TABLE IF NOT EXISTS `fennovio_veh_type_map` (
   `veh_type_id` VARCHAR(255) NULL
 );
 CREATE TABLE IF NOT EXISTS `login` (
-  `id` VARCHAR(255) NULL,
+  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `un` VARCHAR(255) NULL,
   `pwd` VARCHAR(255) NULL,
-  `lastLogin` VARCHAR(255) NULL,
+  `lastLogin` DATETIME NULL,
   `firstName` VARCHAR(255) NULL,
   `lastName` VARCHAR(255) NULL,
   `email` VARCHAR(255) NULL,
@@ -917,9 +917,9 @@ CREATE OR REPLACE FUNCTION calcDelinquentBefore(did INT, asOf DATETIME, field VA
 BEGIN
   DECLARE base DECIMAL(12,2);
   DECLARE sur DECIMAL(12,2);
-  SET base = (SELECT COALESCE(d.amtDueOverride, d.amt_due, 0) FROM detail d WHERE d.id = did)
+  SET base = (SELECT COALESCE(d.amt_due, 0) FROM detail d WHERE d.id = did)
              + calcCrtField(did, asOf, 'base') - calcPartialPaymentBefore(did, asOf, 'base');
-  SET sur = (SELECT COALESCE(d.surDueOverride, d.surDue, 0) FROM detail d WHERE d.id = did)
+  SET sur = (SELECT COALESCE(d.surDue, 0) FROM detail d WHERE d.id = did)
             + calcCrtField(did, asOf, 'surtax') - calcPartialPaymentBefore(did, asOf, 'surtax');
   RETURN CASE field WHEN 'base' THEN base WHEN 'surtax' THEN sur ELSE base + sur END;
 END$$

@@ -38,6 +38,7 @@ namespace DevExpress.XtraReports.UI
         internal void Build()
         {
             pages.Clear();
+            report.PrintingSystem.PageOpen = false;
             page = null;
             breakPending = false;
             PrintReport(report, null, true);

@@ -14,7 +14,7 @@ namespace PrintService.Tests
     /// One timer tick of CollectorPrintService against the running site (tracx.asmx on
     /// 127.0.0.1:8080) and the tracx database: the queue is read through the tracx proxy.
     /// </summary>
-    public class PrintQueueTests
+    public class PrintQueueTests : IDisposable
     {
         const string ConnStr = "server=127.0.0.1;port=3306;database=tracx;uid=collector;pwd=collector;SslMode=none;AllowPublicKeyRetrieval=true";
         const string ServerURL = "http://127.0.0.1:8080";
@@ -32,6 +32,12 @@ namespace PrintService.Tests
 
         readonly string drawer = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly string home = Path.Combine(Path.GetTempPath(), "printservice-" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            if (Directory.Exists(home))
+                Directory.Delete(home, true);
+        }
 
         [Fact]
         public void QueuedReceipt_IsPrintedOnItsMappedPrinter_UntilTheLicenceCheckStopsIt()

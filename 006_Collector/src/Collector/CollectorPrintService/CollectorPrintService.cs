@@ -115,13 +115,13 @@ namespace Collector.CollectorPrintService
                     }
                     catch (Exception ex)
                     {
-                        eventLogCollector.WriteEntry("Printing report " + job.printInfoID + " (" + job.reportArgs + ") on " + map.destinationprinter + " failed: " + ex.Message, EventLogEntryType.Error);
+                        eventLogCollector.WriteEntry("Printing report " + job.printInfoID + " (" + job.reportArgs + ") on " + map.destinationprinter + " failed: " + ex.GetBaseException().Message, EventLogEntryType.Error);
                     }
                 }
             }
             catch (Exception ex)
             {
-                eventLogCollector.WriteEntry("Reading the print queue from " + serviceURL + " failed: " + ex.ToString(), EventLogEntryType.Error);
+                eventLogCollector.WriteEntry("Reading the print queue from " + serviceURL + " failed: " + ex.GetBaseException().Message, EventLogEntryType.Error);
             }
         }
 
