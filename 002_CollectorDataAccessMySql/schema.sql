@@ -1,73 +1,50 @@
--- Collector schema: the tables and columns that the code's SQL reads and writes, plainest types.
--- Loaded into the databases `tracx` and `reports` by scripts/db.sh.
--- Each part's tables stand in its own section; CREATE TABLE IF NOT EXISTS and
--- ALTER TABLE ... ADD COLUMN IF NOT EXISTS let a later section widen a table an earlier one made.
+-- Collector schema: the tables and columns that the code's SQL reads and writes, plainest types,
+-- and the stored functions its queries call. Loaded into the databases `tracx` and `reports` by
+-- scripts/db.sh (which runs MariaDB with lower_case_table_names=1).
+-- Columns that the code reads without a null check default to 0 or ''. 002 inserts into `acct` and
+-- `vehiclefees` by position, so their column order is the one its DAOs write.
 
--- 002 data layer ------------------------------------------------------------------------------
--- one table per [TableName] class of 002 (src/*Table.cs), a column per mapped member
+CREATE TABLE IF NOT EXISTS `acct` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `type` INT NOT NULL DEFAULT 0,
+  `name` VARCHAR(255) NULL DEFAULT '',
+  `ico` VARCHAR(255) NULL DEFAULT '',
+  `addr1` VARCHAR(255) NULL DEFAULT '',
+  `addr2` VARCHAR(255) NULL DEFAULT '',
+  `city` VARCHAR(255) NULL DEFAULT '',
+  `state` VARCHAR(255) NULL DEFAULT '',
+  `zip` VARCHAR(255) NULL DEFAULT '',
+  `country` VARCHAR(255) NULL,
+  `phone` VARCHAR(255) NULL,
+  `addOnDate` DATETIME NULL,
+  `note` VARCHAR(255) NULL DEFAULT '',
+  `email` VARCHAR(255) NULL,
+  `PayInAdvanceAcct` TINYINT(1) NULL DEFAULT 0,
+  `merchantLicenseAcct` TINYINT(1) NULL DEFAULT 0,
+  PRIMARY KEY (`id`, `type`)
+);
 CREATE TABLE IF NOT EXISTS `acct_detail` (
   `acct_id` INT NULL,
   `acct_type` INT NULL,
   `detail_id` INT NULL,
-  `name` VARCHAR(255) NULL,
-  `ico` VARCHAR(255) NULL,
-  `addr1` VARCHAR(255) NULL,
-  `addr2` VARCHAR(255) NULL,
-  `city` VARCHAR(255) NULL,
-  `state` VARCHAR(255) NULL,
-  `zip` VARCHAR(255) NULL,
+  `name` VARCHAR(255) NULL DEFAULT '',
+  `ico` VARCHAR(255) NULL DEFAULT '',
+  `addr1` VARCHAR(255) NULL DEFAULT '',
+  `addr2` VARCHAR(255) NULL DEFAULT '',
+  `city` VARCHAR(255) NULL DEFAULT '',
+  `state` VARCHAR(255) NULL DEFAULT '',
+  `zip` VARCHAR(255) NULL DEFAULT '',
   `addOnDate` DATETIME NULL,
-  `note` VARCHAR(255) NULL,
-  `commercialAddr` TINYINT(1) NULL
+  `note` VARCHAR(255) NULL DEFAULT '',
+  `commercialAddr` TINYINT(1) NULL,
+  `PIN` VARCHAR(64) NULL DEFAULT ''
 );
-CREATE TABLE IF NOT EXISTS `acct` (
-  `id` INT NOT NULL AUTO_INCREMENT,
-  `type` INT NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NULL,
-  `ico` VARCHAR(255) NULL,
-  `addr1` VARCHAR(255) NULL,
-  `addr2` VARCHAR(255) NULL,
-  `city` VARCHAR(255) NULL,
-  `state` VARCHAR(255) NULL,
-  `zip` VARCHAR(255) NULL,
-  `country` VARCHAR(255) NULL,
-  `phone` VARCHAR(255) NULL,
-  `addOnDate` DATETIME NULL,
-  `note` VARCHAR(255) NULL,
-  `email` VARCHAR(255) NULL,
-  `PayInAdvanceAcct` TINYINT(1) NULL,
-  `merchantLicenseAcct` TINYINT(1) NULL,
-  PRIMARY KEY (`id`, `type`)
-);
-CREATE TABLE IF NOT EXISTS `tblcamasecurity` (
-  `UserID` VARCHAR(255) NULL,
-  `Password` VARCHAR(255) NULL,
-  `EditData` VARCHAR(255) NULL,
-  `Recost` VARCHAR(255) NULL,
-  `PrintData` VARCHAR(255) NULL,
-  `AnnualMenu` VARCHAR(255) NULL,
-  `AdministrativeMenu` VARCHAR(255) NULL,
-  `Initials` VARCHAR(255) NULL,
-  `firstname` VARCHAR(255) NULL,
-  `lastname` VARCHAR(255) NULL,
-  `email` VARCHAR(255) NULL,
-  `lastlogin` DATETIME NULL,
-  `authtoken` VARCHAR(255) NULL,
-  `expires` DATETIME NULL,
-  `userEnabled` TINYINT(1) NULL,
-  `logoutReason` VARCHAR(255) NULL
-);
-CREATE TABLE IF NOT EXISTS `courtorderimports` (
-  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  `courtordertext` TEXT NULL,
-  `courtordertime` DATETIME NULL,
-  `processed` TINYINT(1) NULL,
-  `success` TINYINT(1) NULL
-);
-CREATE TABLE IF NOT EXISTS `court_prop` (
-  `Court_id` INT NULL,
-  `PersProp_id` INT NULL,
-  `courtValue` INT NULL
+CREATE TABLE IF NOT EXISTS `annualrates` (
+  `year` INT NOT NULL,
+  `asst_per` DECIMAL(10,5) NULL,
+  `surtax_asst_per` DECIMAL(10,5) NULL,
+  `coll_per` DECIMAL(10,5) NULL,
+  `coll_delinquent_per` DECIMAL(10,5) NULL
 );
 CREATE TABLE IF NOT EXISTS `court` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -101,14 +78,31 @@ CREATE TABLE IF NOT EXISTS `court` (
   `approvedTotalValuation` INT NULL,
   `overrideTotal` DECIMAL(14,2) NULL
 );
-CREATE TABLE IF NOT EXISTS `detail_court` (
-  `detail_id` INT NULL,
-  `court_id` INT NULL
+CREATE TABLE IF NOT EXISTS `court_prop` (
+  `Court_id` INT NULL,
+  `PersProp_id` INT NULL,
+  `courtValue` INT NULL,
+  `court_type` INT NOT NULL DEFAULT 0
 );
-CREATE TABLE IF NOT EXISTS `detail_prop` (
-  `persProp_id` INT NULL,
-  `detail_id` INT NULL,
-  `trans_id` INT NULL
+CREATE TABLE IF NOT EXISTS `courtfail` (
+  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `filePath` VARCHAR(1024) NULL,
+  `assrOwnId` INT NULL,
+  `assrOwnName` VARCHAR(255) NULL,
+  `assrCrtId` INT NULL,
+  `crtDocNum` VARCHAR(64) NULL,
+  `procCode` INT NULL,
+  `errMsg` TEXT NULL,
+  `errStack` TEXT NULL,
+  `courttype` INT NULL,
+  `time` DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS `courtorderimports` (
+  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `courtordertext` TEXT NULL,
+  `courtordertime` DATETIME NULL,
+  `processed` TINYINT(1) NULL,
+  `success` TINYINT(1) NULL
 );
 CREATE TABLE IF NOT EXISTS `detail` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -117,64 +111,137 @@ CREATE TABLE IF NOT EXISTS `detail` (
   `entityCode` INT NULL,
   `entityCodeAtRoll` INT NULL,
   `leveeCode` INT NULL,
-  `amt_due` DECIMAL(14,2) NULL,
+  `amt_due` DECIMAL(14,2) NULL DEFAULT 0.00,
   `amtDueOverride` DECIMAL(14,2) NULL,
   `taxSale` VARCHAR(255) NULL,
   `desc1` VARCHAR(255) NULL,
   `desc2` VARCHAR(255) NULL,
   `desc3` VARCHAR(255) NULL,
   `desc4` VARCHAR(255) NULL,
-  `township` VARCHAR(255) NULL,
-  `protest` TINYINT(1) NULL,
+  `township` VARCHAR(255) NULL DEFAULT '',
+  `protest` TINYINT(1) NULL DEFAULT 0,
   `proDate` DATETIME NULL,
   `proResDate` DATETIME NULL,
-  `res_val` INT NULL,
-  `ag_val` INT NULL,
-  `comm_val` INT NULL,
-  `res_base` INT NULL,
-  `ag_base` INT NULL,
-  `comm_base` INT NULL,
-  `valuation` INT NULL,
-  `surDue` DECIMAL(14,2) NULL,
+  `res_val` INT NULL DEFAULT 0,
+  `ag_val` INT NULL DEFAULT 0,
+  `comm_val` INT NULL DEFAULT 0,
+  `res_base` INT NULL DEFAULT 0,
+  `ag_base` INT NULL DEFAULT 0,
+  `comm_base` INT NULL DEFAULT 0,
+  `valuation` INT NULL DEFAULT 0,
+  `surDue` DECIMAL(14,2) NULL DEFAULT 0.00,
   `surDueOverride` DECIMAL(14,2) NULL,
-  `surPd` DECIMAL(14,2) NULL,
+  `surPd` DECIMAL(14,2) NULL DEFAULT 0.00,
   `surDt` DATETIME NULL,
-  `surInt` DECIMAL(14,2) NULL,
-  `pub_cost` DECIMAL(14,2) NULL,
-  `clerk_fee` DECIMAL(14,2) NULL,
-  `coll_fee` DECIMAL(14,2) NULL,
-  `coll_comm` DECIMAL(14,2) NULL,
-  `interest` DECIMAL(14,2) NULL,
-  `laf` DECIMAL(14,2) NULL,
-  `lfp` DECIMAL(14,2) NULL,
-  `cityStkr` DECIMAL(14,2) NULL,
+  `surInt` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `pub_cost` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `clerk_fee` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `coll_fee` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `coll_comm` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `interest` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `laf` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `lfp` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `cityStkr` DECIMAL(14,2) NULL DEFAULT 0.00,
   `cityStkrOverride` DECIMAL(14,2) NULL,
-  `merch` DECIMAL(14,2) NULL,
-  `commercial` TINYINT(1) NULL,
-  `merchLicNo` INT NULL,
+  `merch` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `commercial` TINYINT(1) NULL DEFAULT 0,
+  `merchLicNo` INT NULL DEFAULT 0,
   `cidTot` DECIMAL(14,2) NULL,
   `cidFee1` DECIMAL(14,2) NULL,
   `cidFee2` DECIMAL(14,2) NULL,
   `cid1name` VARCHAR(255) NULL,
   `cid2name` VARCHAR(255) NULL,
   `filedate` DATETIME NULL,
-  `penflag` TINYINT(1) NULL,
-  `feeOvrd` TINYINT(1) NULL,
+  `penflag` TINYINT(1) NULL DEFAULT 0,
+  `feeOvrd` TINYINT(1) NULL DEFAULT 0,
   `ovrdBy` INT NULL,
   `note` VARCHAR(255) NULL,
   `pro_res` INT NULL,
   `pro_ag` INT NULL,
   `pro_com` INT NULL,
   `pro_ppval` INT NULL,
-  `bankruptcy` TINYINT(1) NULL,
+  `bankruptcy` TINYINT(1) NULL DEFAULT 0,
   `bankruptcyType` VARCHAR(255) NULL,
   `bankruptcyDate` DATETIME NULL,
   `bankruptcyNote` VARCHAR(255) NULL,
-  `PIA` TINYINT(1) NULL,
-  `piaCount` INT NULL,
+  `PIA` TINYINT(1) NULL DEFAULT 0,
+  `piaCount` INT NULL DEFAULT 0,
   `piareference` INT NULL,
-  `PdFull` INT NULL
+  `pdFull` TINYINT NULL DEFAULT 0
 );
+CREATE TABLE IF NOT EXISTS `detail_court` (
+  `detail_id` INT NULL,
+  `court_id` INT NULL
+);
+CREATE TABLE IF NOT EXISTS `detail_misc` (
+  `detail_id` INT NOT NULL,
+  `misc_id` INT NOT NULL,
+  KEY `detail_id` (`detail_id`)
+);
+CREATE TABLE IF NOT EXISTS `detail_prop` (
+  `persProp_id` INT NULL,
+  `detail_id` INT NULL,
+  `trans_id` INT NULL
+);
+CREATE TABLE IF NOT EXISTS `detail_trans` (
+  `detail_id` INT NULL,
+  `trans_id` INT NULL,
+  `amt` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `refund` TINYINT(1) NULL DEFAULT 0,
+  `reversal` TINYINT(1) NULL DEFAULT 0,
+  `base` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `surtax` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `interest` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `surint` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `clerk` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `coll` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `comm` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `lf` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `lfp` DECIMAL(14,2) NULL,
+  `citystkr` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `citystkrpen` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `merch` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `pubcost` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `override` TINYINT(1) NULL,
+  `priorbasepayment` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `priorentity` INT NULL,
+  `priorvaluation` INT NULL,
+  `paidentity` INT NULL,
+  `paidvaluation` INT NULL
+);
+CREATE TABLE IF NOT EXISTS `drainage` (
+  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `name` VARCHAR(255) NULL,
+  `code` VARCHAR(255) NULL,
+  `acre` DECIMAL(12,4) NULL,
+  `percent` DECIMAL(10,5) NULL,
+  `minimum` DECIMAL(12,2) NULL
+);
+CREATE TABLE IF NOT EXISTS `drainagedesc` (
+  `parcel_id` INT NULL,
+  `total` DECIMAL(14,2) NULL,
+  `acres` DECIMAL(14,2) NULL
+);
+CREATE TABLE IF NOT EXISTS `drawer` (
+  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `drawerId` VARCHAR(32) NOT NULL,
+  `openDate` DATETIME NULL,
+  `openCash` DECIMAL(12,2) NOT NULL DEFAULT 0.00,
+  `openUserId` INT NULL,
+  `closeDate` DATETIME NULL,
+  `closeCash` DECIMAL(12,2) NULL,
+  `closeCheck` DECIMAL(12,2) NULL,
+  `closeCredit` DECIMAL(12,2) NULL,
+  `closeUserId` INT NULL
+);
+CREATE TABLE IF NOT EXISTS `entity_commission_rates` (
+  `entity_code` VARCHAR(32) NULL,
+  `entity_group_code` VARCHAR(16) NULL,
+  `tax_year` INT NULL,
+  `commission` DECIMAL(10,5) NULL,
+  `commission_late` DECIMAL(10,5) NULL
+);
+-- entity codes: columns `1`..`15` hold the entityDetails ids each code levies
 CREATE TABLE IF NOT EXISTS `entitycodes` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `name` VARCHAR(255) NULL,
@@ -197,6 +264,7 @@ CREATE TABLE IF NOT EXISTS `entitycodes` (
   `14` INT NULL,
   `15` INT NULL
 );
+-- levy rates: one DECIMAL(10,5) column per levy year, named by the year, is added by sqlClerk.updateAllEntities
 CREATE TABLE IF NOT EXISTS `entitydetails` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `groupCode` VARCHAR(255) NULL,
@@ -223,10 +291,29 @@ CREATE TABLE IF NOT EXISTS `entitydetails` (
   `2016` DECIMAL(10,5) NULL,
   `2017` DECIMAL(10,5) NULL
 );
+-- extra (non-levy) entities listed after the entities (EntityIndexToIDMapper, sqlCollector.getExtEntityCodes)
+CREATE TABLE IF NOT EXISTS `entitydetailsext` (
+  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `entity_group_code` INT NOT NULL DEFAULT 0,
+  `entity_desc` VARCHAR(255) NOT NULL DEFAULT ''
+);
 CREATE TABLE IF NOT EXISTS `fennovio_veh_type_map` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `Fennovio_code1_and_2` VARCHAR(255) NULL,
   `veh_type_id` VARCHAR(255) NULL
+);
+CREATE TABLE IF NOT EXISTS `lender` (
+  `lenderId` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `lenderCode` VARCHAR(255) NULL,
+  `lenderName` VARCHAR(255) NULL,
+  `active` TINYINT(1) NULL
+);
+CREATE TABLE IF NOT EXISTS `log` (
+  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `userID` INT NULL,
+  `type` VARCHAR(255) NULL,
+  `msg` TEXT NULL,
+  `date` DATETIME NULL
 );
 CREATE TABLE IF NOT EXISTS `login` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -242,26 +329,38 @@ CREATE TABLE IF NOT EXISTS `login` (
   `isCollector` TINYINT(1) NULL,
   `isAssessor` TINYINT(1) NULL
 );
+CREATE TABLE IF NOT EXISTS `misc` (
+  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `typeId` INT NULL,
+  `amt` DECIMAL(12,2) NOT NULL DEFAULT 0.00,
+  `notes` VARCHAR(1024) NULL
+);
+CREATE TABLE IF NOT EXISTS `misctypes` (
+  `id` INT NOT NULL PRIMARY KEY,
+  `desc` VARCHAR(255) NULL,
+  `rollover` TINYINT NOT NULL DEFAULT 0,
+  `defAmt` DECIMAL(12,2) NOT NULL DEFAULT 0.00
+);
 CREATE TABLE IF NOT EXISTS `parcel` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `parcel` VARCHAR(255) NULL,
   `taxyear` INT NULL,
   `tifsId` INT NULL,
   `lenderId` INT NULL,
-  `deedacre` DECIMAL(14,2) NULL,
-  `calcacre` DECIMAL(14,2) NULL,
-  `propadd` VARCHAR(255) NULL,
-  `legdesc1` VARCHAR(255) NULL,
-  `legdesc2` VARCHAR(255) NULL,
-  `sec` VARCHAR(255) NULL,
-  `twn` VARCHAR(255) NULL,
-  `rng` VARCHAR(255) NULL,
+  `deedacre` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `calcacre` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `propadd` VARCHAR(255) NULL DEFAULT '',
+  `legdesc1` VARCHAR(255) NULL DEFAULT '',
+  `legdesc2` VARCHAR(255) NULL DEFAULT '',
+  `sec` VARCHAR(255) NULL DEFAULT '',
+  `twn` VARCHAR(255) NULL DEFAULT '',
+  `rng` VARCHAR(255) NULL DEFAULT '',
   `formattedParcel` VARCHAR(255) NULL,
-  `situsAddr` VARCHAR(255) NULL,
-  `situsDir` VARCHAR(255) NULL,
-  `situsStreet` VARCHAR(255) NULL,
-  `situsSuffix` VARCHAR(255) NULL,
-  `dummy_parcel` TINYINT(1) NULL
+  `situsAddr` VARCHAR(255) NULL DEFAULT '',
+  `situsDir` VARCHAR(255) NULL DEFAULT '',
+  `situsStreet` VARCHAR(255) NULL DEFAULT '',
+  `situsSuffix` VARCHAR(255) NULL DEFAULT '',
+  `dummy_parcel` TINYINT(1) NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS `persprop` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -277,11 +376,28 @@ CREATE TABLE IF NOT EXISTS `persprop` (
   `code` VARCHAR(255) NULL,
   `lfp` INT NULL
 );
+-- remote print queue (pdfPrintSQLList, pdfPrintInfo.cs; served by tracx.asmx)
+CREATE TABLE IF NOT EXISTS `printinfo` (
+  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `printTime` DATETIME NULL,
+  `reportArgs` TEXT NULL,
+  `reportType` VARCHAR(255) NULL,
+  `pdfPath` VARCHAR(255) NULL,
+  `pdfName` VARCHAR(255) NULL,
+  `drawerID` VARCHAR(255) NULL,
+  `printed` TINYINT(1) NOT NULL DEFAULT 0
+);
 CREATE TABLE IF NOT EXISTS `system` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `name` VARCHAR(255) NULL,
   `val` VARCHAR(255) NULL,
   `note` VARCHAR(255) NULL
+);
+CREATE TABLE IF NOT EXISTS `taxsale` (
+  `TaxSaleYear` INT NULL,
+  `ParcelNumber` VARCHAR(255) NULL,
+  `TractNumber` INT NULL,
+  `AdvertisementCount` INT NULL
 );
 CREATE TABLE IF NOT EXISTS `taxsalebidders` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -295,11 +411,32 @@ CREATE TABLE IF NOT EXISTS `taxsalebidders` (
   `bidderZip` VARCHAR(255) NULL,
   `enabled` TINYINT(1) NULL
 );
-CREATE TABLE IF NOT EXISTS `taxsale` (
-  `TaxSaleYear` INT NULL,
-  `ParcelNumber` VARCHAR(255) NULL,
-  `TractNumber` INT NULL,
-  `AdvertisementCount` INT NULL
+-- the tax sale phases the delinquent notice run records (TaxSaleState.save looks rows up by id)
+CREATE TABLE IF NOT EXISTS `taxsalestate` (
+  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `taxyear` INT NULL,
+  `phase` INT NULL,
+  `date` DATETIME NULL,
+  `value` DECIMAL(14,2) NULL,
+  `desc` VARCHAR(255) NULL
+);
+CREATE TABLE IF NOT EXISTS `tblcamasecurity` (
+  `UserID` VARCHAR(255) NULL,
+  `Password` VARCHAR(255) NULL,
+  `EditData` VARCHAR(255) NULL,
+  `Recost` VARCHAR(255) NULL,
+  `PrintData` VARCHAR(255) NULL,
+  `AnnualMenu` VARCHAR(255) NULL,
+  `AdministrativeMenu` VARCHAR(255) NULL,
+  `Initials` VARCHAR(255) NULL,
+  `firstname` VARCHAR(255) NULL,
+  `lastname` VARCHAR(255) NULL,
+  `email` VARCHAR(255) NULL,
+  `lastlogin` DATETIME NULL,
+  `authtoken` VARCHAR(255) NULL,
+  `expires` DATETIME NULL,
+  `userEnabled` TINYINT(1) NULL,
+  `logoutReason` VARCHAR(255) NULL
 );
 CREATE TABLE IF NOT EXISTS `tifs` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -310,32 +447,6 @@ CREATE TABLE IF NOT EXISTS `tifs` (
   `percentage` DECIMAL(14,2) NULL,
   `entityLevy` INT NULL
 );
-CREATE TABLE IF NOT EXISTS `detail_trans` (
-  `detail_id` INT NULL,
-  `trans_id` INT NULL,
-  `amt` DECIMAL(14,2) NULL,
-  `refund` TINYINT(1) NULL,
-  `reversal` TINYINT(1) NULL,
-  `base` DECIMAL(14,2) NULL,
-  `surtax` DECIMAL(14,2) NULL,
-  `interest` DECIMAL(14,2) NULL,
-  `surint` DECIMAL(14,2) NULL,
-  `clerk` DECIMAL(14,2) NULL,
-  `coll` DECIMAL(14,2) NULL,
-  `comm` DECIMAL(14,2) NULL,
-  `lf` DECIMAL(14,2) NULL,
-  `lfp` DECIMAL(14,2) NULL,
-  `citystkr` DECIMAL(14,2) NULL,
-  `citystkrpen` DECIMAL(14,2) NULL,
-  `merch` DECIMAL(14,2) NULL,
-  `pubcost` DECIMAL(14,2) NULL,
-  `override` TINYINT(1) NULL,
-  `priorbasepayment` DECIMAL(14,2) NULL,
-  `priorentity` INT NULL,
-  `priorvaluation` INT NULL,
-  `paidentity` INT NULL,
-  `paidvaluation` INT NULL
-);
 CREATE TABLE IF NOT EXISTS `trans` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `tranType` INT NULL,
@@ -343,17 +454,22 @@ CREATE TABLE IF NOT EXISTS `trans` (
   `post_date` DATETIME NULL,
   `calcDate` DATETIME NULL,
   `drawer` VARCHAR(255) NULL,
-  `chkAmt1` DECIMAL(14,2) NULL,
-  `chkAmt2` DECIMAL(14,2) NULL,
+  `chkAmt1` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `chkAmt2` DECIMAL(14,2) NULL DEFAULT 0.00,
   `chkNo1` VARCHAR(255) NULL,
   `chkNo2` VARCHAR(255) NULL,
-  `chrgAmt` DECIMAL(14,2) NULL,
-  `cashAmt` DECIMAL(14,2) NULL,
-  `amt` DECIMAL(14,2) NULL,
-  `change` DECIMAL(14,2) NULL,
+  `chrgAmt` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `cashAmt` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `amt` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `change` DECIMAL(14,2) NULL DEFAULT 0.00,
   `uId` INT NULL,
   `note` VARCHAR(255) NULL,
   `refTrans` INT NULL
+);
+-- the assessor's (Vanguard/Meltarel) tax entity names and the entity codes they map to (VanguardMapForeignKey)
+CREATE TABLE IF NOT EXISTS `vanguardintegration` (
+  `vanguardName` VARCHAR(255) NOT NULL,
+  `tracxCode` INT NOT NULL
 );
 CREATE TABLE IF NOT EXISTS `vehiclefees` (
   `typeId` INT NULL,
@@ -365,181 +481,9 @@ CREATE TABLE IF NOT EXISTS `vehtype` (
   `desc` VARCHAR(255) NULL,
   `stickerFee` DECIMAL(14,2) NULL
 );
-CREATE TABLE IF NOT EXISTS `log` (
-  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  `userID` INT NULL,
-  `type` VARCHAR(255) NULL,
-  `msg` TEXT NULL,
-  `date` DATETIME NULL
-);
 
--- rows that DAOs read into DTOs (lenderDto, PrintInfoDto, TracxItemDto's joins)
-CREATE TABLE IF NOT EXISTS `lender` (
-  `lenderId` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  `lenderCode` VARCHAR(255) NULL,
-  `lenderName` VARCHAR(255) NULL,
-  `active` TINYINT(1) NULL
-);
-CREATE TABLE IF NOT EXISTS `printinfo` (
-  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  `printTime` DATETIME NULL,
-  `reportArgs` TEXT NULL,
-  `reportType` VARCHAR(255) NULL,
-  `pdfPath` VARCHAR(255) NULL,
-  `pdfName` VARCHAR(255) NULL
-);
-ALTER TABLE `printinfo` ADD COLUMN IF NOT EXISTS `reportType` VARCHAR(255) NULL;
-CREATE TABLE IF NOT EXISTS `drainage` (
-  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  `name` VARCHAR(255) NULL,
-  `code` VARCHAR(255) NULL
-);
-CREATE TABLE IF NOT EXISTS `drainagedesc` (
-  `parcel_id` INT NULL,
-  `total` DECIMAL(14,2) NULL,
-  `acres` DECIMAL(14,2) NULL
-);
-
--- 008 MelriRia --------------------------------------------------------------------------------
-
--- remote print queue (pdfPrintSQLList, pdfPrintInfo.cs; served by tracx.asmx)
-CREATE TABLE IF NOT EXISTS printinfo (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  pdfName VARCHAR(1024) NOT NULL,
-  pdfPath VARCHAR(1024) NOT NULL,
-  printTime DATETIME NOT NULL,
-  reportArgs VARCHAR(1024) NOT NULL,
-  drawerID VARCHAR(255) NULL,
-  printed TINYINT(1) NOT NULL DEFAULT 0
-);
-ALTER TABLE printinfo ADD COLUMN IF NOT EXISTS drawerID VARCHAR(255) NULL;
-ALTER TABLE printinfo ADD COLUMN IF NOT EXISTS printed TINYINT(1) NOT NULL DEFAULT 0;
-
--- core billing tables (the start-up chain, controllers and COPS service; sqlCollector*.cs, cops/**)
-CREATE TABLE IF NOT EXISTS system (
-  name VARCHAR(64) NOT NULL PRIMARY KEY,
-  val VARCHAR(255) NULL,
-  note VARCHAR(255) NULL
-);
-CREATE TABLE IF NOT EXISTS log (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  userId INT NULL,
-  type VARCHAR(32) NULL,
-  msg TEXT NULL,
-  date DATETIME NULL
-);
-CREATE TABLE IF NOT EXISTS acct (
-  id INT NOT NULL AUTO_INCREMENT,
-  type INT NOT NULL DEFAULT 0,
-  name VARCHAR(255) NULL, ico VARCHAR(255) NULL, addr1 VARCHAR(255) NULL, addr2 VARCHAR(255) NULL,
-  city VARCHAR(255) NULL, state VARCHAR(32) NULL, zip VARCHAR(32) NULL,
-  addOnDate DATETIME NULL, note VARCHAR(1024) NULL, email VARCHAR(255) NULL,
-  payinadvanceAcct TINYINT NOT NULL DEFAULT 0, merchantLicenseAcct TINYINT NOT NULL DEFAULT 0,
-  PRIMARY KEY (id, type), KEY (id)
-);
-CREATE TABLE IF NOT EXISTS acct_detail (
-  acct_id INT NOT NULL, acct_type INT NOT NULL DEFAULT 0, detail_id INT NOT NULL,
-  name VARCHAR(255) NULL, ico VARCHAR(255) NULL, addr1 VARCHAR(255) NULL, addr2 VARCHAR(255) NULL,
-  city VARCHAR(255) NULL, state VARCHAR(32) NULL, zip VARCHAR(32) NULL, note VARCHAR(1024) NULL,
-  PIN VARCHAR(64) NULL, addOnDate DATETIME NULL,
-  KEY (detail_id), KEY (acct_id, acct_type)
-);
-CREATE TABLE IF NOT EXISTS detail (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  taxYear INT NOT NULL DEFAULT 0, entityCode INT NULL, entitycodeatroll INT NULL, township VARCHAR(16) NOT NULL DEFAULT '',
-  parcel_id INT NULL, leveeCode INT NULL,
-  amt_due DECIMAL(12,2) NOT NULL DEFAULT 0, amtdueoverride DECIMAL(12,2) NULL, surdue DECIMAL(12,2) NOT NULL DEFAULT 0, surdueoverride DECIMAL(12,2) NULL,
-  valuation INT NOT NULL DEFAULT 0, res_val INT NOT NULL DEFAULT 0, ag_val INT NOT NULL DEFAULT 0, comm_val INT NOT NULL DEFAULT 0,
-  res_base INT NOT NULL DEFAULT 0, ag_base INT NOT NULL DEFAULT 0, comm_base INT NOT NULL DEFAULT 0,
-  laf DECIMAL(12,2) NOT NULL DEFAULT 0, lfp DECIMAL(12,2) NOT NULL DEFAULT 0, merch DECIMAL(12,2) NOT NULL DEFAULT 0, merchlicno INT NOT NULL DEFAULT 0,
-  citystkr DECIMAL(12,2) NOT NULL DEFAULT 0, citystkroverride DECIMAL(12,2) NULL, commercial TINYINT NOT NULL DEFAULT 0,
-  pdFull INT NOT NULL DEFAULT 0, pub_cost DECIMAL(12,2) NOT NULL DEFAULT 0, penflag TINYINT NOT NULL DEFAULT 0,
-  protest TINYINT NOT NULL DEFAULT 0, proDate DATETIME NULL, proResDate DATETIME NULL,
-  pro_res INT NULL, pro_ag INT NULL, pro_com INT NULL, pro_ppval INT NULL,
-  note VARCHAR(1024) NULL, pia TINYINT NOT NULL DEFAULT 0, piaCount INT NOT NULL DEFAULT 0, piaReference INT NULL,
-  bankruptcy TINYINT NOT NULL DEFAULT 0, bankruptcyDate DATETIME NULL, taxsale TINYINT NOT NULL DEFAULT 0,
-  cid1name VARCHAR(32) NOT NULL DEFAULT '', cidfee1 DECIMAL(12,2) NOT NULL DEFAULT 0, cid2name VARCHAR(32) NOT NULL DEFAULT '', cidfee2 DECIMAL(12,2) NOT NULL DEFAULT 0,
-  interest DECIMAL(12,2) NOT NULL DEFAULT 0, clerk_fee DECIMAL(12,2) NOT NULL DEFAULT 0, coll_fee DECIMAL(12,2) NOT NULL DEFAULT 0, coll_comm DECIMAL(12,2) NOT NULL DEFAULT 0, surInt DECIMAL(12,2) NOT NULL DEFAULT 0, surPd DECIMAL(12,2) NOT NULL DEFAULT 0,
-  feeOvrd TINYINT NOT NULL DEFAULT 0, ovrdBy INT NULL
-);
-CREATE TABLE IF NOT EXISTS court (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  type INT NOT NULL DEFAULT 0, date DATETIME NULL, value INT NOT NULL DEFAULT 0, amt DECIMAL(12,2) NOT NULL DEFAULT 0,
-  resValue INT NOT NULL DEFAULT 0, agValue INT NOT NULL DEFAULT 0, comValue INT NOT NULL DEFAULT 0,
-  resAmt DECIMAL(12,2) NOT NULL DEFAULT 0, agAmt DECIMAL(12,2) NOT NULL DEFAULT 0, comAmt DECIMAL(12,2) NOT NULL DEFAULT 0, reason VARCHAR(1024) NULL, note VARCHAR(1024) NULL,
-  enteredBy INT NULL, docId VARCHAR(64) NULL, laf DECIMAL(12,2) NOT NULL DEFAULT 0, lfp DECIMAL(12,2) NOT NULL DEFAULT 0, cityStkr DECIMAL(12,2) NOT NULL DEFAULT 0, merch DECIMAL(12,2) NOT NULL DEFAULT 0, cid DECIMAL(12,2) NOT NULL DEFAULT 0,
-  splitRef INT NULL, clerkCode INT NOT NULL DEFAULT 1, newEntityCode INT NULL, priorEntityCode INT NULL,
-  overrideTotal DECIMAL(12,2) NULL, approvedDate DATETIME NULL, amtDelta DECIMAL(12,2) NULL, surtaxDelta DECIMAL(12,2) NULL,
-  prevTotalValuation INT NULL, approvedTotalValuation INT NULL
-);
-CREATE TABLE IF NOT EXISTS detail_court (detail_id INT NOT NULL, court_id INT NOT NULL, KEY (detail_id), KEY (court_id));
-CREATE TABLE IF NOT EXISTS persprop (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  typeId INT NULL, foreignID INT NULL, `year` INT NULL, make VARCHAR(255) NULL, model VARCHAR(255) NULL,
-  descrip VARCHAR(255) NULL, vin VARCHAR(64) NULL, value INT NOT NULL DEFAULT 0, code VARCHAR(32) NULL,
-  lfp TINYINT NOT NULL DEFAULT 0, lookup VARCHAR(255) NOT NULL DEFAULT ''
-);
-CREATE TABLE IF NOT EXISTS detail_prop (detail_id INT NOT NULL, persProp_id INT NOT NULL, trans_id INT NULL, KEY (detail_id));
-CREATE TABLE IF NOT EXISTS court_prop (court_id INT NOT NULL, persProp_id INT NOT NULL, court_type INT NOT NULL DEFAULT 0, courtValue INT NOT NULL DEFAULT 0, KEY (court_id));
-CREATE TABLE IF NOT EXISTS trans (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  tranType INT NOT NULL DEFAULT 0, post_date DATETIME NULL, date_pd DATETIME NULL, calcDate DATETIME NULL,
-  drawer VARCHAR(32) NULL, chkAmt1 DECIMAL(12,2) NOT NULL DEFAULT 0, chkAmt2 DECIMAL(12,2) NOT NULL DEFAULT 0, chkNo1 VARCHAR(32) NULL, chkNo2 VARCHAR(32) NULL,
-  chrgAmt DECIMAL(12,2) NOT NULL DEFAULT 0, cashAmt DECIMAL(12,2) NOT NULL DEFAULT 0, amt DECIMAL(12,2) NOT NULL DEFAULT 0, `change` DECIMAL(12,2) NOT NULL DEFAULT 0, note VARCHAR(1024) NULL, uId INT NULL, refTrans INT NULL
-);
-CREATE TABLE IF NOT EXISTS detail_trans (
-  detail_id INT NOT NULL, trans_id INT NOT NULL, amt DECIMAL(12,2) NOT NULL DEFAULT 0, refund TINYINT NOT NULL DEFAULT 0,
-  base DECIMAL(12,2) NOT NULL DEFAULT 0, interest DECIMAL(12,2) NOT NULL DEFAULT 0, surtax DECIMAL(12,2) NOT NULL DEFAULT 0, surint DECIMAL(12,2) NOT NULL DEFAULT 0, clerk DECIMAL(12,2) NOT NULL DEFAULT 0, coll DECIMAL(12,2) NOT NULL DEFAULT 0, comm DECIMAL(12,2) NOT NULL DEFAULT 0, lf DECIMAL(12,2) NOT NULL DEFAULT 0,
-  citystkr DECIMAL(12,2) NOT NULL DEFAULT 0, citystkrpen DECIMAL(12,2) NOT NULL DEFAULT 0, merch DECIMAL(12,2) NOT NULL DEFAULT 0, pubcost DECIMAL(12,2) NOT NULL DEFAULT 0, priorbasepayment DECIMAL(12,2) NOT NULL DEFAULT 0,
-  priorentity INT NULL, priorvaluation INT NULL, paidentity INT NULL, paidvaluation INT NULL,
-  override DECIMAL(12,2) NULL, reversal TINYINT NOT NULL DEFAULT 0,
-  KEY (detail_id), KEY (trans_id)
-);
-CREATE TABLE IF NOT EXISTS drawer (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  drawerId VARCHAR(32) NOT NULL, openDate DATETIME NULL, openCash DECIMAL(12,2) NOT NULL DEFAULT 0, openUserId INT NULL,
-  closeDate DATETIME NULL, closeCash DECIMAL(12,2) NULL, closeCheck DECIMAL(12,2) NULL, closeCredit DECIMAL(12,2) NULL,
-  closeUserId INT NULL
-);
--- levy rates: one DECIMAL(10,5) column per levy year, named by the year, is added by sqlClerk.updateAllEntities
-CREATE TABLE IF NOT EXISTS entityDetails (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  groupCode VARCHAR(16) NOT NULL DEFAULT '', groupDesc VARCHAR(255) NOT NULL DEFAULT '',
-  entityCode VARCHAR(32) NOT NULL DEFAULT '', entityDesc VARCHAR(255) NOT NULL DEFAULT '',
-  fee INT NOT NULL DEFAULT 0, rate INT NOT NULL DEFAULT 0, curYear DECIMAL(10,5) NOT NULL DEFAULT 0,
-  tifApplies TINYINT NOT NULL DEFAULT 0, hide TINYINT NOT NULL DEFAULT 0, showOnlyReal TINYINT NOT NULL DEFAULT 0
-);
--- entity codes: columns `1`..`15` hold the entityDetails ids each code levies
-CREATE TABLE IF NOT EXISTS entitycodes (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  name VARCHAR(255) NOT NULL DEFAULT '', isvalid TINYINT NOT NULL DEFAULT 1,
-  chargeCityStkr TINYINT NOT NULL DEFAULT 0, cityStkrStartYear INT NULL,
-  `1` INT NULL, `2` INT NULL, `3` INT NULL, `4` INT NULL, `5` INT NULL, `6` INT NULL, `7` INT NULL, `8` INT NULL,
-  `9` INT NULL, `10` INT NULL, `11` INT NULL, `12` INT NULL, `13` INT NULL, `14` INT NULL, `15` INT NULL
-);
-CREATE TABLE IF NOT EXISTS misctypes (id INT NOT NULL PRIMARY KEY, `desc` VARCHAR(255) NULL, rollover TINYINT NOT NULL DEFAULT 0, defAmt DECIMAL(12,2) NOT NULL DEFAULT 0);
-CREATE TABLE IF NOT EXISTS misc (id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, typeId INT NULL, amt DECIMAL(12,2) NOT NULL DEFAULT 0, notes VARCHAR(1024) NULL);
-CREATE TABLE IF NOT EXISTS detail_misc (detail_id INT NOT NULL, misc_id INT NOT NULL, KEY (detail_id));
-CREATE TABLE IF NOT EXISTS parcel (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  parcel VARCHAR(64) NULL, formattedParcel VARCHAR(64) NULL, taxyear INT NULL,
-  deedacre DECIMAL(12,4) NOT NULL DEFAULT 0, calcacre DECIMAL(12,4) NOT NULL DEFAULT 0, propadd VARCHAR(255) NULL,
-  legdesc1 VARCHAR(255) NULL, legdesc2 VARCHAR(255) NULL, sec VARCHAR(16) NULL, twn VARCHAR(16) NULL, rng VARCHAR(16) NULL,
-  tifsId INT NULL, lenderID INT NULL, dummy_parcel TINYINT NOT NULL DEFAULT 0
-);
-CREATE TABLE IF NOT EXISTS vehiclefees (typeId INT NOT NULL, entitycode INT NOT NULL, fee DECIMAL(12,2) NULL);
-CREATE TABLE IF NOT EXISTS annualrates (`year` INT NOT NULL, asst_per DECIMAL(10,5) NULL, surtax_asst_per DECIMAL(10,5) NULL, coll_per DECIMAL(10,5) NULL, coll_delinquent_per DECIMAL(10,5) NULL);
-CREATE TABLE IF NOT EXISTS entity_commission_rates (entity_code VARCHAR(32) NULL, entity_group_code VARCHAR(16) NULL, tax_year INT NULL, commission DECIMAL(10,5) NULL, commission_late DECIMAL(10,5) NULL);
-CREATE TABLE IF NOT EXISTS tifs (id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, name VARCHAR(255) NULL);
-CREATE TABLE IF NOT EXISTS lender (lenderID INT NOT NULL AUTO_INCREMENT PRIMARY KEY, lenderCode VARCHAR(32) NULL, lenderName VARCHAR(255) NULL, active TINYINT NOT NULL DEFAULT 1);
-CREATE TABLE IF NOT EXISTS courtfail (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, filePath VARCHAR(1024) NULL, assrOwnId INT NULL, assrOwnName VARCHAR(255) NULL,
-  assrCrtId INT NULL, crtDocNum VARCHAR(64) NULL, procCode INT NULL, errMsg TEXT NULL, errStack TEXT NULL, courttype INT NULL, time DATETIME NULL
-);
-CREATE TABLE IF NOT EXISTS taxsalestate (taxyear INT NULL, phase INT NULL, date DATETIME NULL, value VARCHAR(255) NULL, `desc` VARCHAR(255) NULL);
-
--- stored functions the 008 queries call (GetTotalDueForDetailId, CopsUpdates, searches); the
--- others they call (calcOrigOnly, calcFees, calcPartialDue, getCityStkrVehicles, ...) are not here yet
+-- stored functions the 008 queries call (GetTotalDueForDetailId, CopsUpdates, searches, postPayment,
+-- inquiries); calcPartialDue, calcCrt, calcValue and getCityStkrVehicles stand with the report functions below
 DELIMITER //
 -- base + surtax due: the override columns (set on court approval) win over the rolled amounts
 CREATE OR REPLACE FUNCTION calcOrigOverride(did INT) RETURNS DECIMAL(12,2) READS SQL DATA
@@ -564,305 +508,35 @@ CREATE OR REPLACE FUNCTION calcVehicleValue(ppid INT) RETURNS INT READS SQL DATA
       WHERE cp.persProp_id = pp.id AND c.clerkCode = 0), 0) FROM persprop pp WHERE pp.id = ppid)//
 CREATE OR REPLACE FUNCTION arePendingCourtOrders(did INT) RETURNS TINYINT READS SQL DATA
   RETURN (SELECT COUNT(*) > 0 FROM detail_court dc JOIN court c ON (c.id = dc.court_id) WHERE dc.detail_id = did AND c.clerkCode = 1)//
+-- base + surtax as rolled, without the court orders (calcCrt) or overrides
+CREATE OR REPLACE FUNCTION calcOrigOnly(did INT) RETURNS DECIMAL(12,2) READS SQL DATA
+  RETURN (SELECT COALESCE(d.amt_due, 0) + COALESCE(d.surdue, 0) FROM detail d WHERE d.id = did)//
+-- the fees set on a bill when it was paid (interest, entity interest, clerk, collection, commission)
+CREATE OR REPLACE FUNCTION calcFees(did INT) RETURNS DECIMAL(12,2) READS SQL DATA
+  RETURN (SELECT COALESCE(d.interest, 0) + COALESCE(d.surInt, 0) + COALESCE(d.clerk_fee, 0) + COALESCE(d.coll_fee, 0) + COALESCE(d.coll_comm, 0) FROM detail d WHERE d.id = did)//
+-- all paid on a bill (refund rows carry negative amounts)
+CREATE OR REPLACE FUNCTION calcPayments(did INT) RETURNS DECIMAL(12,2) READS SQL DATA
+  RETURN (SELECT COALESCE(SUM(dt.amt), 0) FROM detail_trans dt WHERE dt.detail_id = did)//
+-- base paid on a bill, with the surtax when withSurtax
+CREATE OR REPLACE FUNCTION calcBasePayments(did INT, withSurtax TINYINT) RETURNS DECIMAL(12,2) READS SQL DATA
+  RETURN (SELECT COALESCE(SUM(COALESCE(dt.base, 0) + IF(withSurtax, COALESCE(dt.surtax, 0), 0)), 0) FROM detail_trans dt WHERE dt.detail_id = did)//
+-- the fees one transaction paid on a bill; NULL when the transaction did not pay it
+CREATE OR REPLACE FUNCTION transFees(did INT, tid INT) RETURNS DECIMAL(12,2) READS SQL DATA
+  RETURN (SELECT SUM(COALESCE(dt.interest, 0) + COALESCE(dt.surint, 0) + COALESCE(dt.clerk, 0) + COALESCE(dt.coll, 0) + COALESCE(dt.comm, 0)) FROM detail_trans dt WHERE dt.detail_id = did AND dt.trans_id = tid)//
+-- paid so far on the PIA bill (pia = 1) that a regular bill's piaReference names
+CREATE OR REPLACE FUNCTION calcPIAPayments(did INT) RETURNS DECIMAL(12,2) READS SQL DATA
+  RETURN (SELECT COALESCE(SUM(dt.amt), 0) FROM detail d JOIN detail_trans dt ON (dt.detail_id = d.piaReference) WHERE d.id = did)//
+-- the account a bill belongs to
+CREATE OR REPLACE FUNCTION detailAcct(did INT) RETURNS INT READS SQL DATA
+  RETURN (SELECT ad.acct_id FROM acct_detail ad WHERE ad.detail_id = did LIMIT 1)//
+-- a bill's late fee ('laf' or 'lfp') with its approved court orders' changes
+CREATE OR REPLACE FUNCTION calcTotalLateFee(did INT, kind VARCHAR(16)) RETURNS DECIMAL(12,2) READS SQL DATA
+  RETURN (SELECT COALESCE(IF(kind = 'laf', d.laf, d.lfp), 0) FROM detail d WHERE d.id = did)
+    + (SELECT COALESCE(SUM(IF(kind = 'laf', c.laf, c.lfp)), 0) FROM detail_court dc JOIN court c ON (c.id = dc.court_id)
+       WHERE dc.detail_id = did AND c.clerkCode = 0)//
 DELIMITER ;
 
--- widen tables another section may have made first
-ALTER TABLE system ADD COLUMN IF NOT EXISTS name VARCHAR(64) NOT NULL;
-ALTER TABLE system ADD COLUMN IF NOT EXISTS val VARCHAR(255) NULL;
-ALTER TABLE system ADD COLUMN IF NOT EXISTS note VARCHAR(255) NULL;
-ALTER TABLE log ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE log ADD COLUMN IF NOT EXISTS userId INT NULL;
-ALTER TABLE log ADD COLUMN IF NOT EXISTS type VARCHAR(32) NULL;
-ALTER TABLE log ADD COLUMN IF NOT EXISTS msg TEXT NULL;
-ALTER TABLE log ADD COLUMN IF NOT EXISTS date DATETIME NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS type INT NOT NULL DEFAULT 0;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS name VARCHAR(255) NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS ico VARCHAR(255) NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS addr1 VARCHAR(255) NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS addr2 VARCHAR(255) NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS city VARCHAR(255) NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS state VARCHAR(32) NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS zip VARCHAR(32) NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS addOnDate DATETIME NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS note VARCHAR(1024) NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS email VARCHAR(255) NULL;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS payinadvanceAcct TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE acct ADD COLUMN IF NOT EXISTS merchantLicenseAcct TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS acct_id INT NOT NULL;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS acct_type INT NOT NULL DEFAULT 0;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS detail_id INT NOT NULL;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS name VARCHAR(255) NULL;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS ico VARCHAR(255) NULL;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS addr1 VARCHAR(255) NULL;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS addr2 VARCHAR(255) NULL;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS city VARCHAR(255) NULL;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS state VARCHAR(32) NULL;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS zip VARCHAR(32) NULL;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS note VARCHAR(1024) NULL;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS PIN VARCHAR(64) NULL;
-ALTER TABLE acct_detail ADD COLUMN IF NOT EXISTS addOnDate DATETIME NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS taxYear INT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS entityCode INT NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS entitycodeatroll INT NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS township VARCHAR(16) NOT NULL DEFAULT '';
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS parcel_id INT NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS leveeCode INT NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS amt_due DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS amtdueoverride DECIMAL(12,2) NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS surdue DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS surdueoverride DECIMAL(12,2) NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS valuation INT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS res_val INT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS ag_val INT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS comm_val INT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS res_base INT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS ag_base INT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS comm_base INT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS laf DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS lfp DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS merch DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS merchlicno INT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS citystkr DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS citystkroverride DECIMAL(12,2) NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS commercial TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS pdFull INT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS pub_cost DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS penflag TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS protest TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS proDate DATETIME NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS proResDate DATETIME NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS pro_res INT NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS pro_ag INT NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS pro_com INT NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS pro_ppval INT NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS note VARCHAR(1024) NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS pia TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS piaCount INT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS piaReference INT NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS bankruptcy TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS bankruptcyDate DATETIME NULL;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS taxsale TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS cid1name VARCHAR(32) NOT NULL DEFAULT '';
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS cidfee1 DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS cid2name VARCHAR(32) NOT NULL DEFAULT '';
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS cidfee2 DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS interest DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS clerk_fee DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS coll_fee DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS coll_comm DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS surInt DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS surPd DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS feeOvrd TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE detail ADD COLUMN IF NOT EXISTS ovrdBy INT NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS type INT NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS date DATETIME NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS value INT NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS amt DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS resValue INT NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS agValue INT NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS comValue INT NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS resAmt DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS agAmt DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS comAmt DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS reason VARCHAR(1024) NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS note VARCHAR(1024) NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS enteredBy INT NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS docId VARCHAR(64) NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS laf DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS lfp DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS cityStkr DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS merch DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS cid DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS splitRef INT NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS clerkCode INT NOT NULL DEFAULT 1;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS newEntityCode INT NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS priorEntityCode INT NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS overrideTotal DECIMAL(12,2) NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS approvedDate DATETIME NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS amtDelta DECIMAL(12,2) NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS surtaxDelta DECIMAL(12,2) NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS prevTotalValuation INT NULL;
-ALTER TABLE court ADD COLUMN IF NOT EXISTS approvedTotalValuation INT NULL;
-ALTER TABLE detail_court ADD COLUMN IF NOT EXISTS detail_id INT NOT NULL;
-ALTER TABLE detail_court ADD COLUMN IF NOT EXISTS court_id INT NOT NULL;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS typeId INT NULL;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS foreignID INT NULL;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS `year` INT NULL;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS make VARCHAR(255) NULL;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS model VARCHAR(255) NULL;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS descrip VARCHAR(255) NULL;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS vin VARCHAR(64) NULL;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS value INT NOT NULL DEFAULT 0;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS code VARCHAR(32) NULL;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS lfp TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE persprop ADD COLUMN IF NOT EXISTS lookup VARCHAR(255) NOT NULL DEFAULT '';
-ALTER TABLE detail_prop ADD COLUMN IF NOT EXISTS detail_id INT NOT NULL;
-ALTER TABLE detail_prop ADD COLUMN IF NOT EXISTS persProp_id INT NOT NULL;
-ALTER TABLE detail_prop ADD COLUMN IF NOT EXISTS trans_id INT NULL;
-ALTER TABLE court_prop ADD COLUMN IF NOT EXISTS court_id INT NOT NULL;
-ALTER TABLE court_prop ADD COLUMN IF NOT EXISTS persProp_id INT NOT NULL;
-ALTER TABLE court_prop ADD COLUMN IF NOT EXISTS court_type INT NOT NULL DEFAULT 0;
-ALTER TABLE court_prop ADD COLUMN IF NOT EXISTS courtValue INT NOT NULL DEFAULT 0;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS tranType INT NOT NULL DEFAULT 0;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS post_date DATETIME NULL;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS date_pd DATETIME NULL;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS calcDate DATETIME NULL;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS drawer VARCHAR(32) NULL;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS chkAmt1 DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS chkAmt2 DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS chkNo1 VARCHAR(32) NULL;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS chkNo2 VARCHAR(32) NULL;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS chrgAmt DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS cashAmt DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS amt DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS `change` DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS note VARCHAR(1024) NULL;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS uId INT NULL;
-ALTER TABLE trans ADD COLUMN IF NOT EXISTS refTrans INT NULL;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS detail_id INT NOT NULL;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS trans_id INT NOT NULL;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS amt DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS refund TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS base DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS interest DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS surtax DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS surint DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS clerk DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS coll DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS comm DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS lf DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS citystkr DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS citystkrpen DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS merch DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS pubcost DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS priorbasepayment DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS priorentity INT NULL;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS priorvaluation INT NULL;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS paidentity INT NULL;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS paidvaluation INT NULL;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS override DECIMAL(12,2) NULL;
-ALTER TABLE detail_trans ADD COLUMN IF NOT EXISTS reversal TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE drawer ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE drawer ADD COLUMN IF NOT EXISTS drawerId VARCHAR(32) NOT NULL;
-ALTER TABLE drawer ADD COLUMN IF NOT EXISTS openDate DATETIME NULL;
-ALTER TABLE drawer ADD COLUMN IF NOT EXISTS openCash DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE drawer ADD COLUMN IF NOT EXISTS openUserId INT NULL;
-ALTER TABLE drawer ADD COLUMN IF NOT EXISTS closeDate DATETIME NULL;
-ALTER TABLE drawer ADD COLUMN IF NOT EXISTS closeCash DECIMAL(12,2) NULL;
-ALTER TABLE drawer ADD COLUMN IF NOT EXISTS closeCheck DECIMAL(12,2) NULL;
-ALTER TABLE drawer ADD COLUMN IF NOT EXISTS closeCredit DECIMAL(12,2) NULL;
-ALTER TABLE drawer ADD COLUMN IF NOT EXISTS closeUserId INT NULL;
-ALTER TABLE entityDetails ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE entityDetails ADD COLUMN IF NOT EXISTS groupCode VARCHAR(16) NOT NULL DEFAULT '';
-ALTER TABLE entityDetails ADD COLUMN IF NOT EXISTS groupDesc VARCHAR(255) NOT NULL DEFAULT '';
-ALTER TABLE entityDetails ADD COLUMN IF NOT EXISTS entityCode VARCHAR(32) NOT NULL DEFAULT '';
-ALTER TABLE entityDetails ADD COLUMN IF NOT EXISTS entityDesc VARCHAR(255) NOT NULL DEFAULT '';
-ALTER TABLE entityDetails ADD COLUMN IF NOT EXISTS fee INT NOT NULL DEFAULT 0;
-ALTER TABLE entityDetails ADD COLUMN IF NOT EXISTS rate INT NOT NULL DEFAULT 0;
-ALTER TABLE entityDetails ADD COLUMN IF NOT EXISTS curYear DECIMAL(10,5) NOT NULL DEFAULT 0;
-ALTER TABLE entityDetails ADD COLUMN IF NOT EXISTS tifApplies TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE entityDetails ADD COLUMN IF NOT EXISTS hide TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE entityDetails ADD COLUMN IF NOT EXISTS showOnlyReal TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS name VARCHAR(255) NOT NULL DEFAULT '';
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS isvalid TINYINT NOT NULL DEFAULT 1;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS chargeCityStkr TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS cityStkrStartYear INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `1` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `2` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `3` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `4` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `5` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `6` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `7` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `8` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `9` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `10` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `11` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `12` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `13` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `14` INT NULL;
-ALTER TABLE entitycodes ADD COLUMN IF NOT EXISTS `15` INT NULL;
-ALTER TABLE misctypes ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE misctypes ADD COLUMN IF NOT EXISTS `desc` VARCHAR(255) NULL;
-ALTER TABLE misctypes ADD COLUMN IF NOT EXISTS rollover TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE misctypes ADD COLUMN IF NOT EXISTS defAmt DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE misc ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE misc ADD COLUMN IF NOT EXISTS typeId INT NULL;
-ALTER TABLE misc ADD COLUMN IF NOT EXISTS amt DECIMAL(12,2) NOT NULL DEFAULT 0;
-ALTER TABLE misc ADD COLUMN IF NOT EXISTS notes VARCHAR(1024) NULL;
-ALTER TABLE detail_misc ADD COLUMN IF NOT EXISTS detail_id INT NOT NULL;
-ALTER TABLE detail_misc ADD COLUMN IF NOT EXISTS misc_id INT NOT NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS parcel VARCHAR(64) NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS formattedParcel VARCHAR(64) NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS taxyear INT NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS deedacre DECIMAL(12,4) NOT NULL DEFAULT 0;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS calcacre DECIMAL(12,4) NOT NULL DEFAULT 0;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS propadd VARCHAR(255) NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS legdesc1 VARCHAR(255) NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS legdesc2 VARCHAR(255) NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS sec VARCHAR(16) NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS twn VARCHAR(16) NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS rng VARCHAR(16) NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS tifsId INT NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS lenderID INT NULL;
-ALTER TABLE parcel ADD COLUMN IF NOT EXISTS dummy_parcel TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE vehiclefees ADD COLUMN IF NOT EXISTS typeId INT NOT NULL;
-ALTER TABLE vehiclefees ADD COLUMN IF NOT EXISTS entitycode INT NOT NULL;
-ALTER TABLE vehiclefees ADD COLUMN IF NOT EXISTS fee DECIMAL(12,2) NULL;
-ALTER TABLE annualrates ADD COLUMN IF NOT EXISTS `year` INT NOT NULL;
-ALTER TABLE annualrates ADD COLUMN IF NOT EXISTS asst_per DECIMAL(10,5) NULL;
-ALTER TABLE annualrates ADD COLUMN IF NOT EXISTS surtax_asst_per DECIMAL(10,5) NULL;
-ALTER TABLE annualrates ADD COLUMN IF NOT EXISTS coll_per DECIMAL(10,5) NULL;
-ALTER TABLE annualrates ADD COLUMN IF NOT EXISTS coll_delinquent_per DECIMAL(10,5) NULL;
-ALTER TABLE entity_commission_rates ADD COLUMN IF NOT EXISTS entity_code VARCHAR(32) NULL;
-ALTER TABLE entity_commission_rates ADD COLUMN IF NOT EXISTS entity_group_code VARCHAR(16) NULL;
-ALTER TABLE entity_commission_rates ADD COLUMN IF NOT EXISTS tax_year INT NULL;
-ALTER TABLE entity_commission_rates ADD COLUMN IF NOT EXISTS commission DECIMAL(10,5) NULL;
-ALTER TABLE entity_commission_rates ADD COLUMN IF NOT EXISTS commission_late DECIMAL(10,5) NULL;
-ALTER TABLE tifs ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE tifs ADD COLUMN IF NOT EXISTS name VARCHAR(255) NULL;
-ALTER TABLE lender ADD COLUMN IF NOT EXISTS lenderID INT NOT NULL;
-ALTER TABLE lender ADD COLUMN IF NOT EXISTS lenderCode VARCHAR(32) NULL;
-ALTER TABLE lender ADD COLUMN IF NOT EXISTS lenderName VARCHAR(255) NULL;
-ALTER TABLE lender ADD COLUMN IF NOT EXISTS active TINYINT NOT NULL DEFAULT 1;
-ALTER TABLE courtfail ADD COLUMN IF NOT EXISTS id INT NOT NULL;
-ALTER TABLE courtfail ADD COLUMN IF NOT EXISTS filePath VARCHAR(1024) NULL;
-ALTER TABLE courtfail ADD COLUMN IF NOT EXISTS assrOwnId INT NULL;
-ALTER TABLE courtfail ADD COLUMN IF NOT EXISTS assrOwnName VARCHAR(255) NULL;
-ALTER TABLE courtfail ADD COLUMN IF NOT EXISTS assrCrtId INT NULL;
-ALTER TABLE courtfail ADD COLUMN IF NOT EXISTS crtDocNum VARCHAR(64) NULL;
-ALTER TABLE courtfail ADD COLUMN IF NOT EXISTS procCode INT NULL;
-ALTER TABLE courtfail ADD COLUMN IF NOT EXISTS errMsg TEXT NULL;
-ALTER TABLE courtfail ADD COLUMN IF NOT EXISTS errStack TEXT NULL;
-ALTER TABLE courtfail ADD COLUMN IF NOT EXISTS courttype INT NULL;
-ALTER TABLE courtfail ADD COLUMN IF NOT EXISTS time DATETIME NULL;
-ALTER TABLE taxsalestate ADD COLUMN IF NOT EXISTS taxyear INT NULL;
-ALTER TABLE taxsalestate ADD COLUMN IF NOT EXISTS phase INT NULL;
-ALTER TABLE taxsalestate ADD COLUMN IF NOT EXISTS date DATETIME NULL;
-ALTER TABLE taxsalestate ADD COLUMN IF NOT EXISTS value VARCHAR(255) NULL;
-ALTER TABLE taxsalestate ADD COLUMN IF NOT EXISTS `desc` VARCHAR(255) NULL;
-
--- 007 braleLin --------------------------------------------------------------------------------
--- columns the reports read beyond the sections above
-ALTER TABLE drainage ADD COLUMN IF NOT EXISTS acre DECIMAL(12,4) NULL;
-ALTER TABLE drainage ADD COLUMN IF NOT EXISTS percent DECIMAL(10,5) NULL;
-ALTER TABLE drainage ADD COLUMN IF NOT EXISTS minimum DECIMAL(12,2) NULL;
--- extra (non-levy) entities listed after the entities (EntityIndexToIDMapper, sqlCollector.getExtEntityCodes)
-CREATE TABLE IF NOT EXISTS entitydetailsext (id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, entity_group_code INT NOT NULL DEFAULT 0, entity_desc VARCHAR(255) NOT NULL DEFAULT '');
-ALTER TABLE tifs ADD COLUMN IF NOT EXISTS startDate DATETIME NULL;
-ALTER TABLE tifs ADD COLUMN IF NOT EXISTS endDate DATETIME NULL;
-ALTER TABLE tifs ADD COLUMN IF NOT EXISTS appliesAll TINYINT NOT NULL DEFAULT 0;
-ALTER TABLE tifs ADD COLUMN IF NOT EXISTS percentage DECIMAL(10,5) NOT NULL DEFAULT 0;
-ALTER TABLE tifs ADD COLUMN IF NOT EXISTS entityLevy INT NULL;
-
--- functions the report queries call beside those of the 008 section (calcOrigOverride,
+-- functions the report queries call beside those above (calcOrigOverride,
 -- calcPartialPayment, calcCrtField, calcVehicleValue). Court orders (court via detail_court) count
 -- once the clerk approved them (clerkCode 0) and, where a date is given, when dated up to it; their
 -- value and amount columns hold changes. Payments are the detail_trans rows of the bill.
@@ -903,11 +577,14 @@ BEGIN
           FROM detail_trans dt JOIN trans t ON (t.id = dt.trans_id)
           WHERE dt.detail_id = did AND (asOf IS NULL OR t.post_date <= asOf));
 END$$
--- still due on a bill by part ('base' or 'surtax'); the override columns carry approved court orders
+-- still due on a bill by part ('base', 'surtax' or 'both', the two); the override columns carry approved court orders
 CREATE OR REPLACE FUNCTION calcPartialDue(did INT, field VARCHAR(16)) RETURNS DECIMAL(12,2) READS SQL DATA
 BEGIN
   IF field = 'surtax' THEN
     RETURN (SELECT COALESCE(d.surDueOverride, d.surDue, 0) FROM detail d WHERE d.id = did) - calcPartialPayment(did, 'surtax');
+  END IF;
+  IF field = 'both' THEN
+    RETURN (SELECT COALESCE(d.amtDueOverride, d.amt_due, 0) + COALESCE(d.surDueOverride, d.surDue, 0) FROM detail d WHERE d.id = did) - calcPartialPayment(did, 'both');
   END IF;
   RETURN (SELECT COALESCE(d.amtDueOverride, d.amt_due, 0) FROM detail d WHERE d.id = did) - calcPartialPayment(did, 'base');
 END$$

@@ -29,7 +29,7 @@ namespace Collector.DataAccess.MySql
                 // account's lists and return.
                 //
                 // Return null to indicate we're not done with this account yet
-                current.Transactions.Add(t);
+                if (t.detail_id > 0 && !current.Transactions.Exists(x => x.trans_id == t.trans_id)) current.Transactions.Add(t);
                 current.CourtOrders.Add(c);
                 return null;
             }

@@ -42,7 +42,7 @@ namespace MelriRia
 					"join acct a on a.id = ad.acct_id and a.type = ad.acct_type " +
 					"join(select max(taxyear), d.id as detailid from acct_detail ad " +
 					"join detail d on d.id = ad.detail_id " +
-					"where ad.acct_id = @id and ad.acct_type = @type) as det on det.detailid = ad.detail_id";
+					"where ad.acct_id = @id and ad.acct_type = @type) as det on det.detailid = ad.detail_id join detail d on d.id = ad.detail_id";
 				MySqlDataReader reader = cmd.ExecuteReader();
 				mapProperties(uid, reader);
 			}

@@ -58,6 +58,11 @@ namespace Collector.Core.PersonalProperty
             GetCourtOrdersForTaxBill(id);
             // Must run after the detail is bound, since the fee table is chosen by entityCode.
             GetVehicleFeesForTaxBillEntity();
+            AddOns = PushAddOns(CourtOrders);
+            Abatements = PushAbatements(CourtOrders);
+            setCourtOrderTotalValue(CourtOrders);
+            Payments = Transaction.GetForTaxBill(id, _DatabaseAccessObject);
+            _setCalculatedFields();
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace MelriRia.controllers
         /// <param name="parcel">formatted parcel number</param>
         /// <param name="PIAonly">should return PIA accounts only (true for PIA mode in inquiry, otherwise false)</param>
         /// <returns>inquiry history</returns>
-        [Route("api/inquiries/real/{acctid}/{parcel}/{piaonly}")]
+        [Route("api/inquiries/real/{id}/{parcel}/{piaonly}")]
         public inquiryResult getInquiryRealHistory(string id, string parcel, bool PIAonly)
         {
             return sqlCollector.inquiryHistory(id, ACCT_TYPES.REAL, parcel, PIAonly);
@@ -38,7 +38,7 @@ namespace MelriRia.controllers
         /// <param name="acctid">detail id</param>
         /// <param name="PIAonly">should return PIA accounts only (true for PIA mode in inquiry, otherwise false)</param>
         /// <returns>inquiry history</returns>
-        [Route("api/inquiries/personal/{acctid}/{piaonly}")]
+        [Route("api/inquiries/personal/{id}/{piaonly}")]
         public inquiryResult getInquiryPersHistory(string id, bool PIAonly)
         {
             return sqlCollector.inquiryHistory(id, ACCT_TYPES.PP, "", PIAonly);
@@ -144,7 +144,7 @@ namespace MelriRia.controllers
             return sqlCollector.getTransactions(detailId, ACCT_TYPES.MISC);
         }
 
-        [Route("api/inquiries/real/{detailId}/calculateentities")]
+        [Route("api/inquiries/real/{id}/calculateentities")]
         /// <summary>
         /// recalculates the entities on a detail record for real estate based on the current tax year rates
         /// without changing the actual entity values stored on the system
@@ -156,7 +156,7 @@ namespace MelriRia.controllers
             return sqlCollector.detailsEntities(id, ACCT_TYPES.REAL, true);
         }
 
-        [Route("api/inquiries/personal/{detailId}/calculateentities")]
+        [Route("api/inquiries/personal/{id}/calculateentities")]
         /// <summary>
         /// recalculates the entities on a detail record for pp based on the current tax year rates
         /// without changing the actual entity values stored on the system
@@ -168,7 +168,7 @@ namespace MelriRia.controllers
             return sqlCollector.detailsEntities(id, ACCT_TYPES.PP, true);
         }
 
-        [Route("api/inquiries/levee/{detailId}/calculateentities")]
+        [Route("api/inquiries/levee/{id}/calculateentities")]
         /// <summary>
         /// recalculates the entities on a detail record for levee based on the current tax year rates
         /// without changing the actual entity values stored on the system
@@ -180,7 +180,7 @@ namespace MelriRia.controllers
             return sqlCollector.detailsEntities(id, ACCT_TYPES.LEVEE, true);
         }
 
-        [Route("api/inquiries/misc/{detailId}/calculateentities")]
+        [Route("api/inquiries/misc/{id}/calculateentities")]
         /// <summary>
         /// recalculates the entities on a detail record for misc based on the current tax year rates
         /// without changing the actual entity values stored on the system
