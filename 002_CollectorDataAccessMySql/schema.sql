@@ -46,14 +46,21 @@ CREATE TABLE IF NOT EXISTS `annualrates` (
   `coll_per` DECIMAL(10,5) NULL,
   `coll_delinquent_per` DECIMAL(10,5) NULL
 );
+CREATE TABLE IF NOT EXISTS `cappstaxentities` (
+  `CappsEntType` INT NOT NULL,
+  `CappsEntity` INT NOT NULL,
+  `EntityDesc` VARCHAR(255) NOT NULL DEFAULT '',
+  `EntID` INT NULL,
+  PRIMARY KEY (`CappsEntType`, `CappsEntity`)
+);
 CREATE TABLE IF NOT EXISTS `court` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `type` INT NULL,
   `date` DATETIME NULL,
-  `value` INT NULL,
-  `resValue` INT NULL,
-  `agValue` INT NULL,
-  `comValue` INT NULL,
+  `value` INT NULL DEFAULT 0,
+  `resValue` INT NULL DEFAULT 0,
+  `agValue` INT NULL DEFAULT 0,
+  `comValue` INT NULL DEFAULT 0,
   `amtDelta` DECIMAL(14,2) NULL,
   `surtaxDelta` DECIMAL(14,2) NULL,
   `resAmt` DECIMAL(14,2) NULL,
@@ -72,7 +79,7 @@ CREATE TABLE IF NOT EXISTS `court` (
   `splitRef` INT NULL,
   `newEntityCode` INT NULL,
   `priorEntityCode` INT NULL,
-  `clerkCode` INT NULL,
+  `clerkCode` INT NULL DEFAULT 0,
   `approvedDate` DATETIME NULL,
   `prevTotalValuation` INT NULL,
   `approvedTotalValuation` INT NULL,
@@ -96,6 +103,13 @@ CREATE TABLE IF NOT EXISTS `courtfail` (
   `errStack` TEXT NULL,
   `courttype` INT NULL,
   `time` DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS `courtorderautomation` (
+  `taxyear` INT NULL,
+  `ownerid` INT NULL,
+  `ownername` VARCHAR(255) NULL,
+  `courtorderid` INT NULL,
+  `success` TINYINT(1) NULL
 );
 CREATE TABLE IF NOT EXISTS `courtorderimports` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -219,6 +233,7 @@ CREATE TABLE IF NOT EXISTS `drainage` (
 );
 CREATE TABLE IF NOT EXISTS `drainagedesc` (
   `parcel_id` INT NULL,
+  `description` VARCHAR(255) NULL,
   `total` DECIMAL(14,2) NULL,
   `acres` DECIMAL(14,2) NULL
 );

@@ -362,29 +362,28 @@ namespace MelriRia {
                 }
 
                 decimal amtTotal;
-                while (msr.Read()) {
-                    // The calculation happens while the reader is still open on the same
-                    // connection, so it has to use its own connection.
-                    amtTotal = sqlCollector.detailsEntities(msr.GetInt32("id"), (ACCT_TYPES)msr.GetInt32("acct_type"), bForce: true).ents.Sum(ent => ent.calcAmt);
+                // The rows are read first: MySql.Data runs no command while a reader is open.
+                DataTable rows = new DataTable();
+                rows.Load(msr);
+                foreach (DataRow row in rows.Rows) {
+                    // The calculation uses its own connection.
+                    amtTotal = sqlCollector.detailsEntities(Convert.ToInt32(row["id"]), (ACCT_TYPES)Convert.ToInt32(row["acct_type"]), bForce: true).ents.Sum(ent => ent.calcAmt);
                     // A single negative entity total rolls back the whole batch.
                     if (amtTotal < 0) {
-                        log.writeToLog(-1, LOGTYPES.TRACX_ERROR, String.Format("Unable to extend taxes: Entity calculation returned <0 for id - {0}", msr.GetInt32("id")));
+                        log.writeToLog(-1, LOGTYPES.TRACX_ERROR, String.Format("Unable to extend taxes: Entity calculation returned <0 for id - {0}", row["id"]));
                         cmd.Transaction.Rollback();
                         return false;
                     }
                     // The flat charges on the row are added to the total of the entity levies.
-                    amtTotal += msr.GetDecimal("laf");
-                    amtTotal += msr.GetDecimal("lfp");
-                    amtTotal += msr.GetDecimal("cityStkr");
-                    amtTotal += msr.GetDecimal("merch");
+                    amtTotal += Convert.ToDecimal(row["laf"]);
+                    amtTotal += Convert.ToDecimal(row["lfp"]);
+                    amtTotal += Convert.ToDecimal(row["cityStkr"]);
+                    amtTotal += Convert.ToDecimal(row["merch"]);
 
                     cmd.Parameters.Clear();  
                     cmd.Parameters.AddWithValue("@amt", amtTotal);
-                    cmd.Parameters.AddWithValue("@id", msr.GetInt32("id"));
+                    cmd.Parameters.AddWithValue("@id", row["id"]);
                     cmd.CommandText = "UPDATE detail SET amt_due = @amt WHERE id = @id";
-                    // This runs a command while the reader is still open on the same connection,
-                    // which MySql.Data does not allow, so in this state the loop throws on its
-                    // first row.
                     cmd.ExecuteNonQuery();
                 }
 

@@ -446,7 +446,7 @@ namespace MelriRia
         public static string getPaidVehicles(DateTime date, List<string> conn, List<string> schTown)
         {
             string outfilename = "\\exportPP\\paidvehicles{0}.txt";
-            outfilename = HttpContext.Current != null ? HttpContext.Current.Server.MapPath("~" + outfilename) : ".." + outfilename;
+            outfilename = HttpContext.Current != null ? HttpContext.Current.Server.MapPath(("~" + outfilename).Replace('\\', '/')) : ".." + outfilename;
             outfilename = string.Format(outfilename, date.ToString("yyyy-MM-dd"));
             StringBuilder sb = new StringBuilder();
             try

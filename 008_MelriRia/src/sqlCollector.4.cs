@@ -25,8 +25,8 @@ namespace MelriRia
             string importDefPath = "\\ImportDefs\\defs\\BatchExp_PP.xml";
             if (HttpContext.Current != null)
             {
-                outfilename = HttpContext.Current.Server.MapPath("~" + outfilename);
-                importDefPath = HttpContext.Current.Server.MapPath("~" + importDefPath);
+                outfilename = HttpContext.Current.Server.MapPath(("~" + outfilename).Replace('\\', '/'));
+                importDefPath = HttpContext.Current.Server.MapPath(("~" + importDefPath).Replace('\\', '/'));
             }
             else
             {
@@ -551,7 +551,7 @@ namespace MelriRia
                                 // The add-on date is replaced with today's date instead of being
                                 // copied. It applies only when the source value is not empty, null
                                 // or boolean.
-                                var d = DateTime.Now.Year + "//" + DateTime.Now.Month + "//" + DateTime.Now.Day;
+                                var d = DateTime.Now.Year + "/" + DateTime.Now.Month + "/" + DateTime.Now.Day;
                                 newDetailRowToInsert += "'" + d + "'";
                             }
                             else

@@ -153,7 +153,7 @@ namespace MelriRia
         {
             // The file name carries the date as yyyy-MM-dd, so a second run on the same date
             // writes to the same file name.
-            string fName = HttpContext.Current.Server.MapPath("~\\exportReal\\Realunpaid{0}.txt");
+            string fName = HttpContext.Current.Server.MapPath("~/exportReal/Realunpaid{0}.txt");
             fName = string.Format(fName, date.ToString("yyyy-MM-dd"));
 
             MySqlConnection conn = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["tracx"].ConnectionString);
@@ -177,7 +177,7 @@ namespace MelriRia
                 }
                 corelogicExportDefinitionFilename = string.Format("~\\ImportDefs\\defs\\{0}", corelogicExportDefinitionFilename);
 
-                FlatFile flat = new FlatFile(new Import(System.Web.HttpContext.Current.Server.MapPath(corelogicExportDefinitionFilename)));
+                FlatFile flat = new FlatFile(new Import(System.Web.HttpContext.Current.Server.MapPath(corelogicExportDefinitionFilename.Replace('\\', '/'))));
                 searchParameters sp = new searchParameters();
                 sp.type = SEARCH_TYPES.REAL;
                 // Only accounts with an amount due are searched. There is no page limit, and
@@ -243,7 +243,7 @@ namespace MelriRia
             }
 
             // Determine URL of the requested export file
-            string bFile = HttpContext.Current.Server.MapPath(string.Format("~\\exportReal\\Realunpaid{0}.txt", date.ToString("yyyy-MM-dd")));
+            string bFile = HttpContext.Current.Server.MapPath(string.Format("~/exportReal/Realunpaid{0}.txt", date.ToString("yyyy-MM-dd")));
             string server = HttpContext.Current.Request.Url.Host;
             int port = HttpContext.Current.Request.Url.Port;
             string iis = HttpContext.Current.Request.ApplicationPath;

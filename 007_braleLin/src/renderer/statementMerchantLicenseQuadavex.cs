@@ -44,7 +44,7 @@ namespace braleLin.renderer {
                 }
             }
             //tell it to use inches for the physical label size
-            Graphics gfx = Graphics.FromHwnd(IntPtr.Zero);
+            Graphics gfx = Graphics.FromImage(new Bitmap(1, 1)); // a server has no screen window (FromHwnd needs a display)
             gfx.PageUnit = GraphicsUnit.Inch;
 
             //account ID

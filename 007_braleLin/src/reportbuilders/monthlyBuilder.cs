@@ -22,7 +22,7 @@ namespace braleLin.reportbuilders
         public void printReport(string serverpath, string fpath)
         {
             var data = new distribution();
-            data.getDistribution(p.dateStart, p.dateEnd, p.taxyear, SEARCH_TYPES.ALL, false, false, false);
+            data.getDistribution(p.dateStart, p.dateEnd, p.taxyear, SEARCH_TYPES.UTIL, false, false, false);   // UTIL: the distribution query takes every account type
             var rep = new distributionRep(data, false, false);
             new printer(rep, serverpath, false, new pdfPrintInfo(serverpath, fpath,
                 string.Format("Monthly {0} - {1}", p.dateStart.ToString("MM/dd/yyyy"), p.dateEnd.ToString("MM/dd/yyyy"))));

@@ -31,6 +31,7 @@ namespace MelriRia.controllers
         /// Get list of all drainage code descriptions and ids
         /// </summary>
         [Route("api/drainagecodes")]
+        [HttpGet]
         public List<drainageCode> parcelGetDrainageCodes()
         {
             return drainageCode.getDetails();

@@ -11,6 +11,7 @@ namespace MelriRia.controllers
         { factory = _factory;}   
 
         [System.Web.Http.Route("api/users")]
+        [System.Web.Http.HttpGet]
         public List<user> loginGetUsers()
         {
             return sqlCollector.getUserList();

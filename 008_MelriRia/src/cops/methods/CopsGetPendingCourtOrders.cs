@@ -92,18 +92,18 @@ namespace MelriRia.cops.methods
                     newCourt.acct_addOnDate = (myReader["acct_addOnDate"] != Convert.DBNull) ? (DateTime?)myReader["acct_addOnDate"] : null;
                     newCourt.acct_note = (String)myReader["acct_note"];
 
-                    newCourt.parcel_id = (myReader["parcel_id"] != Convert.DBNull) ? myReader["parcel_id"] as uint? : null;
+                    newCourt.parcel_id = (myReader["parcel_id"] != Convert.DBNull) ? (uint?)(myReader["parcel_id"] as int?) : null;
                     newCourt.parcel_number = (myReader["parcel_number"] == Convert.DBNull) ? null : (String)myReader["parcel_number"];
                     newCourt.parcel_fmtNumber = (myReader["parcel_fmtNumber"] == Convert.DBNull) ? null : (String)myReader["parcel_fmtNumber"];
 
-                    newCourt.detail_id = (myReader["detail_id"] != Convert.DBNull) ? myReader["detail_id"] as uint? : null;
+                    newCourt.detail_id = (myReader["detail_id"] != Convert.DBNull) ? (uint?)(myReader["detail_id"] as int?) : null;
                     // GetInt16, GetByte and GetInt32 throw on null, so taxYear, pdFull and
                     // clerkCode must be non-null for every row.
                     newCourt.detail_taxYear = myReader.GetInt16("detail_taxYear");
-                    newCourt.detail_entityCode = myReader["detail_entityCode"] as uint?;
+                    newCourt.detail_entityCode = (uint?)(myReader["detail_entityCode"] as int?);
                     newCourt.detail_pdFull = myReader.GetByte("detail_paidStatus");
 
-                    newCourt.court_id = myReader["court_id"] as uint?;
+                    newCourt.court_id = (uint?)(myReader["court_id"] as int?);
                     newCourt.court_type = myReader["court_type"] as int?;
                     newCourt.court_val = myReader["court_val"] as int?;
                     newCourt.court_amt = myReader["court_amt"] as decimal?;

@@ -49,7 +49,8 @@ namespace MelriRia.cops2.methods
         /// Personal property: added items, deleted items (their whole value with court changes is
         /// abated), changed items (by valueChange) and other property, plus changes to the late
         /// assessment fee, city sticker and merchant licence. The late filing penalty is charged
-        /// on the added items marked for it unless waived.
+        /// on the added items marked for it unless waived; waived items are stored without the
+        /// late fee flag, so approval does not charge it either.
         /// </summary>
         public static ArrayList copsCourtOrderCreationPhase(int detailId, int taxYear, string docId, DateTime date, string notes, int enteredBy,
             decimal merchLicFee, int otherPropChange, decimal lateAssessFeeChange, decimal cityStickerChange, bool waiveLateFee, bool commercial,
@@ -77,7 +78,7 @@ namespace MelriRia.cops2.methods
 
                 foreach (CopsPersProp p in addOnPropList)
                 {
-                    int propId = CopsInserts.insertIntoPersProp(cmd, p.vehTypeId, null, p.year, p.make, p.model, p.descr, p.vin, p.code, p.hasLateFee);
+                    int propId = CopsInserts.insertIntoPersProp(cmd, p.vehTypeId, null, p.year, p.make, p.model, p.descr, p.vin, p.code, p.hasLateFee && !waiveLateFee);
                     CopsInserts.insertIntoDetail_Prop(cmd, detailId, propId);
                     CopsInserts.insertIntoCourt_Prop(cmd, courtId, propId, COURT_TYPES.ADDON, p.value);
                 }
