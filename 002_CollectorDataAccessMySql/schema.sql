@@ -497,6 +497,10 @@ CREATE TABLE IF NOT EXISTS `vehtype` (
   `stickerFee` DECIMAL(14,2) NULL
 );
 
+-- the current tax year, which every job reads (sqlCollector.currentYear); the levy rate columns of
+-- entitydetails run up to it
+INSERT INTO `system` (`name`, `val`) SELECT 'curYear', '2017' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM `system` WHERE `name` = 'curYear');
+
 -- stored functions the 008 queries call (GetTotalDueForDetailId, CopsUpdates, searches, postPayment,
 -- inquiries); calcPartialDue, calcCrt, calcValue and getCityStkrVehicles stand with the report functions below
 DELIMITER //

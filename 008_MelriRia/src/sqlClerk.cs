@@ -356,6 +356,7 @@ namespace MelriRia {
 
                 // When next year has no detail rows, the method stops without changing anything.
                 if (!msr.HasRows) {
+                    msr.Close();
                     cmd.Transaction.Rollback();
                     log.writeToLog(-1, LOGTYPES.TRACX_ERROR, "No rows for extending taxes");
                     return false;

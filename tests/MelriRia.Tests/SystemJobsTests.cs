@@ -268,7 +268,6 @@ namespace MelriRia.Tests
         [Fact]
         public void SettingsReadTheTaxYearFromTheSystemTableAndClientDataFromAppSettings()
         {
-            Scalar("INSERT INTO system (name, val) SELECT 'curYear', '2017' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM system WHERE name = 'curYear')");
             Assert.Equal(Convert.ToInt32(Scalar("SELECT val FROM system WHERE name = 'curYear'")), Convert.ToInt32(Send(HttpMethod.Get, "api/system/settings/taxyear")));
 
             var data = JObject.Parse(Send(HttpMethod.Get, "api/system/settings/clientdata"));
