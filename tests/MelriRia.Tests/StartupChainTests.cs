@@ -8,6 +8,9 @@ using System.Xml.Linq;
 using MySql.Data.MySqlClient;
 using Xunit;
 
+// The classes share one site and database; run one at a time (Mono's test host crashed running them at once).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MelriRia.Tests
 {
     /// <summary>
