@@ -101,9 +101,8 @@ namespace MelriRiaClientProxy.Tests
             Items(Soap("copsPersPropAbatements", "token", "", "auth", "", "abate", Abate(detail, type, value), "abatementsList", new XElement[0],
                 "merch", 0m, "cityStkr", 0m, "lateFilePen", 0));
 
-        static XElement[] Search(int acct, string recordType) =>
-            Soap("copsAccountSearch", "token", "", "auth", "", "searchType", "acctSearch", "searchString", acct, "recordType", recordType, "groupOutput", false)
-                .Descendants(Tns + "CopsSearchItem").ToArray();
+        CopsSearchItem[] Search(int acct, string recordType) =>
+            client.copsAccountSearch("", "", "acctSearch", acct.ToString(), recordType, false).results;
 
         public void Dispose()
         {
@@ -144,9 +143,9 @@ namespace MelriRiaClientProxy.Tests
             Assert.Equal("true", fwd[0]);
             Assert.Equal("2017|0COPS RENAMED|2 ELM", Sql("SELECT CONCAT_WS('|', d.taxYear, ad.name, ad.addr1) FROM detail d JOIN acct_detail ad ON ad.detail_id = d.id WHERE d.id = @p0", int.Parse(fwd[1])));
 
-            XElement[] found = Search(acct, "personalProp");
-            Assert.Equal(new[] { "2017", "2016" }, found.Select(r => r.Element(Tns + "taxyear").Value));
-            Assert.All(found, r => Assert.Equal("0COPS RENAMED", r.Element(Tns + "name").Value));
+            CopsSearchItem[] found = Search(acct, "personalProp");
+            Assert.Equal(new[] { "2017", "2016" }, found.Select(r => r.taxyear));
+            Assert.All(found, r => Assert.Equal("0COPS RENAMED", r.name));
 
             // Without a number the database assigns it, and the state is cut to two letters on acct.
             string[] assigned = Items(Soap("copsAddAccountNew", "token", "", "auth", "", "acctType", "PP", "name", "0COPS NEW", "ico", "", "addr1", "1 MAIN",
@@ -202,8 +201,9 @@ namespace MelriRiaClientProxy.Tests
             string[] parcelAddOn = Items(Soap("copsExistingParcelAddOn", "token", "", "auth", "", "detailId", real, "parcelNum", "", "date", new DateTime(2016, 5, 1),
                 "courtDocId", "DOC-C", "reason", "add on", "enteredBy", 1, "resVal", 300, "agVal", 200, "commVal", 100));
             Assert.Equal("true", parcelAddOn[0]);
-            XElement item = Search(Convert.ToInt32(Sql("SELECT acct_id FROM acct_detail WHERE detail_id = @p0", real)), "realProp").Single();
-            Assert.Equal(new[] { "1300", "200", "100", "false" }, new[] { "resVal", "agVal", "commVal", "pdfull" }.Select(n => item.Element(Tns + n).Value));
+            CopsSearchItem item = Search(Convert.ToInt32(Sql("SELECT acct_id FROM acct_detail WHERE detail_id = @p0", real)), "realProp").Single();
+            Assert.Equal(new[] { "1300", "200", "100" }, new[] { item.resVal, item.agVal, item.commVal });
+            Assert.False(item.pdfull);
         }
 
         [Fact]
@@ -269,10 +269,9 @@ namespace MelriRiaClientProxy.Tests
 
             // Pending orders are read in account name order ("0COPS" comes first), so they are
             // listed even where a later row cannot be read.
-            var pending = Soap("getPendingCourtOrders").Elements(Tns + "anyType").Where(e => (string)e.Element(Tns + "court_id") != null).ToList();
-            Assert.Equal(pp.ToString(), (string)pending.Single(c => (string)c.Element(Tns + "court_id") == ppCourt.ToString()).Element(Tns + "detail_id"));
-            Assert.Equal(Sql("SELECT parcel_id FROM detail WHERE id = @p0", real).ToString(),
-                (string)pending.Single(c => (string)c.Element(Tns + "court_id") == realCourt.ToString()).Element(Tns + "parcel_id"));
+            List<CopsCourtOrder> pending = client.getPendingCourtOrders().OfType<CopsCourtOrder>().ToList();
+            Assert.Equal((uint)pp, pending.Single(c => c.court_id == ppCourt).detail_id);
+            Assert.Equal(Convert.ToUInt32(Sql("SELECT parcel_id FROM detail WHERE id = @p0", real)), pending.Single(c => c.court_id == realCourt).parcel_id);
         }
 
         [Fact]

@@ -6,6 +6,9 @@ using System.Xml.Linq;
 using MelriRiaClientProxy.CopsServiceProxy;
 using Xunit;
 
+// The classes share one site and database; run one at a time (Mono's test host crashed running them at once).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MelriRiaClientProxy.Tests
 {
     /// <summary>

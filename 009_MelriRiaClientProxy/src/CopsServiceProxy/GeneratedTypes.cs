@@ -182,7 +182,7 @@ namespace MelriRiaClientProxy.CopsServiceProxy {
     [MessageContract(IsWrapped=false)] public class getPendingCourtOrdersRequest { [MessageBodyMember(Name="getPendingCourtOrders", Namespace=Wsdl.Tns), XmlElement(Namespace=Wsdl.Tns)] public getPendingCourtOrdersRequestBody Body; }
     [DataContract(Namespace=Wsdl.Tns)] public class getPendingCourtOrdersRequestBody { }
     [MessageContract(IsWrapped=false)] public class getPendingCourtOrdersResponse { [MessageBodyMember(Name="getPendingCourtOrdersResponse", Namespace=Wsdl.Tns), XmlElement(Namespace=Wsdl.Tns)] public getPendingCourtOrdersResponseBody Body; }
-    [DataContract(Namespace=Wsdl.Tns)] public class getPendingCourtOrdersResponseBody { [DataMember(Order=0)] public ArrayOfAnyType getPendingCourtOrdersResult; }
+    [DataContract(Namespace=Wsdl.Tns), XmlInclude(typeof(CopsCourtOrder))] public class getPendingCourtOrdersResponseBody { [DataMember(Order=0)] public ArrayOfAnyType getPendingCourtOrdersResult; }
     [MessageContract(IsWrapped=false)] public class xCSIRequest { [MessageBodyMember(Name="xCSI", Namespace=Wsdl.Tns), XmlElement(Namespace=Wsdl.Tns)] public xCSIRequestBody Body; }
     [DataContract(Namespace=Wsdl.Tns)] public class xCSIRequestBody { [DataMember(Order=0)] public CopsSearchItem csi; }
     [MessageContract(IsWrapped=false)] public class xCSIResponse { [MessageBodyMember(Name="xCSIResponse", Namespace=Wsdl.Tns), XmlElement(Namespace=Wsdl.Tns)] public xCSIResponseBody Body; }
@@ -237,4 +237,7 @@ namespace MelriRiaClientProxy.CopsServiceProxy {
         [DataMember] public int valuation; [DataMember] public int baseValuation; [DataMember] public decimal taxamt; [DataMember] public bool bCourt;
         [DataMember] public bool pdFull; }
     [CollectionDataContract(Name="ArrayOfAnyType", Namespace=Wsdl.Tns, ItemName="anyType")] public class ArrayOfAnyType : List<object> { }
+    // The court orders in getPendingCourtOrdersResult come as xsi:type="CopsCourtOrder" under the service namespace;
+    // the XmlSerializer gives an included type the default namespace unless its XmlType names one.
+    [XmlType(Namespace=Wsdl.Tns)] public partial class CopsCourtOrder { }
 }
