@@ -317,6 +317,13 @@ CREATE TABLE IF NOT EXISTS `fennovio_veh_type_map` (
   `Fennovio_code1_and_2` VARCHAR(255) NULL,
   `veh_type_id` VARCHAR(255) NULL
 );
+CREATE TABLE IF NOT EXISTS `gamataxentities` (
+  `evtanixEntType` INT NOT NULL,
+  `evtanixEntity` INT NOT NULL,
+  `EntityDesc` VARCHAR(255) NOT NULL DEFAULT '',
+  `EntID` INT NULL,
+  PRIMARY KEY (`evtanixEntType`, `evtanixEntity`)
+);
 CREATE TABLE IF NOT EXISTS `lender` (
   `lenderId` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `lenderCode` VARCHAR(255) NULL,
@@ -401,6 +408,13 @@ CREATE TABLE IF NOT EXISTS `printinfo` (
   `pdfName` VARCHAR(255) NULL,
   `drawerID` VARCHAR(255) NULL,
   `printed` TINYINT(1) NOT NULL DEFAULT 0
+);
+-- the surtax distribution: the share (rate) of a tax year's surtax each entity gets
+CREATE TABLE IF NOT EXISTS `surtax` (
+  `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `taxyear` INT NOT NULL,
+  `entityID` INT NOT NULL,
+  `rate` DECIMAL(10,5) NOT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS `system` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -637,5 +651,20 @@ END$$
 CREATE OR REPLACE FUNCTION getCityStkrFees(did INT, withPenalty TINYINT) RETURNS DECIMAL(12,2) READS SQL DATA
 BEGIN
   RETURN getCityStkrFeesBefore(did, withPenalty, NULL);
+END$$
+-- the delinquent summary's balance at a date: the approved court orders' tax and fee changes dated
+-- before it, and the tax (base, surtax, city sticker; late fees with withLateFees) paid up to it
+CREATE OR REPLACE FUNCTION calcCrtBeforeDate(did INT, asOf DATETIME) RETURNS DECIMAL(12,2) READS SQL DATA
+BEGIN
+  RETURN (SELECT COALESCE(SUM(COALESCE(c.amtDelta, 0) + COALESCE(c.surtaxDelta, 0) + COALESCE(c.cityStkr, 0) + COALESCE(c.laf, 0) + COALESCE(c.lfp, 0)), 0)
+          FROM detail_court dc JOIN court c ON (c.id = dc.court_id)
+          WHERE dc.detail_id = did AND COALESCE(c.clerkCode, 0) = 0 AND COALESCE(c.approvedDate, c.date) < asOf);
+END$$
+CREATE OR REPLACE FUNCTION calcBasePaymentsBefore(did INT, withLateFees TINYINT, asOf DATETIME) RETURNS DECIMAL(12,2) READS SQL DATA
+BEGIN
+  RETURN (SELECT COALESCE(SUM(COALESCE(dt.base, 0) + COALESCE(dt.surtax, 0) + COALESCE(dt.citystkr, 0)
+                              + IF(withLateFees, COALESCE(dt.lf, 0) + COALESCE(dt.lfp, 0), 0)), 0)
+          FROM detail_trans dt JOIN trans t ON (t.id = dt.trans_id)
+          WHERE dt.detail_id = did AND t.post_date <= asOf);
 END$$
 DELIMITER ;

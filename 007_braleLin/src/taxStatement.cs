@@ -86,6 +86,7 @@ namespace braleLin
             {
                 var u = new unpaidStatement();
                 u.getUnpaidStatement(id, taxYear, calcDate ?? DateTime.Now, root);
+                u.details.ForEach(t => t.dID = int.Parse(id));   // unpaidStatement leaves the bill number unset
                 details.AddRange(u.details);
             }
             if (owesOnlyCitySticker)
@@ -110,6 +111,7 @@ namespace braleLin
             {
                 var u = new unpaidStatement();
                 u.getUnpaidStatement(id, taxYear, DateTime.Now, HostingEnvironment.MapPath("~/") ?? "");
+                u.details.ForEach(t => t.dID = int.Parse(id));
                 details.AddRange(u.details);
             }
         }

@@ -664,7 +664,7 @@ namespace MelriRia
                 }
                 catch (Exception e)
                 {
-                    log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("getTaxyearForDetail threw exception: {0} on data (D: {1}})", e.Message, dID));
+                    log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("getTaxyearForDetail threw exception: {0} on data (D: {1})", e.Message, dID));
                 }
             }
             return -1;

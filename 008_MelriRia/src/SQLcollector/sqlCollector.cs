@@ -212,13 +212,11 @@ namespace MelriRia
 
                     parcel = pDao.Save(parcel);
 
-                    // Only the ag and commercial base values are set on the detail; the
-                    // residential base from the file is not written to it.
                     DetailDto dto = dDao.GetByParcelId(parcel.id, update.taxYear);
 
                     dto.AgriculturalBaseValue = update.agBase;
                     dto.CommercialBaseValue = update.commBase;
-                    update.resBase = update.resBase;
+                    dto.ResidentialBaseValue = update.resBase;
 
                     dto = dDao.Save(dto);
 

@@ -748,7 +748,7 @@ namespace MelriRia.capps.methods {
 
                     // Only details in entities that apply city stickers collect sticker amounts
                     // from their items.
-                    if (sqlCollector.applyCityStkrForEntCode(o.entityCode, o.taxYear))
+                    if (sqlCollector.applyCityStkrForEntCode(tracxEntityRowId, o.taxYear))
                     {
                         cityStickerSet.Add(detailId);
                     }
