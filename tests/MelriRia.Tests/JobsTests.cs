@@ -8,6 +8,8 @@ using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
+using static MelriRia.Tests.SiteDatabase;
+
 namespace MelriRia.Tests
 {
     /// <summary>
@@ -17,22 +19,9 @@ namespace MelriRia.Tests
     /// </summary>
     public class JobsTests : IDisposable
     {
-        const string Site = "http://127.0.0.1:8080/";
-        const string Db = "server=127.0.0.1;port=3306;database=tracx;uid=collector;pwd=collector;SslMode=none;AllowPublicKeyRetrieval=true";
         static readonly Random random = new Random();
         readonly List<int> accts = new List<int>();
         readonly HttpClient client = new HttpClient();
-
-        static object Scalar(string sql, params object[] args)
-        {
-            using (var conn = new MySqlConnection(Db))
-            using (var cmd = new MySqlCommand(sql, conn))
-            {
-                conn.Open();
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
 
         /// <summary>A new account id in 870000000-879999999 (this project's range).</summary>
         int NewAcct()

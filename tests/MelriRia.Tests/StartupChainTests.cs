@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using System.Xml.Linq;
 using MySql.Data.MySqlClient;
 using Xunit;
+using static MelriRia.Tests.SiteDatabase;
 
 // The classes share one site and database; run one at a time (Mono's test host crashed running them at once).
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -19,26 +20,12 @@ namespace MelriRia.Tests
     /// </summary>
     public class StartupChainTests
     {
-        const string Site = "http://127.0.0.1:8080/";
-        const string Db = "server=127.0.0.1;port=3306;database=tracx;uid=collector;pwd=collector;SslMode=none;AllowPublicKeyRetrieval=true";
-
-        static void Sql(string sql, params object[] args)
-        {
-            using (var conn = new MySqlConnection(Db))
-            using (var cmd = new MySqlCommand(sql, conn))
-            {
-                conn.Open();
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public async Task MiscTypesAreServedThroughGlobalWebApiConfigAndCompositionRoot()
         {
             int id = 900000 + new Random().Next(99999);
             string desc = "misc type " + Guid.NewGuid().ToString("N");
-            Sql("INSERT INTO misctypes (id, `desc`, rollover, defAmt) VALUES (@p0, @p1, 1, 12.50)", id, desc);
+            Scalar("INSERT INTO misctypes (id, `desc`, rollover, defAmt) VALUES (@p0, @p1, 1, 12.50)", id, desc);
             try
             {
                 // The site's Global.Application_Start runs WebApiConfig.Register, which routes
@@ -56,7 +43,7 @@ namespace MelriRia.Tests
             }
             finally
             {
-                Sql("DELETE FROM misctypes WHERE id = @p0", id);
+                Scalar("DELETE FROM misctypes WHERE id = @p0", id);
             }
         }
 
@@ -64,7 +51,7 @@ namespace MelriRia.Tests
         public async Task CopsServiceAnswersSoapOnTheRunningSite()
         {
             string name = "entity code " + Guid.NewGuid().ToString("N");
-            Sql("INSERT INTO entitycodes (name, isvalid, chargeCityStkr, cityStkrStartYear) VALUES (@p0, 1, 1, 2019)", name);
+            Scalar("INSERT INTO entitycodes (name, isvalid, chargeCityStkr, cityStkrStartYear) VALUES (@p0, 1, 1, 2019)", name);
             try
             {
                 string envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
@@ -88,7 +75,7 @@ namespace MelriRia.Tests
             }
             finally
             {
-                Sql("DELETE FROM entitycodes WHERE name = @p0", name);
+                Scalar("DELETE FROM entitycodes WHERE name = @p0", name);
             }
         }
     }

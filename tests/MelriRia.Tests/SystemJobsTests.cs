@@ -8,6 +8,8 @@ using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
+using static MelriRia.Tests.SiteDatabase;
+
 namespace MelriRia.Tests
 {
     /// <summary>
@@ -18,8 +20,6 @@ namespace MelriRia.Tests
     /// </summary>
     public class SystemJobsTests : IDisposable
     {
-        const string Site = "http://127.0.0.1:8080/";
-        const string Db = "server=127.0.0.1;port=3306;database=tracx;uid=collector;pwd=collector;SslMode=none;AllowPublicKeyRetrieval=true";
         static readonly Random random = new Random();
         readonly string tag;
         readonly List<string> cleanup = new List<string>();
@@ -28,17 +28,6 @@ namespace MelriRia.Tests
         public SystemJobsTests()
         {
             lock (random) tag = random.Next(100000000).ToString();
-        }
-
-        static object Scalar(string sql, params object[] args)
-        {
-            using (var conn = new MySqlConnection(Db))
-            using (var cmd = new MySqlCommand(sql, conn))
-            {
-                conn.Open();
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                return cmd.ExecuteScalar();
-            }
         }
 
         /// <summary>A new id in 920000000-929999999 (this class's range).</summary>

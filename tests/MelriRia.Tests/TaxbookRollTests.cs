@@ -8,6 +8,8 @@ using System.Xml.Linq;
 using MySql.Data.MySqlClient;
 using Xunit;
 
+using static MelriRia.Tests.SiteDatabase;
+
 namespace MelriRia.Tests
 {
     /// <summary>
@@ -21,7 +23,6 @@ namespace MelriRia.Tests
     public class TaxbookRollTests : IDisposable
     {
         const string Asmx = "http://127.0.0.1:8080/CopsService.asmx";
-        const string Db = "server=127.0.0.1;port=3306;database=tracx;uid=collector;pwd=collector;SslMode=none;AllowPublicKeyRetrieval=true";
         static readonly XNamespace Ns = "http://selremex.com/";
         static readonly Random random = new Random();
         readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
@@ -36,15 +37,15 @@ namespace MelriRia.Tests
             // An assessor's group code 17 (real) and 18 (personal) in position 1 stand for the
             // taxing entity 930001 / 930002, which one entity code row holds; the Meltarel rolls
             // name them 'ZROLL MELTAREL' / 'ZROLL MELTAREL PP'.
-            Sql("DELETE FROM entitycodes WHERE name IN ('ZROLL REAL', 'ZROLL PP')");
-            Sql("REPLACE INTO gamataxentities VALUES (1, 17, 'ZROLL REAL', 930001)");
-            Sql("REPLACE INTO cappstaxentities VALUES (1, 18, 'ZROLL PP', 930002)");
-            realCode = Convert.ToInt32(Sql("INSERT INTO entitycodes (name, isvalid, `1`) VALUES ('ZROLL REAL', 1, 930001); SELECT LAST_INSERT_ID()"));
-            ppCode = Convert.ToInt32(Sql("INSERT INTO entitycodes (name, isvalid, `1`) VALUES ('ZROLL PP', 1, 930002); SELECT LAST_INSERT_ID()"));
-            Sql("DELETE FROM vanguardintegration WHERE vanguardName IN ('ZROLL MELTAREL', 'ZROLL MELTAREL PP')");
-            Sql("INSERT INTO vanguardintegration VALUES ('ZROLL MELTAREL', @p0), ('ZROLL MELTAREL PP', @p1)", realCode, ppCode);
-            Sql("DELETE FROM fennovio_veh_type_map WHERE Fennovio_code1_and_2 = 'ZR9301'");
-            Sql("INSERT INTO fennovio_veh_type_map (Fennovio_code1_and_2, veh_type_id) VALUES ('ZR9301', '1')");
+            Scalar("DELETE FROM entitycodes WHERE name IN ('ZROLL REAL', 'ZROLL PP')");
+            Scalar("REPLACE INTO gamataxentities VALUES (1, 17, 'ZROLL REAL', 930001)");
+            Scalar("REPLACE INTO cappstaxentities VALUES (1, 18, 'ZROLL PP', 930002)");
+            realCode = Convert.ToInt32(Scalar("INSERT INTO entitycodes (name, isvalid, `1`) VALUES ('ZROLL REAL', 1, 930001); SELECT LAST_INSERT_ID()"));
+            ppCode = Convert.ToInt32(Scalar("INSERT INTO entitycodes (name, isvalid, `1`) VALUES ('ZROLL PP', 1, 930002); SELECT LAST_INSERT_ID()"));
+            Scalar("DELETE FROM vanguardintegration WHERE vanguardName IN ('ZROLL MELTAREL', 'ZROLL MELTAREL PP')");
+            Scalar("INSERT INTO vanguardintegration VALUES ('ZROLL MELTAREL', @p0), ('ZROLL MELTAREL PP', @p1)", realCode, ppCode);
+            Scalar("DELETE FROM fennovio_veh_type_map WHERE Fennovio_code1_and_2 = 'ZR9301'");
+            Scalar("INSERT INTO fennovio_veh_type_map (Fennovio_code1_and_2, veh_type_id) VALUES ('ZR9301', '1')");
         }
 
         public void Dispose()
@@ -54,28 +55,17 @@ namespace MelriRia.Tests
             foreach (int d in details.Distinct())
             {
                 foreach (var a in Ids("SELECT acct_id FROM acct_detail WHERE detail_id = @p0", d)) accts.Add(a);
-                Sql(@"DELETE p FROM persprop p JOIN detail_prop dp ON dp.persProp_id = p.id WHERE dp.detail_id = @p0;
+                Scalar(@"DELETE p FROM persprop p JOIN detail_prop dp ON dp.persProp_id = p.id WHERE dp.detail_id = @p0;
                       DELETE FROM detail_prop WHERE detail_id = @p0; DELETE FROM acct_detail WHERE detail_id = @p0;
                       DELETE p FROM parcel p JOIN detail d ON d.parcel_id = p.id WHERE d.id = @p0; DELETE FROM detail WHERE id = @p0", d);
             }
-            foreach (int a in accts.Distinct()) Sql("DELETE FROM acct WHERE id = @p0", a);
-            foreach (string p in parcels) Sql("DELETE FROM parcel WHERE parcel = @p0", Clean(p));
-            Sql(@"DELETE FROM entitycodes WHERE name IN ('ZROLL REAL', 'ZROLL PP'); DELETE FROM gamataxentities WHERE EntityDesc = 'ZROLL REAL';
+            foreach (int a in accts.Distinct()) Scalar("DELETE FROM acct WHERE id = @p0", a);
+            foreach (string p in parcels) Scalar("DELETE FROM parcel WHERE parcel = @p0", Clean(p));
+            Scalar(@"DELETE FROM entitycodes WHERE name IN ('ZROLL REAL', 'ZROLL PP'); DELETE FROM gamataxentities WHERE EntityDesc = 'ZROLL REAL';
                   DELETE FROM cappstaxentities WHERE EntityDesc = 'ZROLL PP'; DELETE FROM fennovio_veh_type_map WHERE Fennovio_code1_and_2 = 'ZR9301';
                   DELETE FROM vanguardintegration WHERE vanguardName IN ('ZROLL MELTAREL', 'ZROLL MELTAREL PP')");
             foreach (string f in files) File.Delete(f);
             client.Dispose();
-        }
-
-        static object Sql(string sql, params object[] args)
-        {
-            using (var conn = new MySqlConnection(Db))
-            using (var cmd = new MySqlCommand(sql, conn))
-            {
-                conn.Open();
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                return cmd.ExecuteScalar();
-            }
         }
 
         static List<int> Ids(string sql, params object[] args)
@@ -160,7 +150,7 @@ namespace MelriRia.Tests
         }
 
         /// <summary>The bill of a parcel in a year: detail fields, its account link and the account's name.</summary>
-        static string RealBill(string parcel, int year) => (string)Sql(@"SELECT CONCAT_WS('|', d.entityCode, d.res_val, d.ag_val, d.comm_val,
+        static string RealBill(string parcel, int year) => (string)Scalar(@"SELECT CONCAT_WS('|', d.entityCode, d.res_val, d.ag_val, d.comm_val,
                 p.formattedParcel, p.legdesc1, p.propadd, ad.acct_type, ad.name, a.name)
             FROM parcel p JOIN detail d ON d.parcel_id = p.id JOIN acct_detail ad ON ad.detail_id = d.id
             JOIN acct a ON a.id = ad.acct_id AND a.type = ad.acct_type WHERE p.parcel = @p0 AND d.taxYear = @p1", Clean(parcel), year);
@@ -174,9 +164,9 @@ namespace MelriRia.Tests
             Assert.Equal("true", result[0]);
             Assert.Contains("And 1 NEW ACCOUNTS were created.", result[1]);
             Assert.Equal(realCode + "|1000|200|300|" + parcel + "|LOT 1BLK 2|12 N MAIN ST|0|ZROLL OWNER|ZROLL OWNER", RealBill(parcel, 2160));
-            int acct = Convert.ToInt32(Sql("SELECT ad.acct_id FROM acct_detail ad JOIN detail d ON d.id = ad.detail_id JOIN parcel p ON p.id = d.parcel_id WHERE p.parcel = @p0", Clean(parcel)));
+            int acct = Convert.ToInt32(Scalar("SELECT ad.acct_id FROM acct_detail ad JOIN detail d ON d.id = ad.detail_id JOIN parcel p ON p.id = d.parcel_id WHERE p.parcel = @p0", Clean(parcel)));
             accts.Add(acct);
-            Assert.Equal("0,3", Sql("SELECT GROUP_CONCAT(type ORDER BY type) FROM acct WHERE id = @p0", acct));
+            Assert.Equal("0,3", Scalar("SELECT GROUP_CONCAT(type ORDER BY type) FROM acct WHERE id = @p0", acct));
         }
 
         [Fact]
@@ -191,7 +181,7 @@ namespace MelriRia.Tests
 
             Assert.Equal("true", result[0]);
             Assert.Equal(realCode + "|1000|200|300|" + parcel + "|LOT 9|77 SITUS LN|0|ZROLL FEN OWNER|ZROLL FEN OWNER", RealBill(parcel, 2160));
-            Assert.Equal("65101-4321", Sql("SELECT ad.zip FROM acct_detail ad JOIN detail d ON d.id = ad.detail_id JOIN parcel p ON p.id = d.parcel_id WHERE p.parcel = @p0", Clean(parcel)));
+            Assert.Equal("65101-4321", Scalar("SELECT ad.zip FROM acct_detail ad JOIN detail d ON d.id = ad.detail_id JOIN parcel p ON p.id = d.parcel_id WHERE p.parcel = @p0", Clean(parcel)));
         }
 
         [Fact]
@@ -203,9 +193,9 @@ namespace MelriRia.Tests
                 "pathToFennovioItemCsv", WriteFile(FennovioItem(owner, 2161, owner)));
 
             Assert.Equal("Success! 0 accounts were matched to a prior year and 1 new accounts were created. 1 total vehicles were imported.", result[0]);
-            Assert.Equal("1|ZROLL PP OWNER|2 ROLL RD", Sql("SELECT CONCAT_WS('|', type, name, addr1) FROM acct WHERE id = @p0", owner));
+            Assert.Equal("1|ZROLL PP OWNER|2 ROLL RD", Scalar("SELECT CONCAT_WS('|', type, name, addr1) FROM acct WHERE id = @p0", owner));
             Assert.Equal(ppCode + "|5000|ZROLL PP OWNER|" + owner + "|1|2010|FORD|F150|PICKUP|4000|VIN" + owner + "|S93",
-                Sql(@"SELECT CONCAT_WS('|', d.entityCode, d.valuation, ad.name, p.foreignID, p.typeId, p.year, p.make, p.model, p.descrip, p.value, p.VIN, p.code)
+                Scalar(@"SELECT CONCAT_WS('|', d.entityCode, d.valuation, ad.name, p.foreignID, p.typeId, p.year, p.make, p.model, p.descrip, p.value, p.VIN, p.code)
                       FROM acct_detail ad JOIN detail d ON d.id = ad.detail_id JOIN detail_prop dp ON dp.detail_id = d.id JOIN persprop p ON p.id = dp.persProp_id
                       WHERE ad.acct_id = @p0 AND ad.acct_type = 1 AND d.taxYear = 2161", owner));
         }
@@ -226,7 +216,7 @@ namespace MelriRia.Tests
             string d = parcel.Substring(3), formatted = "93-" + d[0] + "." + d[1] + "-" + d.Substring(2, 2) + "-" + d.Substring(4) + "-000-000.000";
             parcels.Add(formatted);
             Assert.Equal(realCode + "|1000|200|300|" + formatted + "|0|65101-1234|TOWN|MO",
-                Sql(@"SELECT CONCAT_WS('|', d.entityCode, d.res_val, d.ag_val, d.comm_val, p.formattedParcel, ad.acct_type, ad.zip, ad.city, ad.state)
+                Scalar(@"SELECT CONCAT_WS('|', d.entityCode, d.res_val, d.ag_val, d.comm_val, p.formattedParcel, ad.acct_type, ad.zip, ad.city, ad.state)
                       FROM parcel p JOIN detail d ON d.parcel_id = p.id JOIN acct_detail ad ON ad.detail_id = d.id WHERE d.taxYear = 2167"));
         }
 
@@ -247,7 +237,7 @@ namespace MelriRia.Tests
             Assert.StartsWith("Success!\n0 accounts were matched and 1 new accounts were created\n", result[0]);
             // The item's year comes from the front of its description; its type is the other-property type.
             Assert.Equal("ZROLL MELT PP|65101|" + ppCode + "|7000|13|2012|FORD|F150|PICKUP|2500|VIN" + owner,
-                Sql(@"SELECT CONCAT_WS('|', a.name, a.zip, d.entityCode, d.valuation, p.typeId, p.year, p.make, p.model, p.descrip, p.value, p.VIN)
+                Scalar(@"SELECT CONCAT_WS('|', a.name, a.zip, d.entityCode, d.valuation, p.typeId, p.year, p.make, p.model, p.descrip, p.value, p.VIN)
                       FROM acct a JOIN acct_detail ad ON ad.acct_id = a.id AND ad.acct_type = a.type JOIN detail d ON d.id = ad.detail_id
                       JOIN detail_prop dp ON dp.detail_id = d.id JOIN persprop p ON p.id = dp.persProp_id WHERE a.id = @p0 AND a.type = 1 AND d.taxYear = 2168", owner));
         }
@@ -264,7 +254,7 @@ namespace MelriRia.Tests
             Assert.Equal("Success! 0 accounts were matched to a prior year and 1 new accounts were created. 1 total vehicles were imported.", result[0]);
             // An item type the roll does not know becomes the other-property type (otherPropTypeId 13).
             Assert.Equal(ppCode + "|6000|1|ZROLL CAPPS OWNER|13|2011|CHEVY|MALIBU|SEDAN|3000|VIN" + owner + "|S93",
-                Sql(@"SELECT CONCAT_WS('|', d.entityCode, d.valuation, d.commercial, a.name, p.typeId, p.year, p.make, p.model, p.descrip, p.value, p.VIN, p.code)
+                Scalar(@"SELECT CONCAT_WS('|', d.entityCode, d.valuation, d.commercial, a.name, p.typeId, p.year, p.make, p.model, p.descrip, p.value, p.VIN, p.code)
                       FROM acct a JOIN acct_detail ad ON ad.acct_id = a.id AND ad.acct_type = a.type JOIN detail d ON d.id = ad.detail_id
                       JOIN detail_prop dp ON dp.detail_id = d.id JOIN persprop p ON p.id = dp.persProp_id WHERE a.id = @p0 AND a.type = 1 AND d.taxYear = 2165", owner));
         }
@@ -277,20 +267,20 @@ namespace MelriRia.Tests
         public void TifUpdateFile_SetsTheTifAndBaseValuesAndRecalculatesTheBill()
         {
             string parcel = Parcel();
-            int tif = Convert.ToInt32(Sql("INSERT INTO tifs (name, appliesAll, percentage) VALUES ('ZROLL TIF', 0, 100); SELECT LAST_INSERT_ID()"));
-            int p = Convert.ToInt32(Sql("INSERT INTO parcel (parcel, formattedParcel, taxyear) VALUES (@p0, @p1, 2169); SELECT LAST_INSERT_ID()", Clean(parcel), parcel));
-            int bill = Convert.ToInt32(Sql("INSERT INTO detail (township, taxYear, entityCode, amt_due, surdue, parcel_id, res_val) VALUES ('', 2169, @p0, 10, 0, @p1, 1000); SELECT LAST_INSERT_ID()", realCode, p));
+            int tif = Convert.ToInt32(Scalar("INSERT INTO tifs (name, appliesAll, percentage) VALUES ('ZROLL TIF', 0, 100); SELECT LAST_INSERT_ID()"));
+            int p = Convert.ToInt32(Scalar("INSERT INTO parcel (parcel, formattedParcel, taxyear) VALUES (@p0, @p1, 2169); SELECT LAST_INSERT_ID()", Clean(parcel), parcel));
+            int bill = Convert.ToInt32(Scalar("INSERT INTO detail (township, taxYear, entityCode, amt_due, surdue, parcel_id, res_val) VALUES ('', 2169, @p0, 10, 0, @p1, 1000); SELECT LAST_INSERT_ID()", realCode, p));
             try
             {
                 string[] result = Soap("TaxbookAddTIFParcels", "pathToTifUpdateFile", WriteFile(Clean(parcel) + ",150,250,350," + tif + ",2169"));
 
                 Assert.Equal(new[] { bill.ToString() }, result);
-                Assert.Equal(tif + "|350|150|250|0.00|10.00", Sql(@"SELECT CONCAT_WS('|', p.tifsId, d.res_base, d.ag_base, d.comm_base, d.amt_due, d.desc3)
+                Assert.Equal(tif + "|350|150|250|0.00|10.00", Scalar(@"SELECT CONCAT_WS('|', p.tifsId, d.res_base, d.ag_base, d.comm_base, d.amt_due, d.desc3)
                     FROM detail d JOIN parcel p ON p.id = d.parcel_id WHERE d.id = @p0", bill));
             }
             finally
             {
-                Sql("DELETE FROM tifs WHERE id = @p0", tif);
+                Scalar("DELETE FROM tifs WHERE id = @p0", tif);
             }
         }
 
@@ -299,16 +289,16 @@ namespace MelriRia.Tests
         {
             int acct = Next();
             accts.Add(acct);
-            Sql("INSERT INTO acct (id, type, name, addr1, city, state, zip) VALUES (@p0, 1, 'ZROLL ADDR', '1 OLD RD', 'TOWN', 'MO', '65101')", acct);
-            int bill = Convert.ToInt32(Sql("INSERT INTO detail (township, taxYear, entityCode, amt_due, surdue) VALUES ('', 2169, @p0, 10, 0); SELECT LAST_INSERT_ID()", ppCode));
-            Sql("INSERT INTO acct_detail (acct_id, acct_type, detail_id, PIN, name, addr1, city, state, zip) VALUES (@p0, 1, @p1, '', 'ZROLL ADDR', '1 OLD RD', 'TOWN', 'MO', '65101')", acct, bill);
+            Scalar("INSERT INTO acct (id, type, name, addr1, city, state, zip) VALUES (@p0, 1, 'ZROLL ADDR', '1 OLD RD', 'TOWN', 'MO', '65101')", acct);
+            int bill = Convert.ToInt32(Scalar("INSERT INTO detail (township, taxYear, entityCode, amt_due, surdue) VALUES ('', 2169, @p0, 10, 0); SELECT LAST_INSERT_ID()", ppCode));
+            Scalar("INSERT INTO acct_detail (acct_id, acct_type, detail_id, PIN, name, addr1, city, state, zip) VALUES (@p0, 1, @p1, '', 'ZROLL ADDR', '1 OLD RD', 'TOWN', 'MO', '65101')", acct, bill);
 
             string[] result = Soap("UpdateAccountInfo", "pathToAddressUpdateFile", WriteFile("TaxYear,OwnerID,Name,Name2,Address1,Address2,City,State,Zip",
                 "2169," + acct + ",ZROLL NEW NAME,C/O X,9 NEW RD,APT 2,CITY2,KS,66002"), "AcctType", 1);
 
             Assert.Equal(new[] { "Finished processing file.", "Changed address info for 1 accounts", acct.ToString() }, result);
-            Assert.Equal("ZROLL NEW NAME|C/O X|9 NEW RD|APT 2|CITY2|KS|66002", Sql("SELECT CONCAT_WS('|', name, ico, addr1, addr2, city, state, zip) FROM acct_detail WHERE detail_id = @p0", bill));
-            Assert.Equal("ZROLL NEW NAME|9 NEW RD", Sql("SELECT CONCAT_WS('|', name, addr1) FROM acct WHERE id = @p0 AND type = 1", acct));
+            Assert.Equal("ZROLL NEW NAME|C/O X|9 NEW RD|APT 2|CITY2|KS|66002", Scalar("SELECT CONCAT_WS('|', name, ico, addr1, addr2, city, state, zip) FROM acct_detail WHERE detail_id = @p0", bill));
+            Assert.Equal("ZROLL NEW NAME|9 NEW RD", Scalar("SELECT CONCAT_WS('|', name, addr1) FROM acct WHERE id = @p0 AND type = 1", acct));
         }
 
         /// <summary>
@@ -319,8 +309,8 @@ namespace MelriRia.Tests
         public void LenderFile_SetsAKnownLenderOnTheParcelsFoundAndListsTheRest()
         {
             string found = Clean(Parcel()), missing = Clean(Parcel());
-            int lender = Convert.ToInt32(Sql("INSERT INTO lender (lenderCode, lenderName) VALUES ('ZROLL', 'ZROLL LENDER'); SELECT LAST_INSERT_ID()"));
-            Sql("INSERT INTO parcel (parcel, formattedParcel, taxyear) VALUES (@p0, @p0, 2169)", found);
+            int lender = Convert.ToInt32(Scalar("INSERT INTO lender (lenderCode, lenderName) VALUES ('ZROLL', 'ZROLL LENDER'); SELECT LAST_INSERT_ID()"));
+            Scalar("INSERT INTO parcel (parcel, formattedParcel, taxyear) VALUES (@p0, @p0, 2169)", found);
             try
             {
                 string file = WriteFile(found.PadRight(12) + "OTHER DATA", missing.PadRight(12) + "OTHER DATA");
@@ -328,20 +318,20 @@ namespace MelriRia.Tests
                     "taxyear", 2169, "fixedWidth", 12);
 
                 Assert.Equal(new[] { "Processed 2 total rows", "The following parcels were not found", missing, "The following parcels had lenders successfully set", found }, result);
-                Assert.Equal(lender, Convert.ToInt32(Sql("SELECT lenderId FROM parcel WHERE parcel = @p0 AND taxyear = 2169", found)));
+                Assert.Equal(lender, Convert.ToInt32(Scalar("SELECT lenderId FROM parcel WHERE parcel = @p0 AND taxyear = 2169", found)));
             }
             finally
             {
-                Sql("DELETE FROM lender WHERE lenderId = @p0", lender);
+                Scalar("DELETE FROM lender WHERE lenderId = @p0", lender);
             }
         }
 
         /// <summary>A real bill of the year on its own parcel row (same parcel number every year).</summary>
         static int YearBill(string parcel, int year, string set)
         {
-            int p = Convert.ToInt32(Sql("INSERT INTO parcel (parcel, formattedParcel, taxyear) VALUES (@p0, @p0, @p1); SELECT LAST_INSERT_ID()", Clean(parcel), year));
-            int d = Convert.ToInt32(Sql("INSERT INTO detail (township, taxYear, entityCode, amt_due, surdue, parcel_id, PIA, res_val, ag_val, comm_val) VALUES ('', @p0, 1, 10, 0, @p1, 0, 1000, 200, 300); SELECT LAST_INSERT_ID()", year, p));
-            if (set.Length > 0) Sql("UPDATE detail d JOIN parcel p ON p.id = d.parcel_id SET " + set + " WHERE d.id = @p0", d);
+            int p = Convert.ToInt32(Scalar("INSERT INTO parcel (parcel, formattedParcel, taxyear) VALUES (@p0, @p0, @p1); SELECT LAST_INSERT_ID()", Clean(parcel), year));
+            int d = Convert.ToInt32(Scalar("INSERT INTO detail (township, taxYear, entityCode, amt_due, surdue, parcel_id, PIA, res_val, ag_val, comm_val) VALUES ('', @p0, 1, 10, 0, @p1, 0, 1000, 200, 300); SELECT LAST_INSERT_ID()", year, p));
+            if (set.Length > 0) Scalar("UPDATE detail d JOIN parcel p ON p.id = d.parcel_id SET " + set + " WHERE d.id = @p0", d);
             return d;
         }
 
@@ -354,7 +344,7 @@ namespace MelriRia.Tests
         public void ForwardCidAndTif_CopiesLastYearsCidOrTifAndBasesToTheNewBill()
         {
             string cid = Parcel(), tifParcel = Parcel();
-            int tif = Convert.ToInt32(Sql("INSERT INTO tifs (name, appliesAll, percentage) VALUES ('ZROLL TIF', 0, 100); SELECT LAST_INSERT_ID()"));
+            int tif = Convert.ToInt32(Scalar("INSERT INTO tifs (name, appliesAll, percentage) VALUES ('ZROLL TIF', 0, 100); SELECT LAST_INSERT_ID()"));
             try
             {
                 YearBill(cid, 2168, "d.cid1name = 'IDS', d.cidfee1 = 1, d.cid2name = ''");
@@ -367,12 +357,12 @@ namespace MelriRia.Tests
                 Assert.Equal(new[] { cidBill.ToString(), tifBill.ToString() }, result);
                 const string sql = @"SELECT CONCAT_WS('|', d.cid1name, d.cidfee1, p.tifsId, d.res_base, d.ag_base, d.comm_base, d.amt_due, d.desc3)
                     FROM detail d JOIN parcel p ON p.id = d.parcel_id WHERE d.id = @p0";
-                Assert.Equal("IDS|60.00|0|0|0|0.00|10.00", Sql(sql, cidBill));
-                Assert.Equal(tif + "|11|22|33|0.00|10.00", Sql(sql, tifBill));
+                Assert.Equal("IDS|60.00|0|0|0|0.00|10.00", Scalar(sql, cidBill));
+                Assert.Equal(tif + "|11|22|33|0.00|10.00", Scalar(sql, tifBill));
             }
             finally
             {
-                Sql("DELETE FROM tifs WHERE id = @p0", tif);
+                Scalar("DELETE FROM tifs WHERE id = @p0", tif);
             }
         }
 
@@ -387,18 +377,18 @@ namespace MelriRia.Tests
             accts.Add(billed); accts.Add(unbilled);
             foreach (int a in new[] { billed, unbilled })
             {
-                Sql("INSERT INTO acct (id, type, name, addr1, city, state, zip) VALUES (@p0, 1, 'ZROLL MERCH', '1 SHOP RD', 'TOWN', 'MO', '65101')", a);
+                Scalar("INSERT INTO acct (id, type, name, addr1, city, state, zip) VALUES (@p0, 1, 'ZROLL MERCH', '1 SHOP RD', 'TOWN', 'MO', '65101')", a);
                 foreach (int year in a == billed ? new[] { 2168, 2169 } : new[] { 2168 })
                 {
-                    int d = Convert.ToInt32(Sql("INSERT INTO detail (township, taxYear, entityCode, amt_due, surdue, merch, merchLicNo) VALUES ('', @p0, 1, 0, 0, @p1, @p2); SELECT LAST_INSERT_ID()", year, year == 2168 ? 25 : 0, a == billed ? 71 : 72));
-                    Sql("INSERT INTO acct_detail (acct_id, acct_type, detail_id, PIN, name, addr1, city, state, zip) VALUES (@p0, 1, @p1, '', 'ZROLL MERCH', '1 SHOP RD', 'TOWN', 'MO', '65101')", a, d);
+                    int d = Convert.ToInt32(Scalar("INSERT INTO detail (township, taxYear, entityCode, amt_due, surdue, merch, merchLicNo) VALUES ('', @p0, 1, 0, 0, @p1, @p2); SELECT LAST_INSERT_ID()", year, year == 2168 ? 25 : 0, a == billed ? 71 : 72));
+                    Scalar("INSERT INTO acct_detail (acct_id, acct_type, detail_id, PIN, name, addr1, city, state, zip) VALUES (@p0, 1, @p1, '', 'ZROLL MERCH', '1 SHOP RD', 'TOWN', 'MO', '65101')", a, d);
                 }
             }
 
             string[] result = Soap("TaxbookForwardMerch", "taxyear", 2169, "forwardaddons", true);
 
             Assert.Equal(new[] { billed, unbilled }.OrderBy(a => a).Select(a => a.ToString()), result.OrderBy(a => a));
-            Assert.Equal(billed + "|25.00|71," + unbilled + "|25.00|72", Sql(@"SELECT GROUP_CONCAT(CONCAT_WS('|', ad.acct_id, d.merch, d.merchLicNo) ORDER BY d.merchLicNo SEPARATOR ',')
+            Assert.Equal(billed + "|25.00|71," + unbilled + "|25.00|72", Scalar(@"SELECT GROUP_CONCAT(CONCAT_WS('|', ad.acct_id, d.merch, d.merchLicNo) ORDER BY d.merchLicNo SEPARATOR ',')
                 FROM detail d JOIN acct_detail ad ON ad.detail_id = d.id WHERE d.taxYear = 2169 AND ad.acct_id IN (@p0, @p1)", billed, unbilled));
         }
 
@@ -413,13 +403,13 @@ namespace MelriRia.Tests
             string parcel = Parcel();
             int acct = Next();
             accts.Add(acct);
-            Sql("INSERT INTO acct (id, type, name, addr1, city, state, zip) VALUES (@p0, 0, 'ZROLL OLD OWNER', '9 OLD RD', 'TOWN', 'MO', '65101')", acct);
+            Scalar("INSERT INTO acct (id, type, name, addr1, city, state, zip) VALUES (@p0, 0, 'ZROLL OLD OWNER', '9 OLD RD', 'TOWN', 'MO', '65101')", acct);
             int prior = 0, pia = 0;
             foreach (var year in new[] { 2016, 2017 })
             {
-                int p = Convert.ToInt32(Sql("INSERT INTO parcel (parcel, formattedParcel, taxyear) VALUES (@p0, @p1, @p2); SELECT LAST_INSERT_ID()", Clean(parcel), parcel, year));
-                int d = Convert.ToInt32(Sql("INSERT INTO detail (township, taxYear, entityCode, amt_due, surdue, parcel_id, PIA) VALUES ('', @p0, 1, @p3, 0, @p1, @p2); SELECT LAST_INSERT_ID()", year, p, year == 2017, year == 2017 ? 50 : 0));
-                Sql("INSERT INTO acct_detail (acct_id, acct_type, detail_id, PIN, name, addr1, city, state, zip) VALUES (@p0, 0, @p1, '', 'ZROLL OLD OWNER', '9 OLD RD', 'TOWN', 'MO', '65101')", acct, d);
+                int p = Convert.ToInt32(Scalar("INSERT INTO parcel (parcel, formattedParcel, taxyear) VALUES (@p0, @p1, @p2); SELECT LAST_INSERT_ID()", Clean(parcel), parcel, year));
+                int d = Convert.ToInt32(Scalar("INSERT INTO detail (township, taxYear, entityCode, amt_due, surdue, parcel_id, PIA) VALUES ('', @p0, 1, @p3, 0, @p1, @p2); SELECT LAST_INSERT_ID()", year, p, year == 2017, year == 2017 ? 50 : 0));
+                Scalar("INSERT INTO acct_detail (acct_id, acct_type, detail_id, PIN, name, addr1, city, state, zip) VALUES (@p0, 0, @p1, '', 'ZROLL OLD OWNER', '9 OLD RD', 'TOWN', 'MO', '65101')", acct, d);
                 details.Add(d);
                 if (year == 2016) prior = d; else pia = d;
             }
@@ -429,12 +419,12 @@ namespace MelriRia.Tests
             Assert.Equal("true", result[0]);
             Assert.Contains("The routine MATCHED 1 accounts.", result[1]);
             Assert.Contains("And 0 NEW ACCOUNTS were created.", result[1]);
-            int bill = Convert.ToInt32(Sql("SELECT d.id FROM detail d JOIN parcel p ON p.id = d.parcel_id WHERE p.parcel = @p0 AND d.taxYear = 2162 AND d.PIA = 0", Clean(parcel)));
-            Assert.Equal(acct, Convert.ToInt32(Sql("SELECT acct_id FROM acct_detail WHERE detail_id = @p0", bill)));
-            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM acct WHERE id = @p0", acct)));
+            int bill = Convert.ToInt32(Scalar("SELECT d.id FROM detail d JOIN parcel p ON p.id = d.parcel_id WHERE p.parcel = @p0 AND d.taxYear = 2162 AND d.PIA = 0", Clean(parcel)));
+            Assert.Equal(acct, Convert.ToInt32(Scalar("SELECT acct_id FROM acct_detail WHERE detail_id = @p0", bill)));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM acct WHERE id = @p0", acct)));
             Assert.Equal("2162|" + realCode + "|1000|" + bill + "|ZROLL NEW OWNER",
-                Sql("SELECT CONCAT_WS('|', d.taxYear, d.entityCode, d.res_val, d.piareference, ad.name) FROM detail d JOIN acct_detail ad ON ad.detail_id = d.id WHERE d.id = @p0", pia));
-            Assert.Equal("2016|ZROLL OLD OWNER", Sql("SELECT CONCAT_WS('|', d.taxYear, ad.name) FROM detail d JOIN acct_detail ad ON ad.detail_id = d.id WHERE d.id = @p0", prior));
+                Scalar("SELECT CONCAT_WS('|', d.taxYear, d.entityCode, d.res_val, d.piareference, ad.name) FROM detail d JOIN acct_detail ad ON ad.detail_id = d.id WHERE d.id = @p0", pia));
+            Assert.Equal("2016|ZROLL OLD OWNER", Scalar("SELECT CONCAT_WS('|', d.taxYear, ad.name) FROM detail d JOIN acct_detail ad ON ad.detail_id = d.id WHERE d.id = @p0", prior));
         }
 
         /// <summary>
@@ -450,7 +440,7 @@ namespace MelriRia.Tests
 
             Assert.Equal("true", result[0]);
             Assert.Contains("Line 0: Parcel " + bad + " had no valid tracxentitycode!", result[1]);
-            Assert.Null(Sql("SELECT id FROM parcel WHERE parcel = @p0", Clean(bad)));
+            Assert.Null(Scalar("SELECT id FROM parcel WHERE parcel = @p0", Clean(bad)));
             Assert.NotNull(RealBill(good, 2163));
         }
 
@@ -463,19 +453,19 @@ namespace MelriRia.Tests
         {
             int owner = Next(), stranger = Next();
             accts.Add(owner); accts.Add(stranger);
-            Sql("INSERT INTO acct (id, type, name, addr1, city, state, zip) VALUES (@p0, 1, 'ZROLL PP KNOWN', '2 ROLL RD', 'TOWN', 'MO', '65101')", owner);
+            Scalar("INSERT INTO acct (id, type, name, addr1, city, state, zip) VALUES (@p0, 1, 'ZROLL PP KNOWN', '2 ROLL RD', 'TOWN', 'MO', '65101')", owner);
 
             string[] matched = Soap("fennovioRollPPTaxBook", "pathToFennovioOwnerCSV", WriteFile(FennovioOwner(owner, 2164, "ZROLL PP KNOWN", 18)),
                 "pathToFennovioItemCsv", WriteFile(FennovioItem(owner, 2164, owner)));
             Assert.StartsWith("Success! 1 accounts were matched to a prior year and 0 new accounts were created.", matched[0]);
-            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM acct WHERE id = @p0", owner)));
-            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM acct_detail ad JOIN detail d ON d.id = ad.detail_id WHERE ad.acct_id = @p0 AND d.taxYear = 2164", owner)));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM acct WHERE id = @p0", owner)));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM acct_detail ad JOIN detail d ON d.id = ad.detail_id WHERE ad.acct_id = @p0 AND d.taxYear = 2164", owner)));
 
             string[] stopped = Soap("fennovioRollPPTaxBook", "pathToFennovioOwnerCSV", WriteFile(FennovioOwner(stranger, 2166, "ZROLL PP STRANGER", 19)),
                 "pathToFennovioItemCsv", WriteFile(FennovioItem(stranger, 2166, stranger)));
             Assert.Equal("Error: tracxEntityRowId == -1 on acct " + stranger + " values 19 0 0 0", stopped[0]);
-            Assert.Null(Sql("SELECT id FROM acct WHERE id = @p0", stranger));
-            Assert.Null(Sql("SELECT id FROM detail WHERE taxYear = 2166"));
+            Assert.Null(Scalar("SELECT id FROM acct WHERE id = @p0", stranger));
+            Assert.Null(Scalar("SELECT id FROM detail WHERE taxYear = 2166"));
         }
     }
 }
