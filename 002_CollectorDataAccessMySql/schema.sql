@@ -345,11 +345,11 @@ CREATE TABLE IF NOT EXISTS `login` (
   `firstName` VARCHAR(255) NULL,
   `lastName` VARCHAR(255) NULL,
   `email` VARCHAR(255) NULL,
-  `isSuperAdmin` TINYINT(1) NULL,
-  `isCollAdmin` TINYINT(1) NULL,
-  `isClerkAdmin` TINYINT(1) NULL,
-  `isCollector` TINYINT(1) NULL,
-  `isAssessor` TINYINT(1) NULL
+  `isSuperAdmin` TINYINT(1) NULL DEFAULT 0,
+  `isCollAdmin` TINYINT(1) NULL DEFAULT 0,
+  `isClerkAdmin` TINYINT(1) NULL DEFAULT 0,
+  `isCollector` TINYINT(1) NULL DEFAULT 0,
+  `isAssessor` TINYINT(1) NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS `misc` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,

@@ -565,6 +565,7 @@ namespace MelriRia
 			cmd.Parameters.AddWithValue("@state", state);
 			cmd.Parameters.AddWithValue("@zip", zip);
 			cmd.Parameters.AddWithValue("@note", note);
+			cmd.Parameters.AddWithValue("@email", email);
 			cmd.Parameters.AddWithValue("@payinadvance", payinadvanceAcct ? 1 : 0);
 			cmd.Parameters.AddWithValue("@merchantlicense", merchantLicenseAcct ? 1 : 0);
 		} //addAcctParameters

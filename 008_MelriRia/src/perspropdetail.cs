@@ -51,7 +51,7 @@ namespace MelriRia
                 if (psReader.Read() == true)
                 {
                     uid = in_uid;
-                    type = psReader.GetString("type");
+                    type = psReader.GetString("typeId");
                     year = psReader.GetInt32("year");
                     make = psReader.GetString("make");
                     descrip = psReader.GetString("descrip");
@@ -103,7 +103,7 @@ namespace MelriRia
                 // @id stays.
                 cmd.Parameters.AddWithValue("@id", uid);
                 addParcelParameters(cmd);
-                cmd.CommandText = "UPDATE persProp SET type=@type, " +
+                cmd.CommandText = "UPDATE persProp SET typeId=@type, " +
                     "year=@year, make=@make, descrip=@descrip, " +
                     "value=@value, lookup=@lookup, code=@code " +
                     "WHERE id=@id";

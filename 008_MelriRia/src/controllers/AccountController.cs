@@ -263,7 +263,7 @@ namespace MelriRia.controllers
         /// <param name="updatedEmail">Updated Email</param>
         /// <param name="updatePrior">Update prior owner names</param>
         [HttpPut]
-        [Route("api/accounts/{uid}/{taxyear}/{type}/{userId}")]
+        [Route("api/accounts/{updatedId}/{taxyear}/{type}/{userId}")]
         public bool acctUpdateDetails(string updatedId, int taxyear, int type, string userID
             , [FromBody]string updatedName, [FromBody]string updatedIco, [FromBody]string updatedAddr1, [FromBody]string updatedAddr2, [FromBody]string updatedCity, [FromBody]string updatedState, [FromBody]string updatedZip, [FromBody]string updatedNote, [FromBody]bool updatedPIA, [FromBody]string updatedEmail, [FromBody]bool updatePrior, [FromBody]bool updateAll)
         {

@@ -133,7 +133,7 @@ namespace MelriRia.controllers
             return sqlCollector.getTransactions(detailId, ACCT_TYPES.PP);
         }
 
-        [Route("api/inquiries/misc/{detailId}")]
+        [Route("api/inquiries/misc/{detailId}/transactions")]
         /// <summary>
         /// returns transactions for a misc account detail record
         /// </summary>

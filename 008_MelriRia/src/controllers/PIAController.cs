@@ -50,9 +50,9 @@ namespace MelriRia.controllers
         /// <param name="comm_val">The commercial portion</param>
         /// <param name="pp_val">The personal prop portion</param>
         /// <returns></returns>
-        [Route("api/piabills/update/{detailid}/{res_val}/{ag_val}/{comm_val}/{pp_val}")]
+        [Route("api/piabills/update/{detailid}/{res_val}/{ag_val}/{comm_val}/{pp_val?}")]
         [System.Web.Http.HttpPut]
-        public decimal updatePIAValuation(int detailID, string res_val, string ag_val, string comm_val, string pp_val)
+        public decimal updatePIAValuation(int detailID, string res_val, string ag_val, string comm_val, string pp_val = "")
         {
             return sqlCollector.updatePIAValuation(detailID, res_val, ag_val, comm_val, pp_val);
         }

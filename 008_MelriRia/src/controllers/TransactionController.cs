@@ -230,7 +230,7 @@ namespace MelriRia.controllers
         /// <param name="drawer"></param>
         /// <param name="refDate"> </param>
         /// <returns></returns>
-        [Route("api/transactions/{transactionid}/refund")]
+        [Route("api/transactions/{tranId}/refund")]
         [System.Web.Http.HttpPost]
         public long createRefund(int tranId, [FromBody] refund r, [FromBody] List<refundRecs> refRecs, [FromBody] string drawer, [FromBody] DateTime refDate, [FromBody] bool reversal, [FromBody] bool removeoriginaltrans)
         {
