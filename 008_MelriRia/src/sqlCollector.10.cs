@@ -583,6 +583,8 @@ namespace MelriRia
             System.Collections.Generic.List<persRec> retVal = new System.Collections.Generic.List<persRec>();
             MySql.Data.MySqlClient.MySqlConnection sqlConn = null;
             MySql.Data.MySqlClient.MySqlCommand sqlCmd = null;
+            string acctid = null;
+            bool pia = false;
 
             using (sqlConn = new MySql.Data.MySqlClient.MySqlConnection(m_strConn))
             {
@@ -590,10 +592,23 @@ namespace MelriRia
                 {
                     sqlConn.Open();
                     sqlCmd.Connection = sqlConn;
+                    // the bill's account and PIA flag, so the vehicles are listed as the account's history lists them
+                    sqlCmd.CommandText = "SELECT ad.acct_id, d.pia FROM detail d JOIN acct_detail ad ON(ad.detail_id=d.id) WHERE d.id = @id AND ad.acct_type = @type";
+                    sqlCmd.Parameters.AddWithValue("@id", detaildID);
+                    sqlCmd.Parameters.AddWithValue("@type", ACCT_TYPES.PP);
+                    using (MySql.Data.MySqlClient.MySqlDataReader msr = sqlCmd.ExecuteReader())
+                    {
+                        if (msr.Read())
+                        {
+                            acctid = msr.GetInt32("acct_id").ToString();
+                            pia = msr.GetBoolean("pia");
+                        }
+                    }
                 }
             }
 
-            return retVal;
+            persRecList bill = inquiryHistory(acctid, ACCT_TYPES.PP, "", pia)?.persRecords.FirstOrDefault(x => x.detailId == detaildID);
+            return bill != null ? bill.persRecords : retVal;
         }
     }
 }

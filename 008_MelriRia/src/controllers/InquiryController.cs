@@ -67,7 +67,7 @@ namespace MelriRia.controllers
         [Route("api/inquiries/personal/vehicles/{detailid}")]
         public List<persRec> getVehiclesPersHistory(int detailID)
         {
-            return new List<persRec>();
+            return sqlCollector.getVehicles(detailID);
         }
         /// <summary>
         /// returns drainage details for a given real account
@@ -287,7 +287,7 @@ namespace MelriRia.controllers
             dto.note = originalTransaction.note;
             dao.Save(dto);
 
-            if (ACCT_TYPES.REAL.Equals(type))
+            if ((int)ACCT_TYPES.REAL == type)
             {
                 return sqlCollector.getTransactions(detailId, ACCT_TYPES.REAL);
             }
