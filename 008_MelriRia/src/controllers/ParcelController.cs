@@ -89,7 +89,7 @@ namespace MelriRia.controllers
         [Route("api/parcels/{parcel}/{taxyear}/drainagecodes")]
         public List<drainageDetailRecord> parcelDrainageModelForParcelNumEVTANIX(string parcel, string taxyear)
         {
-            return new List<drainageDetailRecord> { };
+            return drainageDetailRecord.getDrainageDetailList(new parcelDetail(parcel, decimal.Parse(taxyear)).uid);
         }
 
 
