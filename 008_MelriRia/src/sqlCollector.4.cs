@@ -269,7 +269,7 @@ namespace MelriRia
             }
         }
 
-        public static string createPIAbills(int taxyear)
+        public static string createPIAbills(int taxyear, int? singleAcct = null, ACCT_TYPES singleType = ACCT_TYPES.REAL)
         {
             MySqlDataReader dr;
             MySqlTransaction tran;
@@ -306,6 +306,9 @@ namespace MelriRia
                         {
                             var typ = dr.GetInt32("type");
                             var id = dr.GetInt32("id");
+                            // billing one account (singleAcct given) skips every other account
+                            if (singleAcct.HasValue && (id != singleAcct || typ != (int)singleType))
+                                continue;
                             if (typ == 0)
                                 real_ids.Add(id);
                             else if (typ == 1)

@@ -36,9 +36,9 @@ namespace MelriRia.controllers
         /// <returns></returns>
         [Route("api/piabills/{taxyear}/{acctid}")]
         [System.Web.Http.HttpPost]
-        public string createPIABillSingle([FromBody] acctDetails a)
+        public string createPIABillSingle(int taxyear, int acctid, [FromBody] acctDetails a)
         {
-            return "";
+            return sqlCollector.createPIAbills(taxyear, acctid, (ACCT_TYPES)a.type);
         }
 
         /// <summary>
