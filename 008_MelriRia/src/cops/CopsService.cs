@@ -336,8 +336,7 @@ namespace MelriRia.cops //CopsService
         [WebMethod]
         public bool testValidTracxAccountId(string token, string auth, int accountId)
         {
-            bool isValid = false;
-            return isValid;
+            return IsValidAccountId.isValidAccountId("", "", accountId, ACCT_TYPES.PP);
         }
 
         [WebMethod]

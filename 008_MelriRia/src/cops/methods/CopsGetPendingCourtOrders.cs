@@ -80,17 +80,16 @@ namespace MelriRia.cops.methods
                     // produces nulls rather than an error.
                     newCourt.acct_id = myReader["acct_id"] as int?;
                     newCourt.acct_type = myReader["acct_type"] as int?;
-                    // Direct string casts throw on DB null, which aborts the whole read and
-                    // returns the error entries instead of partial results.
-                    newCourt.acct_name = (String)myReader["acct_name"];
-                    newCourt.acct_careOf = (String)myReader["acct_careOf"];
-                    newCourt.acct_addr1 = (String)myReader["acct_addr1"];
-                    newCourt.acct_addr2 = (String)myReader["acct_addr2"];
-                    newCourt.acct_state = (String)myReader["acct_state"];
-                    newCourt.acct_city = (String)myReader["acct_city"];
-                    newCourt.acct_zip = (String)myReader["acct_zip"];
+                    // The text columns may be null (an owner without addr2): "as String" gives null.
+                    newCourt.acct_name = myReader["acct_name"] as String;
+                    newCourt.acct_careOf = myReader["acct_careOf"] as String;
+                    newCourt.acct_addr1 = myReader["acct_addr1"] as String;
+                    newCourt.acct_addr2 = myReader["acct_addr2"] as String;
+                    newCourt.acct_state = myReader["acct_state"] as String;
+                    newCourt.acct_city = myReader["acct_city"] as String;
+                    newCourt.acct_zip = myReader["acct_zip"] as String;
                     newCourt.acct_addOnDate = (myReader["acct_addOnDate"] != Convert.DBNull) ? (DateTime?)myReader["acct_addOnDate"] : null;
-                    newCourt.acct_note = (String)myReader["acct_note"];
+                    newCourt.acct_note = myReader["acct_note"] as String;
 
                     newCourt.parcel_id = (myReader["parcel_id"] != Convert.DBNull) ? (uint?)(myReader["parcel_id"] as int?) : null;
                     newCourt.parcel_number = (myReader["parcel_number"] == Convert.DBNull) ? null : (String)myReader["parcel_number"];
@@ -113,9 +112,9 @@ namespace MelriRia.cops.methods
                     newCourt.court_agAmt = myReader["court_agAmt"] as decimal?;
                     newCourt.court_comVal = myReader["court_comVal"] as int?;
                     newCourt.court_comAmt = myReader["court_comAmt"] as decimal?;
-                    newCourt.court_reason = (String)myReader["court_reason"];
+                    newCourt.court_reason = myReader["court_reason"] as String;
                     newCourt.court_enteredBy = myReader["court_enteredBy"] as int?;
-                    newCourt.court_docId = (String)myReader["court_docId"];
+                    newCourt.court_docId = myReader["court_docId"] as String;
                     newCourt.court_lateAssdPen = myReader["court_lateAssdPen"] as decimal?;
                     newCourt.court_lateFilePen = myReader["court_lateFilePen"] as decimal?;
                     // Set to null first so a null sticker amount stays null; only a present value

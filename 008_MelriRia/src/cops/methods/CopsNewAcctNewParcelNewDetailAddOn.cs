@@ -73,9 +73,9 @@ namespace MelriRia.cops.methods
                 // Parcel Table
                 cmd.CommandText = @"INSERT INTO 
                     parcel (parcel, taxyear, deedacre, 
-                        legdesc1, legdesc2, sec, twn, rng) 
+                        legdesc1, legdesc2, sec, twn, rng, formattedParcel) 
                     values (@parcel, @taxyear, @deedacre, 
-                        @legdesc1, @legdesc2, @sec, @twn, @rng)";
+                        @legdesc1, @legdesc2, @sec, @twn, @rng, @fmtParcel)";
                 // Parameters are not cleared between inserts, so names must stay unique across all
                 // statements in this method; reusing a name such as @type would raise a
                 // duplicate-parameter error.
@@ -87,6 +87,7 @@ namespace MelriRia.cops.methods
                 cmd.Parameters.AddWithValue("@sec", sec);
                 cmd.Parameters.AddWithValue("@twn", twn);
                 cmd.Parameters.AddWithValue("@rng", rng);
+                cmd.Parameters.AddWithValue("@fmtParcel", MelriRia.cops.utils.FormatRawParcelString.formatRawParcelString(parcelNum));
                 cmd.ExecuteNonQuery();
                 // The parcel id is needed as the foreign key of the detail row inserted next.
                 parcelInsertId = (int)cmd.LastInsertedId;
@@ -108,10 +109,11 @@ namespace MelriRia.cops.methods
                 cmd.ExecuteNonQuery();
                 detailInsertId = (int)cmd.LastInsertedId;
 
-                // Acct_Detail Linking Table
+                // Acct_Detail Linking Table: the name and address parameters of the acct insert
+                // are still bound
                 cmd.CommandText = @"INSERT INTO 
-                    acct_detail (detail_id, acct_id, acct_type) 
-                    values (@detail_id, @acct_id, @acct_type)";
+                    acct_detail (detail_id, acct_id, acct_type, name, ico, addr1, addr2, city, state, zip, addOnDate) 
+                    values (@detail_id, @acct_id, @acct_type, @name, @ico, @addr1, @addr2, @city, @state, @zip, @addOnDate)";
                 cmd.Parameters.AddWithValue("@detail_id", detailInsertId);
                 cmd.Parameters.AddWithValue("@acct_id", accountInsertId);
                 cmd.Parameters.AddWithValue("@acct_type", ACCT_TYPES.REAL);
