@@ -187,7 +187,7 @@ namespace MelriRia
                         // Missing login rows come from the LEFT JOIN, so the name columns can be
                         // null and fall back to defaults.
                         t.user.fName = (reader["firstname"] != DBNull.Value) ? reader.GetString("firstname") : "";
-                        t.user.fName = (reader["lastname"] != DBNull.Value) ? reader.GetString("lastname") : "[unknown]";
+                        t.user.lName = (reader["lastname"] != DBNull.Value) ? reader.GetString("lastname") : "[unknown]";
                     }
                 }
                 else

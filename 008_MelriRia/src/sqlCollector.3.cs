@@ -410,13 +410,13 @@ namespace MelriRia
                         passcmd.Parameters.AddWithValue("@drw", trans.drawer);
                         passcmd.Parameters.AddWithValue("@chk1Amt", trans.check1Amt);
                         passcmd.Parameters.AddWithValue("@chk2Amt", trans.check2Amt);
-                        passcmd.Parameters.AddWithValue("@chk1Num", trans.check1Num);
-                        passcmd.Parameters.AddWithValue("@chk2Num", trans.check2Num);
+                        passcmd.Parameters.AddWithValue("@chk1Num", trans.check1Num ?? "");
+                        passcmd.Parameters.AddWithValue("@chk2Num", trans.check2Num ?? "");
                         passcmd.Parameters.AddWithValue("@credit", trans.credit);
                         passcmd.Parameters.AddWithValue("@cash", trans.cash);
                         passcmd.Parameters.AddWithValue("@taxPd", trans.amt);
                         passcmd.Parameters.AddWithValue("@change", trans.change);
-                        passcmd.Parameters.AddWithValue("@note", trans.note);
+                        passcmd.Parameters.AddWithValue("@note", trans.note ?? "");
                         passcmd.Parameters.AddWithValue("@uId", trans.user.id);
                         passcmd.ExecuteNonQuery();
                         // nId is the new trans row. Every detail_trans row in this post points to

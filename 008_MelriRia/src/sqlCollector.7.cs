@@ -434,7 +434,8 @@ namespace MelriRia
                 {
                     //THIS IS LEFT OVER FROM BEFORE - MIGHT BE OBSOLETE
                     sb.Append(string.Format(strSearchBase, "`a`.`id` LIKE(@val)"));
-                    command.Parameters.AddWithValue("-@val", string.Format("{0}%", sParams.acct));
+                    // add-on accounts have negative ids ("Add-on: #17" is account -17)
+                    command.Parameters.AddWithValue("@val", string.Format("-{0}%", sParams.addon));
                 }
                 else if (sParams.parcel.Length > 0)
                 {
