@@ -212,7 +212,8 @@ namespace MelriRia
         /// <summary>
         /// The entities of a bill with the tax each levies on the bill's valuation: the detail's
         /// values plus the approved court orders dated up to calcDate (all of them when no date is
-        /// given). Real estate also lists the surtax on its commercial value. bForce reloads the
+        /// given). Real estate also lists the surtax on its commercial value; a drainage bill lists
+        /// only its drainage charge. bForce reloads the
         /// entity rates first, so rate changes made since they were cached count.
         /// </summary>
         public static entityDetails detailsEntities(int detailId, ACCT_TYPES type, bool bForce = false, string token = "", DateTime? calcDate = null)
@@ -231,7 +232,8 @@ namespace MelriRia
                 cmd.Connection = conn;
                 cmd.CommandText = @"SELECT d.entityCode, d.taxyear,
                         COALESCE(d.valuation, 0) AS valuation, COALESCE(d.res_val, 0) + COALESCE(d.ag_val, 0) + COALESCE(d.comm_val, 0) AS realVal,
-                        COALESCE(d.comm_val, 0) AS commVal,
+                        COALESCE(d.comm_val, 0) AS commVal, COALESCE(d.amt_due, 0) AS drainageDue,
+                        (SELECT name FROM drainage WHERE id = d.leveeCode) AS drainageName,
                         (SELECT COALESCE(SUM(c.value), 0) FROM detail_court dc JOIN court c ON (c.id = dc.court_id)
                             WHERE dc.detail_id = d.id AND c.clerkCode = @approved AND (@calcDate IS NULL OR c.date <= @calcDate)) AS courtVal,
                         (SELECT COALESCE(SUM(c.resValue + c.agValue + c.comValue), 0) FROM detail_court dc JOIN court c ON (c.id = dc.court_id)
@@ -254,6 +256,12 @@ namespace MelriRia
                     {
                         val = Convert.ToInt64(r["realVal"]) + Convert.ToInt64(r["courtRealVal"]);
                         commVal = Convert.ToInt64(r["commVal"]) + Convert.ToInt64(r["courtCommVal"]);
+                    }
+                    else if (type == ACCT_TYPES.LEVEE)
+                    {
+                        // The drainage charge is amt_due, as the drainage reads take it.
+                        result.ents.Add(new entity() { id = -1, entityDesc = r["drainageName"] as string, calcAmt = Convert.ToDecimal(r["drainageDue"]) });
+                        return result;
                     }
                     else
                     {
