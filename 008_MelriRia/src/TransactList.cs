@@ -332,30 +332,27 @@ namespace MelriRia
                     FROM detail_trans
                     WHERE detail_id = @dID";
 
-                MySqlDataReader reader = passcmd.ExecuteReader();
-
                 // Each GetDecimal throws on a NULL sum, and the exception is rethrown to the
-                // caller.
-                if (reader.Read())
-                {                    
-                    total = reader.GetDecimal("total");
-                    baseamt = reader.GetDecimal("baseamt");
-                    surtax = reader.GetDecimal("surtax");
-                    interest = reader.GetDecimal("interest");
-                    surint = reader.GetDecimal("surint");
-                    clerk = reader.GetDecimal("clerk");
-                    coll = reader.GetDecimal("coll");
-                    comm = reader.GetDecimal("comm");
-                    lf = reader.GetDecimal("lf");
-                    citystkr = reader.GetDecimal("citystkr");
-                    citystkrpen = reader.GetDecimal("citystkrpen");
-                    merch = reader.GetDecimal("merch");
-                    pubcost = reader.GetDecimal("pubcost");
+                // caller after the using block has closed the reader.
+                using (MySqlDataReader reader = passcmd.ExecuteReader())
+                {
+                    if (reader.Read())
+                    {                    
+                        total = reader.GetDecimal("total");
+                        baseamt = reader.GetDecimal("baseamt");
+                        surtax = reader.GetDecimal("surtax");
+                        interest = reader.GetDecimal("interest");
+                        surint = reader.GetDecimal("surint");
+                        clerk = reader.GetDecimal("clerk");
+                        coll = reader.GetDecimal("coll");
+                        comm = reader.GetDecimal("comm");
+                        lf = reader.GetDecimal("lf");
+                        citystkr = reader.GetDecimal("citystkr");
+                        citystkrpen = reader.GetDecimal("citystkrpen");
+                        merch = reader.GetDecimal("merch");
+                        pubcost = reader.GetDecimal("pubcost");
+                    }
                 }
-
-                // Closed before the parameters are cleared, so the shared command can run its next
-                // query. On an exception the reader stays open.
-                reader.Close();
 
                 passcmd.Parameters.Clear();
                 

@@ -148,14 +148,15 @@ namespace MelriRia
                 cmd.CommandText = "select acct_id, d.taxyear from acct_detail ad join detail d on (ad.detail_id=d.id) where d.parcel_id=@parcelID and acct_type = 0;";
                 cmd.Parameters.AddWithValue("@parcelID", parcelID);
 
-                rdr = cmd.ExecuteReader();
                 // Only the first matching row is read. A parcel with no acct_type 0 account makes
-                // the removal fail.
-                if (rdr.Read())
-                    acctID = rdr.GetInt32("acct_id");
-                else
-                    throw new Exception("Account for parcel not found");
-                rdr.Close();
+                // the removal fail, with the reader closed.
+                using (rdr = cmd.ExecuteReader())
+                {
+                    if (rdr.Read())
+                        acctID = rdr.GetInt32("acct_id");
+                    else
+                        throw new Exception("Account for parcel not found");
+                }
 
                 // remove account link to detail, but don't remove account if no other accounts
                 cmd.CommandText = "DELETE FROM acct_detail WHERE acct_id=@acctID AND detail_id=@dID and acct_type=3";
@@ -198,21 +199,22 @@ namespace MelriRia
                 cmd.CommandText = "select acct_id, d.id, d.taxyear from acct_detail ad join detail d on (ad.detail_id=d.id) where d.parcel_id=@parcelID and acct_type = 0;";
                 cmd.Parameters.AddWithValue("@parcelID", parcelID);
 
-                MySqlDataReader rdr = cmd.ExecuteReader();
-                if (rdr.Read())
+                using (MySqlDataReader rdr = cmd.ExecuteReader())
                 {
-                    acctID = rdr.GetInt32("acct_id");
-                    taxYear = rdr.GetInt32("taxyear");
-                    // When the caller passes -1, the primary detail's id is used as the source for
-                    // the account and address copies below.
-                    if (dID == -1) // this is a primary account parcel
+                    if (rdr.Read())
                     {
-                        dID = rdr.GetInt32("id");
+                        acctID = rdr.GetInt32("acct_id");
+                        taxYear = rdr.GetInt32("taxyear");
+                        // When the caller passes -1, the primary detail's id is used as the source for
+                        // the account and address copies below.
+                        if (dID == -1) // this is a primary account parcel
+                        {
+                            dID = rdr.GetInt32("id");
+                        }
                     }
+                    else
+                        throw new Exception("Account for parcel not found");
                 }
-                else
-                    throw new Exception("Account for parcel not found");
-                rdr.Close();
 
                 //Create a new acct for the drainage bill but first check to see if it exists
                 cmd.CommandText = @"insert ignore into acct (id, type, name, ico, addr1, addr2, city, state, zip, addondate, note) 
