@@ -1,6 +1,6 @@
 -- Collector schema: the tables and columns that the code's SQL reads and writes, plainest types,
--- and the stored functions its queries call. Loaded into the databases `tracx` and `reports` by
--- scripts/db.sh (which runs MariaDB with lower_case_table_names=1).
+-- and the stored functions its queries call. Loaded into the database `tracx` by scripts/db.sh
+-- (which runs MariaDB with lower_case_table_names=1).
 -- Columns that the code reads without a null check default to 0 or ''. 002 inserts into `acct` and
 -- `vehiclefees` by position, so their column order is the one its DAOs write.
 
@@ -161,8 +161,8 @@ CREATE TABLE IF NOT EXISTS `detail` (
   `commercial` TINYINT(1) NULL DEFAULT 0,
   `merchLicNo` INT NULL DEFAULT 0,
   `cidTot` DECIMAL(14,2) NULL,
-  `cidFee1` DECIMAL(14,2) NULL,
-  `cidFee2` DECIMAL(14,2) NULL,
+  `cidFee1` DECIMAL(14,2) NULL DEFAULT 0.00,
+  `cidFee2` DECIMAL(14,2) NULL DEFAULT 0.00,
   `cid1name` VARCHAR(255) NULL,
   `cid2name` VARCHAR(255) NULL,
   `filedate` DATETIME NULL,
@@ -170,10 +170,10 @@ CREATE TABLE IF NOT EXISTS `detail` (
   `feeOvrd` TINYINT(1) NULL DEFAULT 0,
   `ovrdBy` INT NULL,
   `note` VARCHAR(255) NULL,
-  `pro_res` INT NULL,
-  `pro_ag` INT NULL,
-  `pro_com` INT NULL,
-  `pro_ppval` INT NULL,
+  `pro_res` INT NULL DEFAULT 0,
+  `pro_ag` INT NULL DEFAULT 0,
+  `pro_com` INT NULL DEFAULT 0,
+  `pro_ppval` INT NULL DEFAULT 0,
   `bankruptcy` TINYINT(1) NULL DEFAULT 0,
   `bankruptcyType` VARCHAR(255) NULL,
   `bankruptcyDate` DATETIME NULL,
@@ -244,9 +244,9 @@ CREATE TABLE IF NOT EXISTS `drawer` (
   `openCash` DECIMAL(12,2) NOT NULL DEFAULT 0.00,
   `openUserId` INT NULL,
   `closeDate` DATETIME NULL,
-  `closeCash` DECIMAL(12,2) NULL,
-  `closeCheck` DECIMAL(12,2) NULL,
-  `closeCredit` DECIMAL(12,2) NULL,
+  `closeCash` DECIMAL(12,2) NULL DEFAULT 0.00,
+  `closeCheck` DECIMAL(12,2) NULL DEFAULT 0.00,
+  `closeCredit` DECIMAL(12,2) NULL DEFAULT 0.00,
   `closeUserId` INT NULL
 );
 CREATE TABLE IF NOT EXISTS `entity_commission_rates` (
@@ -410,6 +410,19 @@ CREATE TABLE IF NOT EXISTS `printinfo` (
   `printed` TINYINT(1) NOT NULL DEFAULT 0
 );
 -- the surtax distribution: the share (rate) of a tax year's surtax each entity gets
+-- the reports the client offers (api/additional/getReports)
+CREATE TABLE IF NOT EXISTS `reports` (
+  `swf` VARCHAR(255) NULL DEFAULT '',
+  `name` VARCHAR(255) NULL DEFAULT '',
+  `displayName` VARCHAR(255) NULL DEFAULT '',
+  `title` VARCHAR(255) NULL DEFAULT '',
+  `type` VARCHAR(255) NULL DEFAULT '',
+  `options` VARCHAR(255) NULL DEFAULT '',
+  `width` INT NULL DEFAULT 0,
+  `height` INT NULL DEFAULT 0,
+  `desc` VARCHAR(255) NULL DEFAULT '',
+  `report_json` TEXT NULL
+);
 CREATE TABLE IF NOT EXISTS `surtax` (
   `id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `taxyear` INT NOT NULL,
@@ -514,6 +527,13 @@ CREATE TABLE IF NOT EXISTS `vehtype` (
 -- the current tax year, which every job reads (sqlCollector.currentYear); the levy rate columns of
 -- entitydetails run up to it
 INSERT INTO `system` (`name`, `val`) SELECT 'curYear', '2017' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM `system` WHERE `name` = 'curYear');
+-- the county and collector rows the reports and the certificate of sale print, and the COPS version
+-- that writeNewCopsVersion updates
+INSERT INTO `system` (`name`, `val`) SELECT n, v FROM (SELECT 'countyName' n, 'Example County' v UNION ALL SELECT 'countyState', 'MO'
+  UNION ALL SELECT 'collectorName', 'County Collector' UNION ALL SELECT 'collectorAddress1', '1 Courthouse Square'
+  UNION ALL SELECT 'collectorAddress2', 'Springfield, MO 65000' UNION ALL SELECT 'collectorPhoneNumber', '555-0100'
+  UNION ALL SELECT 'assessorPhoneNumber', '555-0101' UNION ALL SELECT 'copsVersion', '0') r
+  WHERE NOT EXISTS (SELECT 1 FROM `system` s WHERE s.`name` = r.n);
 
 -- stored functions the 008 queries call (GetTotalDueForDetailId, CopsUpdates, searches, postPayment,
 -- inquiries); calcPartialDue, calcCrt, calcValue and getCityStkrVehicles stand with the report functions below
@@ -530,7 +550,7 @@ CREATE OR REPLACE FUNCTION calcPartialPayment(did INT, kind VARCHAR(16)) RETURNS
 -- a field summed over the bill's approved court orders dated up to calcDate
 CREATE OR REPLACE FUNCTION calcCrtField(did INT, calcDate DATETIME, field VARCHAR(16)) RETURNS DECIMAL(12,2) READS SQL DATA
   RETURN (SELECT COALESCE(SUM(CASE field
-      WHEN 'merch' THEN c.merch WHEN 'latefee' THEN c.laf + c.lfp WHEN 'citystkr' THEN c.cityStkr
+      WHEN 'merch' THEN c.merch WHEN 'latefee' THEN COALESCE(c.laf, 0) + COALESCE(c.lfp, 0) WHEN 'citystkr' THEN c.cityStkr
       WHEN 'base' THEN COALESCE(c.amtDelta, 0) WHEN 'surtax' THEN COALESCE(c.surtaxDelta, 0)
       WHEN 'value' THEN c.value + c.resValue + c.agValue + c.comValue ELSE 0 END), 0)
     FROM detail_court dc JOIN court c ON (c.id = dc.court_id)

@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# Starts MariaDB without systemd, creates the databases `tracx` and `reports` and their user, and
-# loads the schema.  Usage: scripts/db.sh start | stop | reload (drops and reloads the schema)
+# Starts MariaDB without systemd, creates the database `tracx` and its user, and loads the schema.
+# Usage: scripts/db.sh start | stop | reload (drops and reloads the schema)
 set -euo pipefail
 top=$(cd "$(dirname "$0")/.." && pwd)
 D=${COLLECTOR_DB_DIR:-/tmp/collector-mariadb}
@@ -8,14 +8,14 @@ SOCK=$D/mysqld.sock
 SCHEMA=$top/002_CollectorDataAccessMySql/schema.sql
 sql() { mariadb --no-defaults --socket="$SOCK" -uroot "$@"; }
 load() {
-  for db in tracx reports; do
-    sql -e "DROP DATABASE IF EXISTS $db; CREATE DATABASE $db;"
-    sql "$db" < "$SCHEMA"
-  done
+  sql -e "DROP DATABASE IF EXISTS reports; DROP DATABASE IF EXISTS tracx; CREATE DATABASE tracx;"
+  sql tracx < "$SCHEMA"
+  # mysql.proc: the backup dumps the stored functions' bodies, which only their definer or a reader
+  # of mysql.proc may see
   sql -e "CREATE USER IF NOT EXISTS 'collector'@'localhost' IDENTIFIED BY 'collector';
           CREATE USER IF NOT EXISTS 'collector'@'127.0.0.1' IDENTIFIED BY 'collector';
-          GRANT ALL ON tracx.* TO 'collector'@'localhost'; GRANT ALL ON reports.* TO 'collector'@'localhost';
-          GRANT ALL ON tracx.* TO 'collector'@'127.0.0.1'; GRANT ALL ON reports.* TO 'collector'@'127.0.0.1';
+          GRANT ALL ON tracx.* TO 'collector'@'localhost'; GRANT SELECT ON mysql.proc TO 'collector'@'localhost';
+          GRANT ALL ON tracx.* TO 'collector'@'127.0.0.1'; GRANT SELECT ON mysql.proc TO 'collector'@'127.0.0.1';
           FLUSH PRIVILEGES;"
 }
 case "${1:-start}" in

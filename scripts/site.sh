@@ -1,7 +1,10 @@
 #!/usr/bin/env bash
 # Starts or stops the web sites: MelriRia (008) at / and, when it has been laid out, braleLin (007)
 # at /reporting, under fastcgi-mono-server4 behind nginx on 127.0.0.1 (http 8080, https 8443).
-# MariaDB is started first (scripts/db.sh) when it is not running.
+# MariaDB is started first (scripts/db.sh) when it is not running. Beside them it starts the two hosts
+# the jobs send files to: the backup's SFTP host (OpenSSH's sshd on 127.0.0.1:2222, user
+# collector-backup, remote folder $RUN/sftp) and the nightly export's FTP host (pyftpdlib on
+# 127.0.0.1:2121, user olpp, folder $RUN/ftp).
 # Usage: scripts/site.sh start | stop     (build first: dotnet build Collector.sln lays out the sites)
 set -euo pipefail
 top=$(cd "$(dirname "$0")/.." && pwd)
@@ -19,6 +22,9 @@ stop() {
     kill -9 "$pid" 2>/dev/null || true
     rm -f "$RUN/fastcgi.pid"
   fi
+  for p in sshd ssh-agent ftp; do
+    if [ -f "$RUN/$p.pid" ]; then kill "$(cat "$RUN/$p.pid")" 2>/dev/null || true; rm -f "$RUN/$p.pid"; fi
+  done
 }
 
 # One GET of the service page over bash's /dev/tcp; true on a 2xx-4xx status line.
@@ -42,11 +48,44 @@ start() {
     openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/CN=127.0.0.1" \
       -keyout "$RUN/key.pem" -out "$RUN/cert.pem" >/dev/null 2>&1
   fi
+
+  # SFTP host of the backup (RSYNC_* settings): its host key and the key of the RSYNC user made at
+  # first start; the site's sftp finds the user's key in an ssh-agent (SSH_AUTH_SOCK).
+  id collector-backup >/dev/null 2>&1 || useradd --system --no-create-home --shell /usr/sbin/nologin --password '*' collector-backup
+  mkdir -p "$RUN/ssh" "$RUN/sftp" /run/sshd
+  chown collector-backup "$RUN/sftp"
+  [ -f "$RUN/ssh/host_key" ] || ssh-keygen -q -t ed25519 -N '' -f "$RUN/ssh/host_key"
+  [ -f "$RUN/ssh/id_ed25519" ] || ssh-keygen -q -t ed25519 -N '' -C collector-backup -f "$RUN/ssh/id_ed25519"
+  cp "$RUN/ssh/id_ed25519.pub" "$RUN/ssh/authorized_keys"
+  cat >"$RUN/ssh/sshd_config" <<EOF
+ListenAddress 127.0.0.1:2222
+HostKey $RUN/ssh/host_key
+PidFile $RUN/sshd.pid
+AuthorizedKeysFile $RUN/ssh/authorized_keys
+StrictModes no
+UsePAM no
+PasswordAuthentication no
+KbdInteractiveAuthentication no
+AllowUsers collector-backup
+Subsystem sftp internal-sftp
+ForceCommand internal-sftp -d $RUN/sftp
+EOF
+  /usr/sbin/sshd -f "$RUN/ssh/sshd_config" -E "$RUN/logs/sshd.log"
+  rm -f "$RUN/ssh/agent.sock"
+  ssh-agent -a "$RUN/ssh/agent.sock" | sed -n 's/^SSH_AGENT_PID=\([0-9]*\).*/\1/p' >"$RUN/ssh-agent.pid"
+  SSH_AUTH_SOCK="$RUN/ssh/agent.sock" ssh-add -q "$RUN/ssh/id_ed25519"
+
+  # FTP host of the nightly online payment export (FTP_OLPP_UPLOAD_LOGIN_* settings).
+  mkdir -p "$RUN/ftp"
+  (exec /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$RUN/ftp" -u olpp -P olpp \
+      </dev/null >"$RUN/logs/ftp.log" 2>&1) &
+  echo $! >"$RUN/ftp.pid"
+
   apps="/:$SITE008"
   if [ -d "$SITE007" ]; then apps="$apps,/reporting:$SITE007"; fi
 
   # exec keeps one pid from the subshell through the wrapper script to mono, so stop can kill it.
-  (cd "$RUN" && MONO_IOMAP=all exec fastcgi-mono-server4 /applications="$apps" \
+  (cd "$RUN" && SSH_AUTH_SOCK="$RUN/ssh/agent.sock" MONO_IOMAP=all exec fastcgi-mono-server4 /applications="$apps" \
       /socket=tcp:127.0.0.1:9000 /loglevels=Standard </dev/null >"$RUN/logs/fastcgi.log" 2>&1) &
   echo $! >"$RUN/fastcgi.pid"
 

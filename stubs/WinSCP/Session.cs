@@ -151,12 +151,13 @@ namespace WinSCP
                 RedirectStandardOutput = true,
                 RedirectStandardError = true
             };
-            psi.Arguments = "-b - -o ConnectTimeout=15 -o StrictHostKeyChecking=no";
+            psi.Arguments = "-b - -o ConnectTimeout=15 -o StrictHostKeyChecking=no -o UserKnownHostsFile=/dev/null";
             if (options.PortNumber > 0)
             {
                 psi.Arguments += " -P " + options.PortNumber;
             }
-            psi.Arguments += " " + (string.IsNullOrEmpty(options.UserName) ? "" : options.UserName + "@") + options.HostName;
+            // As a URL, as WinSCP opens it, so that a host name may carry its port (host:port).
+            psi.Arguments += " sftp://" + (string.IsNullOrEmpty(options.UserName) ? "" : options.UserName + "@") + options.HostName;
             if (!string.IsNullOrEmpty(options.Password))
             {
                 askpass = Path.GetTempFileName();

@@ -108,9 +108,9 @@ namespace MelriRia.utilities
             }
             foreach (string file in fileList)
             {
-                // Keeps only the part after the last backslash, e.g. "C:\out\pay.txt" becomes
-                // "pay.txt".
-                string shortName = file.Split('\\')[file.Split('\\').Length - 1];
+                // Keeps only the part after the last backslash or slash, e.g. "C:\out\pay.txt"
+                // becomes "pay.txt".
+                string shortName = file.Split('\\', '/')[file.Split('\\', '/').Length - 1];
                 var request = (FtpWebRequest)WebRequest.Create(ftplogin_server + "/" + shortName);
                 request.Proxy = null;
                 request.Method = WebRequestMethods.Ftp.UploadFile;
@@ -155,7 +155,7 @@ namespace MelriRia.utilities
             }
             foreach (string file in fileList)
             {
-                string shortName = file.Split('\\')[file.Split('\\').Length - 1];
+                string shortName = file.Split('\\', '/')[file.Split('\\', '/').Length - 1];
                 var request = (FtpWebRequest)WebRequest.Create(ftplogin_server + "/" + shortName);
                 request.Proxy = null;
                 request.UseBinary = true;
