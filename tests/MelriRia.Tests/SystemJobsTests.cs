@@ -292,19 +292,20 @@ namespace MelriRia.Tests
             string un = "sysjobs-" + tag;
             User(un, "pw", false, false);
             DateTime start = DateTime.Now.AddSeconds(-2);
-            int before = LastLogId();
 
-            // No SFTP server listens on 127.0.0.1 here: the transfer is refused and the job says False.
-            Assert.Equal("\"False\"", Send(HttpMethod.Post, "api/system/backup"));
+            // The SFTP host scripts/site.sh starts takes the zip into its folder sftp/.
+            Assert.Equal("\"True\"", Send(HttpMethod.Post, "api/system/backup"));
 
             var zip = new DirectoryInfo(dir).GetFiles("tracx*.zip").Single(f => f.LastWriteTime >= start);
             string sql = File.ReadAllText(Path.ChangeExtension(zip.FullName, ".sql"));
             Assert.Contains("CREATE TABLE `login`", sql);
             Assert.Contains("'" + un + "'", sql);
+            Assert.Contains("RETURN (SELECT COALESCE(SUM(dt.amt), 0) FROM detail_trans dt WHERE dt.detail_id = did) |", sql);   // a function's body
             byte[] bytes = File.ReadAllBytes(zip.FullName);
             Assert.Equal("PK", Encoding.ASCII.GetString(bytes, 0, 2));
             Assert.Contains(Path.GetFileNameWithoutExtension(zip.Name) + ".sql", Encoding.ASCII.GetString(bytes));
-            Assert.NotNull(LogSince(before, "RSYNC transfer failed with exception %"));
+            string remote = Path.Combine(Environment.GetEnvironmentVariable("COLLECTOR_SITE_DIR") ?? "/tmp/collector-site", "sftp", zip.Name);
+            Assert.Equal(bytes, File.ReadAllBytes(remote));
         }
 
         public void Dispose()

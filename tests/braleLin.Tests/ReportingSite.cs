@@ -18,7 +18,8 @@ namespace braleLin.Tests
     {
         internal static readonly string Site = Environment.GetEnvironmentVariable("COLLECTOR_REPORTING_URL") ?? "http://127.0.0.1:8080/reporting/";
         internal const string Tracx = "server=127.0.0.1;port=3306;database=tracx;uid=collector;pwd=collector;SslMode=none;AllowPublicKeyRetrieval=true";
-        internal const string Reports = "server=127.0.0.1;port=3306;database=reports;uid=collector;pwd=collector;SslMode=none;AllowPublicKeyRetrieval=true";
+        /// <summary>The site's `reports` connection: the reporting copy of the data, which is the tracx database.</summary>
+        internal const string Reports = Tracx;
 
         internal static braleLinServiceSoapClient Client()
         {
