@@ -358,7 +358,7 @@ namespace MelriRia.Tests
                 const string sql = @"SELECT CONCAT_WS('|', d.cid1name, d.cidfee1, p.tifsId, d.res_base, d.ag_base, d.comm_base, d.amt_due, d.desc3)
                     FROM detail d JOIN parcel p ON p.id = d.parcel_id WHERE d.id = @p0";
                 Assert.Equal("IDS|60.00|0|0|0|0.00|10.00", Scalar(sql, cidBill));
-                Assert.Equal(tif + "|11|22|33|0.00|10.00", Scalar(sql, tifBill));
+                Assert.Equal("0.00|" + tif + "|11|22|33|0.00|10.00", Scalar(sql, tifBill));
             }
             finally
             {
