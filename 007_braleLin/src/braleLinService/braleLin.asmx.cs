@@ -170,7 +170,7 @@ namespace braleLinService {
             }
             else
             {
-                mb.getDetailedDailyExport(taxYear, searchType);
+                serverpath = mb.getDetailedDailyExport(taxYear, searchType);
             }
             f_fUrl = encodeUrl(serverpath);
             return f_fUrl;

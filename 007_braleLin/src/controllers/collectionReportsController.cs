@@ -105,7 +105,7 @@ namespace braleLin.controllers
             string pdfReportFilename = tracxUtil.reportFilename(repName, report.type);
             // Unlike the other endpoints this writes under the web app root instead of the
             // configured reportsPath.
-            filename = HostingEnvironment.MapPath("~\\" + pdfReportFilename);
+            filename = HostingEnvironment.MapPath("~/" + pdfReportFilename);
 
             webFilename = tracxUtil.reportPath(filename);
 
@@ -366,7 +366,7 @@ namespace braleLin.controllers
             string filename = path + pdfReportFilename;
             pdfPrintInfo pInfo = new pdfPrintInfo(filename, pdfReportFilename, string.Format("{0} Distribution Report, {1}-{2}", reportType.ToString(), begDate.ToString("MM/dd/yyyy"), endDate.ToString("MM/dd/yyyy")));
             new braleLin.printer(totalRep, filename, false, pInfo);
-
+            filenames.Add(filename);
 
             return filenames;
 
@@ -414,14 +414,6 @@ namespace braleLin.controllers
             {
                 distribution dis = new distribution();
                 distributionRep rep = null;
-                string filename = "";
-                pdfReportFilename = tracxUtil.reportFilename(string.Format("Distribution {0}", year), reportType);
-
-                filename = path + pdfReportFilename;
-                pdfReportFilename = tracxUtil.reportPath(filename);
-                // Every year's filename is added even when its total is zero and nothing is drawn
-                // for it, so the returned list can name files that are never written.
-                filenames.Add(filename);
 
                 dis.getDistribution(begDate, endDate, year.ToString(), reportType, totalsOnly, showLiens, calledFromScheduler, "", configGroupLeftComparative, configGroupRightComparative);
                 // A year is added to the combined report only when some amount is nonzero;

@@ -52,7 +52,7 @@ namespace braleLin.reportbuilders
 
             string reportFilePath = tracxUtil.reportFilename("PIA " + reportTitle);
             // This needs a live HTTP request, because HttpContext.Current is null outside one.
-            string reportServerPath = System.Web.HttpContext.Current.Server.MapPath(reportFilePath);
+            string reportServerPath = System.Web.HttpContext.Current.Server.MapPath("~/" + reportFilePath);
             PathAndFileName = tracxUtil.reportPath(reportServerPath);
 
             bool hasAloaded = false;

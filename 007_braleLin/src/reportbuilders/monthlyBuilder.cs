@@ -36,7 +36,7 @@ namespace braleLin.reportbuilders
         {
             var lines = new List<string> { "Date,AcctType,Tax,Interest,LateFees,CitySticker,Merchant,Total" };
             using (var con = new MySqlConnection(ConfigurationManager.ConnectionStrings["tracx"].ConnectionString))
-            using (var cmd = new MySqlCommand(@"SELECT DATE(t.date_pd) AS day, a.type, SUM(dt.amt) AS tax, SUM(dt.interest + dt.surint) AS interest,
+            using (var cmd = new MySqlCommand(@"SELECT DATE(t.date_pd) AS day, a.type, SUM(dt.base + dt.surtax) AS tax, SUM(dt.interest + dt.surint) AS interest,
                     SUM(dt.lf) AS lf, SUM(dt.cityStkr) AS citystkr, SUM(dt.merch) AS merch
                     FROM trans t JOIN detail_trans dt ON (t.id = dt.trans_id) JOIN detail d ON (dt.detail_id = d.id)
                     JOIN acct_detail ad ON (d.id = ad.detail_id) JOIN acct a ON (ad.acct_id = a.id AND ad.acct_type = a.type)

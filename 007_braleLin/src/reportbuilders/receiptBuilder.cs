@@ -231,7 +231,7 @@ namespace braleLin.reportbuilders
             if (path == "")
             {
                 // Needs an HTTP request context; when there is none, a caller must pass a path.
-                _filenameandpath = HttpContext.Current.Server.MapPath(_filename);  // added  to put reports at specified directory
+                _filenameandpath = HttpContext.Current.Server.MapPath("~/" + _filename);  // added  to put reports at specified directory
             }
             else
             {

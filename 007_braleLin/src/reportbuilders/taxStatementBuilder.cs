@@ -147,7 +147,7 @@ namespace braleLin.reportbuilders
             filename = getReportFilename(out suffix);
 
             // MapPath needs a current HTTP request, so this only runs inside an ASP.NET request.
-            string fileNoPath = System.Web.HttpContext.Current.Server.MapPath(filename);
+            string fileNoPath = System.Web.HttpContext.Current.Server.MapPath("~/" + filename);
             string pdfFilename = galvomexUtil.reportPath(filename);
 
             // Lower-cased so configured values match the case labels regardless of case. "tearoff"
