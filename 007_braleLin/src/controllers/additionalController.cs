@@ -374,7 +374,7 @@ namespace braleLin.controllers {
 		/// </summary>
 		/// <param name="report"></param>
 		/// <returns></returns>
-		[Route("api/additional/merchantlicense")]
+		[Route("api/additional/merchantlicense/books")]
 		[HttpPost]
 		public string xrMerchantLicenseBooks([FromBody] ReportObject report)
 		{
@@ -416,9 +416,9 @@ namespace braleLin.controllers {
 		/// </summary>
 		/// <param name="report"></param>
 		/// <returns></returns>
-		[Route("api/additional/merchantlicense/data")]
+		[Route("api/additional/merchantlicense/books/data")]
 		[HttpPost]
-		public static merchantLicenseRep getMerchantLicensesData([FromBody] ReportObject report) 
+		public merchantLicenseRep getMerchantLicensesData([FromBody] ReportObject report) 
 		{
 			string year = report.primaryString;
 			string mode = report.additionalStrings[0];

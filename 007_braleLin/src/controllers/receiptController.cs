@@ -24,7 +24,7 @@ namespace braleLin.controllers
         /// </summary>
         string path = ConfigurationManager.AppSettings.AllKeys.Contains("reportsPath") ? ConfigurationManager.AppSettings["reportsPath"] : "";
 
-        [Route("api/receipt/transaction/{transID}/{printer}")]
+        [Route("api/receipt/transaction/{transID}/{printer?}")]
         public string getReceiptForTransaction(string transID, string printer = "")
         {
             // A null printer becomes an empty string so the builder always receives a string; the
@@ -63,7 +63,7 @@ namespace braleLin.controllers
         [Route("api/receipt/bill/{acctId}/{acctType}/{detailID}/{copies}/{printer}/{taxyear}/{transId}")]
         public string getReceipt(string acctId, string acctType, string detailID, int copies, string printer, string taxyear, string transId)
         {
-            receiptBuilder rb = new receiptBuilder(createReceiptParams(acctId, acctType, detailID, copies, printer, taxyear, transId));
+            receiptBuilder rb = new receiptBuilder(createReceiptParams(acctId, acctType, detailID, copies, printer == null ? "" : printer, taxyear, transId));
 
             return rb.printReport(path);
         }

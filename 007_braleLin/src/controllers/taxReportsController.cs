@@ -83,11 +83,7 @@ namespace braleLin.controllers {
             return reportPath;
         }
 
-        /// <summary>
-        /// This shares its route and verb with xrTaxBook, so Web API cannot choose between the two
-        /// for that URL; this method is reached here only through the direct call.
-        /// </summary>
-        [Route("api/taxReports/taxBook")]
+        [Route("api/taxReports/taxBook/data")]
         [HttpPost]
         public taxBookRep getTaxBookData([FromBody] ReportObject report){
             string primaryString = report.primaryString;
