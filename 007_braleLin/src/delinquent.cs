@@ -319,7 +319,7 @@ namespace braleLin
                                         }
 
                                         //to address the issue of the dups caused by the group by detail on Delinquent
-                                        if (reader["detailID"] != DBNull.Value) { detailid = reader.GetInt32("detailID"); }
+                                        if (reader["detailID"] != DBNull.Value) { detailid = reader.GetInt32("detailID"); tracx.dID = detailid.Value; }
                                         if (reader["entityCode"] != DBNull.Value) { entityCode = reader.GetInt32("entityCode"); }
 
                                         tracx.taxYear = reader.GetInt32("taxYear");
@@ -528,6 +528,8 @@ namespace braleLin
                                                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR, $"DELINQUENT TAXBOOK: no detailID on amt {tracx.amtDue}, acct {tracx.acctID}");
                                             }
                                         }
+
+                                        tracx.amt = tracx.amtDue + tracx.lf + tracx.cityStkr + tracx.merch + tracx.pubcost;
 
                                         // Items are keyed by detail id, so each detail appears
                                         // once in the output.

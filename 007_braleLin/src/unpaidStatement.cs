@@ -283,6 +283,11 @@ namespace braleLin
                                        ti.fees = addlFeesInt;
 
                                        ti.getAcctInfo(dr);
+                                       // the account's PIN, which the query above does not select
+                                       cmLocal.Parameters.Clear();
+                                       cmLocal.Parameters.AddWithValue("@dID", detail_id);
+                                       cmLocal.CommandText = "SELECT PIN FROM acct_detail WHERE detail_id = @dID";
+                                       ti.pin = Convert.ToString(cmLocal.ExecuteScalar());
 
                                        // The entity split, the penalty schedule, the current fees
                                        // and the unpaid years are built only when a detail id has

@@ -1834,7 +1834,7 @@ namespace braleLinService {
         //skeleton wall of text exporter
         public string TaxStatement_RiceExport(string tax_year, SEARCH_TYPES search_type, bool sortByParcel, string lenderCode) {
             taxStatement tax = new taxStatement();
-            tax.getTaxStatementCourtOrder(tax_year, search_type, 0, 999999, sortByParcel, "all");
+            tax.getTaxStatementCourtOrder(tax_year, search_type, 0, 999999, sortByParcel, lenderCode);
             return tax.exportRiceCSV(search_type, tax_year)[0];
         }
         //prints a list of mortgage paid accounts. Emailed out with import paid csv

@@ -754,8 +754,7 @@ namespace braleLin.controllers
         public string xrTransactionRep([FromBody] ReportObject report)
         {
             var taxyear = report.additionalStrings[0];
-            // Both values come from slot 0, so the title shows the tax year twice.
-            var endDate = report.additionalStrings[0];
+            var endDate = report.additionalStrings[1];
             var account = report.primaryString;
 
             string printerName = "";
@@ -784,7 +783,7 @@ namespace braleLin.controllers
         public transactionListRep getTransactionListData([FromBody] ReportObject report)
         {
             var taxyear = report.additionalStrings[0];
-            var endDate = report.additionalStrings[0];
+            var endDate = report.additionalStrings[1];
             var account = report.primaryString;
 
 

@@ -484,10 +484,8 @@ namespace braleLin.controllers {
             string primaryString = report.primaryString;
             MelriRia.SEARCH_TYPES type = report.type;
             bool orderBy = report.orderBy;
-            // Both the start and end numbers come from additionalStrings[0], so the range always
-            // covers a single statement number.
             int startingStatement = Convert.ToInt32(report.additionalStrings[0]);
-            int endingStatement = Convert.ToInt32(report.additionalStrings[0]);
+            int endingStatement = Convert.ToInt32(report.additionalStrings[1]);
             string lenderCode = report.lenderString;
 
             taxStatementBuilder sb = new taxStatementBuilder(new taxStatementParameters()
@@ -540,7 +538,7 @@ namespace braleLin.controllers {
         [HttpPost]
         public delinquentSummaryRepData getDelinquentSummaryRepData(ReportObject report) {
             DateTime dtTemp1 = report.dateOne;
-            DateTime dt = report.dateOne;
+            DateTime dt = report.dateTwo;
             MelriRia.SEARCH_TYPES searchType = report.type;
 
             // **************************************** Time-zone stuff *******************************************

@@ -169,6 +169,7 @@ namespace braleLin.generic
                 city = reader.GetString("city");
                 state = reader.GetString("state");
                 zip = reader.GetString("zip");
+                pin = tracxUtil.schemaContainsColumn(reader, "PIN") ? reader["PIN"].ToString() : "";
 
                 // When the row has neither a name nor a first address line, all mailing fields
                 // come from the acct* columns instead.
