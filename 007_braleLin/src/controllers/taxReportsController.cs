@@ -83,11 +83,7 @@ namespace braleLin.controllers {
             return reportPath;
         }
 
-        /// <summary>
-        /// This shares its route and verb with xrTaxBook, so Web API cannot choose between the two
-        /// for that URL; this method is reached here only through the direct call.
-        /// </summary>
-        [Route("api/taxReports/taxBook")]
+        [Route("api/taxReports/taxBook/data")]
         [HttpPost]
         public taxBookRep getTaxBookData([FromBody] ReportObject report){
             string primaryString = report.primaryString;
@@ -488,10 +484,8 @@ namespace braleLin.controllers {
             string primaryString = report.primaryString;
             MelriRia.SEARCH_TYPES type = report.type;
             bool orderBy = report.orderBy;
-            // Both the start and end numbers come from additionalStrings[0], so the range always
-            // covers a single statement number.
             int startingStatement = Convert.ToInt32(report.additionalStrings[0]);
-            int endingStatement = Convert.ToInt32(report.additionalStrings[0]);
+            int endingStatement = Convert.ToInt32(report.additionalStrings[1]);
             string lenderCode = report.lenderString;
 
             taxStatementBuilder sb = new taxStatementBuilder(new taxStatementParameters()
@@ -544,7 +538,7 @@ namespace braleLin.controllers {
         [HttpPost]
         public delinquentSummaryRepData getDelinquentSummaryRepData(ReportObject report) {
             DateTime dtTemp1 = report.dateOne;
-            DateTime dt = report.dateOne;
+            DateTime dt = report.dateTwo;
             MelriRia.SEARCH_TYPES searchType = report.type;
 
             // **************************************** Time-zone stuff *******************************************
