@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using MelriRiaClientProxy.CopsServiceProxy;
-using MySql.Data.MySqlClient;
 using Xunit;
+
+using static MelriRiaClientProxy.Tests.CopsOperationsTests;
 
 namespace MelriRiaClientProxy.Tests
 {
@@ -15,21 +16,9 @@ namespace MelriRiaClientProxy.Tests
     /// </summary>
     public class CopsJobBodiesTests : IDisposable
     {
-        const string Db = "server=127.0.0.1;port=3306;database=tracx;uid=collector;pwd=collector;SslMode=none;AllowPublicKeyRetrieval=true";
         static readonly Random random = new Random();
         readonly List<string> cleanup = new List<string>();
-        readonly CopsServiceSoapClient client = new CopsServiceSoapClient(new BasicHttpBinding(), new EndpointAddress("http://127.0.0.1:8080/CopsService.asmx"));
-
-        static object Sql(string sql, params object[] args)
-        {
-            using (var conn = new MySqlConnection(Db))
-            using (var cmd = new MySqlCommand(sql, conn))
-            {
-                conn.Open();
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
+        readonly CopsServiceSoapClient client = new CopsServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(Url));
 
         /// <summary>A personal account with a 2016 bill whose owner has no addr2; returns the account id.</summary>
         int Acct(out int detail)

@@ -18,7 +18,7 @@ namespace MelriRiaClientProxy.Tests
     /// </summary>
     public class CopsOperationsTests : IDisposable
     {
-        const string Url = "http://127.0.0.1:8080/CopsService.asmx";
+        internal const string Url = "http://127.0.0.1:8080/CopsService.asmx";
         const string Db = "server=127.0.0.1;port=3306;database=tracx;uid=collector;pwd=collector;SslMode=none;AllowPublicKeyRetrieval=true";
         static readonly XNamespace Tns = "http://selremex.com/";
         static readonly Random random = new Random();
@@ -26,7 +26,7 @@ namespace MelriRiaClientProxy.Tests
         readonly List<string> parcels = new List<string>();
         readonly CopsServiceSoapClient client = new CopsServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(Url));
 
-        static object Sql(string sql, params object[] args)
+        internal static object Sql(string sql, params object[] args)
         {
             using (var conn = new MySqlConnection(Db))
             using (var cmd = new MySqlCommand(sql, conn))

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -7,6 +9,8 @@ using System.Text.RegularExpressions;
 using MelriRiaClientProxy.BraleLinServiceProxy;
 using MySql.Data.MySqlClient;
 using Xunit;
+
+using static braleLin.Tests.ReportingSite;
 
 namespace braleLin.Tests
 {
@@ -75,6 +79,39 @@ namespace braleLin.Tests
             p.WaitForExit();
             File.Delete(file);
             return text;
+        }
+    }
+
+    /// <summary>
+    /// The rows a report test stores and deletes after (newest first), and a levy of its own that it
+    /// adds; the site reloads the levies after.
+    /// </summary>
+    public abstract class ReportRows : IDisposable
+    {
+        protected static readonly Random Rnd = new Random();
+        protected readonly List<(string db, string table, string column, object id)> rows = new List<(string, string, string, object)>();
+        bool leviesAdded;
+
+        /// <summary>A levy of its own (rate 1 per 100 in every year) and the tax code levying only it; the site reloads the levies.</summary>
+        protected long Levy(out string name)
+        {
+            name = "LEVY " + Rnd.Next(100000000);
+            long entity = Run(Tracx, "INSERT INTO entitydetails (groupCode, groupDesc, entityCode, entityDesc, fee, rate, curYear, tifApplies, hide, showOnlyReal) VALUES ('1', 'COUNTY', '1', @0, 0, 0, 1, 0, 0, 0)", name);
+            string years = (string)Scalar(Tracx, "SELECT GROUP_CONCAT(CONCAT('`', column_name, '` = 1')) FROM information_schema.columns WHERE table_schema = DATABASE() AND table_name = 'entitydetails' AND column_name REGEXP '^[0-9]+$'");
+            Run(Tracx, $"UPDATE entitydetails SET {years} WHERE id = @0", entity);
+            long code = Run(Tracx, "INSERT INTO entitycodes (name, isvalid, chargeCityStkr, cityStkrStartYear, `1`) VALUES (@0, 1, 0, 0, @1)", name, entity);
+            rows.Add(("tracx", "entitydetails", "id", entity));
+            rows.Add(("tracx", "entitycodes", "id", code));
+            leviesAdded = true;
+            ReportJobTests.ReloadLevies();
+            return code;
+        }
+
+        public void Dispose()
+        {
+            foreach (var r in rows.AsEnumerable().Reverse())
+                Run(r.db == "tracx" ? Tracx : Reports, $"DELETE FROM `{r.table}` WHERE `{r.column}` = @0", r.id);
+            if (leviesAdded) ReportJobTests.ReloadLevies();
         }
     }
 }
