@@ -201,7 +201,7 @@ namespace MelriRia
                 cmd.Parameters.AddWithValue("@refAmt", r.refTotalAmt * -1);
                 cmd.Parameters.AddWithValue("@change", 0);
                 cmd.Parameters.AddWithValue("@uId", r.refUser.id);
-                cmd.Parameters.AddWithValue("@note", r.refNote);
+                cmd.Parameters.AddWithValue("@note", r.refNote ?? "");
                 // refTrans links the refund back to the payment it undoes.
                 cmd.Parameters.AddWithValue("@transId", transId);
                 cmd.ExecuteNonQuery();
@@ -404,7 +404,7 @@ namespace MelriRia
                 cmd.Parameters.AddWithValue("@refAmt", r.refTotalAmt * -1);
                 cmd.Parameters.AddWithValue("@change", 0);
                 cmd.Parameters.AddWithValue("@uId", r.refUser.id);
-                cmd.Parameters.AddWithValue("@note", r.refNote);
+                cmd.Parameters.AddWithValue("@note", r.refNote ?? "");
                 cmd.Parameters.AddWithValue("@transId", transId);
                 cmd.ExecuteNonQuery();
                 retTrans = cmd.LastInsertedId;
@@ -543,7 +543,7 @@ namespace MelriRia
                 cmd.Parameters.AddWithValue("@refAmt", pd.total * -1);
                 cmd.Parameters.AddWithValue("@change", 0);
                 cmd.Parameters.AddWithValue("@uId", r.refUser.id);
-                cmd.Parameters.AddWithValue("@note", r.refNote);
+                cmd.Parameters.AddWithValue("@note", r.refNote ?? "");
                 // The refund points at the transaction that originally paid this detail.
                 cmd.Parameters.AddWithValue("@transId", td.transID);
                 cmd.ExecuteNonQuery();

@@ -11,7 +11,7 @@ using static MelriRia.Tests.SiteDatabase;
 namespace MelriRia.Tests
 {
     /// <summary>
-    /// MelriRia jobs that answered empty, a fixed value or a 500 on good rows (issue 12), each on the
+    /// MelriRia jobs that answered empty, a fixed value, a half-read row or a 500 on good rows (issues 12, 16), each on the
     /// running site. Accounts are 860000000-869999999 (add-on accounts the negative of one).
     /// </summary>
     public class JobBodiesTests : IDisposable
@@ -172,6 +172,23 @@ namespace MelriRia.Tests
                 Assert.Equal(30.00m, (decimal)found["cash"]);
                 Assert.Equal("", (string)found["check1Num"] + found["note"]);
             }
+        }
+
+        [Fact]
+        public void RefundWithoutNoteIsListedWholeAfterItsPayment()
+        {
+            int acct = Acct(0);
+            int detail = Bill(acct, 0, 2016, 30);
+            string posting = "{\"accts\":[{\"id\":" + acct + ",\"type\":0,\"detailId\":" + detail + ",\"year\":2016,\"amt\":30}],\"miscAccts\":[],"
+                + "\"tran\":{\"type\":0,\"postDate\":\"2017-01-15\",\"calcDate\":\"2017-01-15\",\"drawer\":\"ZB\",\"cash\":30,\"amt\":30,\"user\":5}}";
+            int trans = (int)JObject.Parse(Send(HttpMethod.Post, "api/transactions", posting))["transID"];
+            string refund = "{\"r\":{\"postDate\":\"2017-01-20\",\"refCashAmt\":10,\"refTotalAmt\":10,\"refUser\":{\"id\":5}},\"refRecs\":[{\"detId\":" + detail
+                + ",\"total\":10,\"datePd\":\"2017-01-15\"}],\"drawer\":\"ZB\",\"refDate\":\"2017-01-20\",\"reversal\":false,\"removeoriginaltrans\":false}";
+            Send(HttpMethod.Post, "api/transactions/" + trans + "/refund", refund);
+
+            var rows = JObject.Parse(Send(HttpMethod.Get, "api/inquiries/real/" + detail + "/transactions"))["transactions"];
+            Assert.Equal(new[] { 30.00m, -10.00m }, rows.Select(t => (decimal)t["cash"]));
+            Assert.Equal(new[] { "", "" }, new[] { (string)rows[1]["check1Num"], (string)rows[1]["note"] });
         }
 
         [Fact]
