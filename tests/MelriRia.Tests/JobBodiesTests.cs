@@ -177,11 +177,8 @@ namespace MelriRia.Tests
         [Fact]
         public void RefundWithoutNoteIsListedWholeAfterItsPayment()
         {
-            int acct = Acct(0);
-            int detail = Bill(acct, 0, 2016, 30);
-            string posting = "{\"accts\":[{\"id\":" + acct + ",\"type\":0,\"detailId\":" + detail + ",\"year\":2016,\"amt\":30}],\"miscAccts\":[],"
-                + "\"tran\":{\"type\":0,\"postDate\":\"2017-01-15\",\"calcDate\":\"2017-01-15\",\"drawer\":\"ZB\",\"cash\":30,\"amt\":30,\"user\":5}}";
-            int trans = (int)JObject.Parse(Send(HttpMethod.Post, "api/transactions", posting))["transID"];
+            int detail = Bill(Acct(0), 0, 2016, 30);
+            int trans = Paid(detail, 30);
             string refund = "{\"r\":{\"postDate\":\"2017-01-20\",\"refCashAmt\":10,\"refTotalAmt\":10,\"refUser\":{\"id\":5}},\"refRecs\":[{\"detId\":" + detail
                 + ",\"total\":10,\"datePd\":\"2017-01-15\"}],\"drawer\":\"ZB\",\"refDate\":\"2017-01-20\",\"reversal\":false,\"removeoriginaltrans\":false}";
             Send(HttpMethod.Post, "api/transactions/" + trans + "/refund", refund);
