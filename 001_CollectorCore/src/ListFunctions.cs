@@ -55,6 +55,8 @@ namespace Collector.Core
                 bills.Add(bill);
             }
 
+            TaxBills = bills;
+
         }
 
     }
