@@ -149,6 +149,10 @@ namespace Collector.Core.PersonalProperty
         /// </summary>
         public decimal GetVehicleFeeForPropertyType(int propertyTypeId)
         {
+            if (VehicleFeesForTaxBill == null)
+            {
+                GetVehicleFeesForTaxBillEntity();
+            }
             VehicleFeesDto vehicleFeeForPropertyTypeFees = new VehicleFeesDto();
             vehicleFeeForPropertyTypeFees = VehicleFeesForTaxBill.Find(vf => vf.typeId == propertyTypeId); 
             if(vehicleFeeForPropertyTypeFees != null)
@@ -170,8 +174,11 @@ namespace Collector.Core.PersonalProperty
             // Binding the saved DTO back copies the id that storage assigned to a new bill.
             BindDetailDto(newDetailDto);
 
-            TaxAccount.DetailId = newDetailDto.id;
-            TaxAccount.Save(this, _DatabaseAccessObject);
+            if (TaxAccount != null)
+            {
+                TaxAccount.DetailId = newDetailDto.id;
+                TaxAccount.Save(this, _DatabaseAccessObject);
+            }
 
             foreach (PersonalProperty personalProperty in PersonalPropertyList)
             {
@@ -326,12 +333,13 @@ namespace Collector.Core.PersonalProperty
 
         /// <summary>
         /// The setter ignores the value it is given and stores the sum of the eight fee fields.
-        /// Only reading the property returns the stored total.
+        /// Reading the property runs the setter first, so it returns the current total.
         /// </summary>
         public decimal PersonalPropertyFees
         {
             get
             {
+                PersonalPropertyFees = _personalPropertyFees;
                 return _personalPropertyFees;
             }
             private set
@@ -375,6 +383,8 @@ namespace Collector.Core.PersonalProperty
             AddOns = new List<PersonalCourtOrder>();
             Abatements = new List<PersonalCourtOrder>();
             Payments = new List<Transaction>();
+            PersonalPropertyList = new List<PersonalProperty>();
+            CourtOrders = new List<PersonalCourtOrder>();
         }
 
         /// <summary>
