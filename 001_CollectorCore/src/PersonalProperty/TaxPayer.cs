@@ -51,13 +51,17 @@ namespace Collector.Core.PersonalProperty
         }
 
         /// <summary>
-        /// RemoveAll works on TaxBills itself, not a copy, so pay-in-advance bills are dropped from
-        /// the account. Max throws if every bill was removed.
+        /// RemoveAll works on a copy of TaxBills, so pay-in-advance bills stay on the account. If
+        /// every bill is pay-in-advance, all bills are considered.
         /// </summary>
         private AccountInfo GetMostRecentTaxYearForAccount()
         {
-            var orderedTaxBillsList = TaxBills;
+            var orderedTaxBillsList = new List<PersonalTaxBill>(TaxBills);
             orderedTaxBillsList.RemoveAll(x => x.PayInAdvanceAccount);
+            if (orderedTaxBillsList.Count == 0)
+            {
+                orderedTaxBillsList = TaxBills;
+            }
             int MostRecenttaxYear = orderedTaxBillsList.Max(x => x.taxYear);
             PersonalTaxBill mostRecentTaxBill = orderedTaxBillsList.First(x => x.taxYear == MostRecenttaxYear);
             return mostRecentTaxBill.TaxAccount;
@@ -136,12 +140,12 @@ namespace Collector.Core.PersonalProperty
         public PersonalCourtOrder CreateCourtOrderForAccount(PersonalCourtOrder CourtOrderToAdd, int EntityCodePassedWithNewCourtOrder)
         {
             PersonalTaxBill CurrentTaxBill = new PersonalTaxBill(_storageFactory);
-            // The year check ignores account type, but the lookup below filters by it. A year that
-            // exists only for another type falls through to a new unsaved bill.
-            if (!AccountHasTaxBillsForYear(CourtOrderToAdd.taxYear))
+            // The year check filters by account type, as the lookup below does.
+            if (!TaxBills.Exists(tb => tb.taxYear == CourtOrderToAdd.taxYear && tb.TaxAccount.AccountType == CourtOrderToAdd.TaxAccount.AccountType))
             {
                 CurrentTaxBill = CreateNewTaxBillForYear(CourtOrderToAdd, EntityCodePassedWithNewCourtOrder);
                 TaxBills.Add(CurrentTaxBill);
+                HasTaxBills = true;
             }
             else
             {
