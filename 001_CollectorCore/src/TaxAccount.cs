@@ -77,14 +77,14 @@ namespace Collector.Core
 
         /// <summary>
         /// A null AccountInfo throws on the first read. Address1 is filled from
-        /// InCareOfMailingName, the same source as InCareOfName.
+        /// the account's Address1.
         /// </summary>
         void BindAccountInfo(AccountDto AccountInfo)
         {
             id = AccountInfo.AccountId;
             TaxPayerName = AccountInfo.TaxPayerName;
             InCareOfName = AccountInfo.InCareOfMailingName;
-            Address1 = AccountInfo.InCareOfMailingName;
+            Address1 = AccountInfo.Address1;
             address2 = AccountInfo.Address2;
             city = AccountInfo.City;
             state = AccountInfo.State;
