@@ -37,11 +37,11 @@ namespace Collector.DataAccess.MySql
         {
             UserID = dto.Id;
             Password = dto.Password;
-            EditData = dto.CanEditData.ToString().ToUpper();
-            Recost = dto.CanRecost.ToString().ToUpper();
-            PrintData = dto.CanPrintData.ToString().ToUpper();
-            AnnualMenu = dto.CanUseAnnualMenu.ToString();
-            AdministrativeMenu = dto.CanUseAdministrativeMenu.ToString();
+            EditData = dto.CanEditData ? "Y" : "N";
+            Recost = dto.CanRecost ? "Y" : "N";
+            PrintData = dto.CanPrintData ? "Y" : "N";
+            AnnualMenu = dto.CanUseAnnualMenu ? "Y" : "N";
+            AdministrativeMenu = dto.CanUseAdministrativeMenu ? "Y" : "N";
             Initials = dto.Initials;
             firstname = dto.FirstName;
             lastname = dto.LastName;
