@@ -2,6 +2,7 @@ using Collector.DataContracts;
 using Collector.DataContracts.Daos;
 using Collector.DataContracts.Dtos;
 using PetaPoco;
+using System;
 
 namespace Collector.DataAccess.MySql.Dao
 {
@@ -20,7 +21,7 @@ namespace Collector.DataAccess.MySql.Dao
 
         public void Delete(AccountDto dto)
         {
-            _database.Delete<AccountTable>(dto);
+            _database.Execute("delete from acct WHERE (id=@0 AND type=@1)", dto.AccountId, dto.AccountType);
         }
 
         public AccountDto Get(int _accountId, int Acct_type)
@@ -68,6 +69,7 @@ namespace Collector.DataAccess.MySql.Dao
                 else
                 {
                     var rowsAffected = _database.Insert(table);
+                    _accountDto.AccountId = Convert.ToInt32(rowsAffected);
                     _log.logMessage(-1, logType, "added " + acctType(_accountDto) + " account db assigned new id " + rowsAffected.ToString() );
                 }
             }
@@ -83,7 +85,7 @@ namespace Collector.DataAccess.MySql.Dao
                     _accountDto.State,
                     _accountDto.Zip,
                     _accountDto.AddOnDate,
-                    _accountDto.Country,
+                    _accountDto.note,
                     _accountDto.email,
                     _accountDto.PayInAdvance,
                     _accountDto.InCareOfMailingName,
