@@ -96,8 +96,8 @@ namespace Collector.DataAccess.MySql.Dao
                 " left join detail_court dc on dc.detail_id= d.id" +
                 " left join court c on c.id = dc.court_id" +
                 " where acct_id in (@0) and d.TaxYear = @1 and ad.acct_type = @2",
-                 string.Join(",", AccountsToGet), TaxYearToGet, AccountType).ToList();
-            if (AccountDetail == null) return null;
+                 AccountsToGet, TaxYearToGet, AccountType).ToList();
+            if (AccountDetail == null || AccountDetail.Count == 0) return null;
 
             return AccountDetail[0].asDto();
         }
@@ -416,7 +416,7 @@ namespace Collector.DataAccess.MySql.Dao
                                     from acct a
                                     join acct_detail ad on ad.acct_id = a.id and ad.acct_type = a.type
                                     JOIN detail d ON(ad.detail_id = d.id)
-                                    JOIN parcel p ON(d.parcel_id = p.id)
+                                    LEFT JOIN parcel p ON(d.parcel_id = p.id)
                                     WHERE d.parcel_id is null 
                                     AND d.taxYear = @0
                                     GROUP BY ad.acct_id;", taxYearToMatch);
