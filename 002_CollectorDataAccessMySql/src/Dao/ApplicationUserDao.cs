@@ -17,7 +17,7 @@ namespace Collector.DataAccess.MySql.Dao
 
         public ApplicationUserDto Get(string userId)
         {
-            var user = _database.Single<ApplicationUserTable>("where UserID = @0 ", userId);
+            var user = _database.SingleOrDefault<ApplicationUserTable>("where UserID = @0 ", userId);
 
             if (user != null) return user.AsDto();
 
