@@ -61,9 +61,18 @@ namespace Collector.DataAccess.MySql.Dao {
         }
 
         public List<CourtDto> GetForTaxBillPending(int DetailId) {
-            List<CourtDto> results = GetForTaxBillSummary(DetailId);
+            List<CourtTable> results = _database.Fetch<CourtTable>(
+                Sql.Builder.Append(
+                    @"SELECT court.*, detail_court.detail_id, detail.taxYear")
+                    .Append(
+                        @" FROM court")
+                    .Append(
+                        @"join detail_court on (detail_court.court_id = court.id)")
+                    .Append(
+                        @"join detail on (detail.id = detail_court.detail_id)")
+                    .Append(@"where detail_id = @0 and court.clerkCode=1", DetailId));
             if (results == null) return null;
-            return results.Where(c => c.clerkCode == 1).ToList();
+            return results.Select(_court => _court.asDto()).ToList();
         }
 
         public List<CourtDto> get(DateTime CutOffDate, int taxYear) {
