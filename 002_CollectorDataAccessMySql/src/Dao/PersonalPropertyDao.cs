@@ -159,9 +159,13 @@ namespace Collector.DataAccess.MySql.Dao
                             detail_id = DetailId,
                             persProp_id = persPropRecord.id
                         };
-                        // For an existing item the detail link is only updated; if no link row
-                        // exists for this bill, none is created.
-                        UpdateDetailProp(detailRecord);
+                        // For an existing item the detail link is updated, or created when no link
+                        // row exists for this bill.
+                        if (_database.SingleOrDefault<DetailPropTable>("Where persprop_id = @0 and detail_id = @1", persPropRecord.id, DetailId) == null)
+                        {
+                            InsertdetailProp(detailRecord);
+                        }
+                        else { UpdateDetailProp(detailRecord); }
 
                 }
             }
@@ -276,10 +280,13 @@ namespace Collector.DataAccess.MySql.Dao
         {
             var record = new DetailPropTable(dto);
 
+            var existing = _database.SingleOrDefault<DetailPropTable>("where persprop_id=@0 and detail_id=@1", dto.persProp_id, dto.detail_id);
+            var transId = existing == null ? dto.trans_id : existing.asDto().trans_id;
+
             var query = Sql.Builder;
 
              query.Append("update Detail_Prop")
-                .Append(" set trans_id=@0", dto.trans_id)
+                .Append(" set trans_id=@0", transId)
                 .Append(" where persprop_id=@0 and detail_id=@1 ", dto.persProp_id, dto.detail_id);
             _database.Execute(query);
 
