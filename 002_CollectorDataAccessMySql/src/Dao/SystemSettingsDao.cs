@@ -41,7 +41,7 @@ namespace Collector.DataAccess.MySql.Dao
 
         public SystemSettingsDto get(string name)
         {
-            var record = _database.First<SystemSettingsTable>("Where name =@0", name);
+            var record = _database.FirstOrDefault<SystemSettingsTable>("Where name =@0", name);
             
            if(record == null) { return null; } else { return record.asDto(); }
         }
@@ -60,8 +60,8 @@ namespace Collector.DataAccess.MySql.Dao
         {
             var record = _database.Delete<SystemSettingsTable>(dto);
 
-            // Returns true only when no row was deleted, and false when one or more were removed.
-            if (record == 0)
+            // Returns true when one or more rows were deleted, and false when none were removed.
+            if (record != 0)
             {
                 return true;
             }
