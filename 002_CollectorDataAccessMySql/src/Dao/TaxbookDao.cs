@@ -62,7 +62,7 @@ namespace Collector.DataAccess.MySql.Dao {
                   taxbookQuery.Append(" AND dr.name = @0", onlyEntity);
                 }
                 else {
-                  taxbookQuery.Append(" AND d.entityCode IN (@0)", entCodeList);
+                  taxbookQuery.Append(" AND d.entityCode IN (@0)", entCodeList.Split(',').Select(c => c.Trim()).ToList());
                 }
             }
             // Filter by account type.
