@@ -22,7 +22,7 @@ namespace Collector.DataAccess.MySql.Dao
         public TransactionDto get(int Transactionid)
         {
             TransactionTable t = new TransactionTable();
-            t = _database.First<TransactionTable>("where id = @0", Transactionid);
+            t = _database.FirstOrDefault<TransactionTable>("where id = @0", Transactionid);
             if (t == null) return null;
             return t.asDto();
         }
