@@ -26,7 +26,7 @@ namespace Collector.DataAccess.MySql.Dao
         /// </summary>
         public TransactionDetailDto get(int detailId, int trans_id)
         {
-            TransactionDetailTable t = _database.First<TransactionDetailTable> ("where detail_id = @0 and trans_id = @1", detailId, trans_id);
+            TransactionDetailTable t = _database.FirstOrDefault<TransactionDetailTable> ("where detail_id = @0 and trans_id = @1", detailId, trans_id);
             if (t == null) return null;
             return  t.asDto();
         }
@@ -61,7 +61,7 @@ namespace Collector.DataAccess.MySql.Dao
                 .Append("select  dt.*,d.taxyear,t.post_date from detail_trans dt")
                 .Append("join detail d on d.id = dt.detail_id")
                 .Append("join trans t on t.id = dt.trans_id")
-                .Append("where d.id = @0 and t.post_date = @1 ", DetailId, CutOffDate)
+                .Append("where d.id = @0 and t.post_date <= @1 ", DetailId, CutOffDate)
                 );
             if (ts == null) return null;
             return ts.Select(transactiondetail => transactiondetail.asDto()).ToList();
