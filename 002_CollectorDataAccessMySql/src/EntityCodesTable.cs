@@ -65,7 +65,8 @@ namespace Collector.DataAccess.MySql
                 thirteen = thirteen,
                 fourteen = fourteen,
                 fifteen = fifteen,
-                chargeCityStkr = chargeCityStkr
+                chargeCityStkr = chargeCityStkr,
+                cityStkrStartYear = cityStkrStartYear
             };
         }
 
@@ -79,6 +80,7 @@ namespace Collector.DataAccess.MySql
             name = dto.name;
             isvalid = dto.isvalid;
             chargeCityStkr = dto.chargeCityStkr;
+            cityStkrStartYear = dto.cityStkrStartYear;
 
             one = dto.one;
             two = dto.two;
