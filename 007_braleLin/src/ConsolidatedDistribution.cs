@@ -273,10 +273,10 @@ namespace braleLin
                     entCodeList = "";
 
                     StringBuilder sb = new StringBuilder();
-                    // Dates are passed as yyyy-MM-dd strings, so the comparisons against post_date
-                    // cover whole days.
+                    // Dates are passed as strings and the end date carries the last moment of its
+                    // day, so the comparisons against post_date cover whole days.
                     cmd.Parameters.AddWithValue("@date_start", _dateStart.ToString("yyyy-MM-dd"));
-                    cmd.Parameters.AddWithValue("@date_end", _dateEnd.ToString("yyyy-MM-dd"));
+                    cmd.Parameters.AddWithValue("@date_end", _dateEnd.ToString("yyyy-MM-dd") + " 23:59:59.999999");
 
                     sb.Append("SELECT d.taxYear, ad.acct_type");
                     sb.Append(" FROM trans t JOIN detail_trans dt ON (t.id = dt.trans_id) JOIN detail d ON (dt.detail_id = d.id)\n" +
@@ -589,7 +589,7 @@ namespace braleLin
 
                     StringBuilder sb = new StringBuilder();
                     cmd1.Parameters.AddWithValue("@date_start", start.ToString("yyyy-MM-dd"));
-                    cmd1.Parameters.AddWithValue("@date_end", end.ToString("yyyy-MM-dd"));
+                    cmd1.Parameters.AddWithValue("@date_end", end.ToString("yyyy-MM-dd") + " 23:59:59.999999");
 
                     // Resolves the chosen entity into the code list used in the IN clause. The
                     // query text is built only when that list is non-empty.
@@ -603,7 +603,7 @@ namespace braleLin
                             "                        if(((`ad`.`addr1` = '') or (locate('C/O',`ad`.`addr1`) > 0) or (locate('%',`ad`.`addr1`) > 0)),`ad`.`addr2`,`ad`.`addr1`) AS `addr`,\n" +
                             "                        ad.city, ad.state, ad.zip,\n" +
                             "                        calcOrigOverride(d.id) AS 'totaldue',\n" +
-                            "                        t.post_date, sum(dt.base+dt.surtax) as 'pd', dt.surtax, d.pdfull, \n" +
+                            "                        t.post_date, sum(dt.base+dt.surtax) as 'pd', sum(dt.surtax) as 'surtax', d.pdfull, \n" +
                             "                        dt.priorentity, dt.priorvaluation, dt.paidentity, dt.paidvaluation,\n" +
                             "                        sum(dt.citystkr) as 'city', sum(dt.citystkrpen) as 'citystickerpen'\n" +
                             "                        FROM detail d \n" +
@@ -663,7 +663,7 @@ namespace braleLin
                         int resAdjSdr = priorVal == 0 ? 0 : (int)tmp.comValue;
                         int paidResAdjSdr = paidVal == 0 ? 0 : (int)tmp.comValue;
 
-                        List<entity> entFees = sqlCollector.calcEntsDiff(primaryDetailId, priorVal, resAdjSdr, priorEnt, paidVal, paidResAdjSdr, paidEnt, st, tmp.taxYear, ACCT_TYPES.REAL, cmd);
+                        List<entity> entFees = sqlCollector.calcEntsDiff(primaryDetailId, priorVal, resAdjSdr, priorEnt, paidVal, paidResAdjSdr, paidEnt, st, tmp.taxYear, tmp.acctType, cmd);
                         decimal test = 0;
                         foreach (entity pt in entFees) {
                             test += pt.calcAmt;
