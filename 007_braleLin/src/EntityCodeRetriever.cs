@@ -16,12 +16,12 @@ namespace braleLin
             MySqlDataReader drSQLDataReader;
             List<VehicleFeeDistributionSection> cityCodes = new List<VehicleFeeDistributionSection>();
             using (MySqlConnection cnSQLConnection = new MySqlConnection(ConfigurationManager.ConnectionStrings["tracx"].ConnectionString))
+            using (MySqlConnection myConnection = new MySqlConnection(ConfigurationManager.ConnectionStrings["tracx"].ConnectionString))
+            using (MySqlCommand myCommand = new MySqlCommand())
             using (MySqlCommand spCommand = new MySqlCommand()) 
             {
                 spCommand.CommandType = CommandType.Text;
 
-                MySqlConnection myConnection = new MySqlConnection(ConfigurationManager.ConnectionStrings["tracx"].ConnectionString);
-                MySqlCommand myCommand = new MySqlCommand();
                 myCommand.CommandType = CommandType.Text;
 
                 string cityColumn = ConfigurationManager.AppSettings[consts.APP_SETTING_CITY_COLUMN];
