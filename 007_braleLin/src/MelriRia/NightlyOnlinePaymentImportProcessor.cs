@@ -57,7 +57,14 @@ namespace MelriRia
                 // The date comes from field index 4 of the first row only; every row is stamped
                 // with that same date minus one day, so a file with mixed dates is all posted to
                 // the first row's prior day.
-                dt = Convert.ToDateTime((parsedData[0] as ArrayList)[4] as string);
+                try
+                {
+                    dt = Convert.ToDateTime((parsedData[0] as ArrayList)[4] as string);
+                }
+                catch (Exception e)
+                {
+                    log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("Error in OLPP Nightly Import reading transaction date, Error {0}{1}", e.Message, e.InnerException));
+                }
             }
             dt = dt.AddDays(-1.0);
             foreach (ArrayList olppvals in parsedData)
