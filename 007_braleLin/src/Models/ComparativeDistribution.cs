@@ -195,19 +195,19 @@ namespace braleLin.Models
         }
 
         /// <summary>
-        /// Groups rows by left entity id. Tax and commission are summed, and every other field
+        /// Groups rows by left entity id, delinquent status and tax year. Tax and commission are summed, and every other field
         /// comes from the first row of each group. Interest and LFP are reset to zero so that the
         /// distribution step can set interest again.
         /// </summary>
         internal void ConsolidateEntities()
         {            
             IEnumerable<ComparativeReportLineItem> _ConsolidatedItems = 
-                _ComparativeReportOutput.GroupBy(cr => cr.LeftHandEntityId)
+                _ComparativeReportOutput.GroupBy(cr => new { cr.LeftHandEntityId, cr.DelinquentTaxPayment, cr.TaxYear })
                                    .Select( g => new ComparativeReportLineItem
                                                         {                                //we assume that all of the line items in this group have the same tax codes
                                                             DelinquentTaxPayment = g.FirstOrDefault().DelinquentTaxPayment,
                                                             LeftHandGroupCode = g.FirstOrDefault().LeftHandGroupCode,
-                                                            LeftHandEntityId = g.Key,
+                                                            LeftHandEntityId = g.Key.LeftHandEntityId,
                                                             LeftHandEntityName = g.FirstOrDefault().LeftHandEntityName,
                                                             LeftHandTax = g.Sum(ent => ent.LeftHandTax),
                                                             LeftHandLFP = decimal.Zero,
