@@ -130,11 +130,11 @@ namespace braleLin.Models
                 delinquentTaxTotals += ((parcel.totalDue - parcel.pubcost).ToString("c")) + Environment.NewLine;
 
                 // The whole surplus is assigned to the current year's row. Every other year's bid
-                // is shown as its due amount minus the surplus.
+                // is shown as its due amount.
                 if (parcel.year == currentYear)
-                    delinquentBidAmounts += (parcel.totalDue.ToString("c")) + Environment.NewLine;
+                    delinquentBidAmounts += (parcel.totalDue + totalLessSurplus).ToString("c") + Environment.NewLine;
                 else
-                    delinquentBidAmounts += (parcel.totalDue - totalLessSurplus).ToString("c") + Environment.NewLine;
+                    delinquentBidAmounts += (parcel.totalDue.ToString("c")) + Environment.NewLine;
 
                 if (parcel.year == currentYear)
                     delinquentSurpluses += totalLessSurplus.ToString("c") + Environment.NewLine;
