@@ -33,7 +33,7 @@ namespace braleLin
 
             // With no last publication number, the window collapses to the single year
             // taxYearToSearchFrom.
-            int lastPublicationNumber = settings.lastPublicationNumber - settings.publicationNumber;
+            int lastPublicationNumber = settings.lastPublicationNumber - 1;
             int taxYearToSearchTo = -1;
             if (settings.lastPublicationNumber > 0)
                 taxYearToSearchTo = MelriRia.sqlCollector.currentYear() - cutoffYear - lastPublicationNumber;
