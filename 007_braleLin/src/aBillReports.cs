@@ -302,14 +302,16 @@ namespace braleLin
                     if (pp.desc == "0")
                         pp.desc = "Business Equip";
                     pp.value = rdr.GetDecimal("value");
-                    // Finding a ppID that is already in ppItems returns at once, so no later rows
-                    // of this result are added.
+                    // A ppID that is already in ppItems is skipped, and later rows of this result
+                    // are still read.
+                    bool haveIt = false;
                     foreach (indivPersPropItem indpp in this.cItem.ppItems)
                     {
                         if (pp.ppID == indpp.ppID)
-                            return; // already have it.
+                            haveIt = true; // already have it.
                     }
-                    this.cItem.ppItems.Add(pp);
+                    if (!haveIt)
+                        this.cItem.ppItems.Add(pp);
                 }
             }
             catch (Exception ex)
