@@ -35,10 +35,14 @@ namespace braleLin
             abatemntItem = new List<courtItem>();
             taxEntityItem = new List<taxEntityItem>();
 
-            // Only lateFile and cityStkr are reset here; taxes, merch, cid and abateVal keep
-            // adding across repeated calls on the same instance.
+            // All running totals are reset here so repeated calls on the same instance
+            // start from zero.
             lateFile = 0;
             cityStkr = 0;
+            taxes = 0;
+            merch = 0;
+            cid = 0;
+            abateVal = 0;
             int count = 0;
 
             //prefill all of the entities and entitygroups for this typeand create a dictionary to hold their running total
