@@ -98,7 +98,7 @@ namespace braleLinService
                 catch (Exception ex)
                 {
                     string s = ex.Message;
-
+                    throw;
                 }
                 finally
                 {
