@@ -159,6 +159,13 @@ namespace braleLinService
                                 priorEnts = reader.GetInt32("priorentity");
                             }
 
+                            if (reader["paidentity"] != DBNull.Value)
+                            {
+                                paidEnts = reader.GetInt32("paidentity");
+                            }
+
+                            entityCode = (reader["entityCode"] != DBNull.Value) ? reader.GetInt32("entityCode") : (int?)null;
+
                             if (reader["paidvaluation"] != DBNull.Value)
                             {
                                 paidBase = reader.GetInt32("paidvaluation");
