@@ -189,9 +189,9 @@ namespace braleLin.controllers
         {
             report.type = SEARCH_TYPES.LEVEE;
 
-            // The drainage filter is cleared before the name is built, so the name is always
-            // "Drainage Abstract" and data covers all drainage districts.
-            report.drainageString = "";
+            // The drainage filter is kept, so the name and data follow the requested district
+            // as the PDF endpoint does.
+            report.drainageString = report.drainageString ?? "";
             report.additionalBooleans[0] = true;
             report.additionalBooleans[1] = false;
             report.protestReporting = PROTEST_REPORTING_TYPE.IGNORE_PROTEST;
