@@ -75,10 +75,10 @@ namespace braleLin {
 
         /// <summary>
         /// Fills addonItem and taxEntityItem for court rows approved in the date range with
-        /// clerkcode 0. A court_type of 0 selects add-ons and any other value selects refunds. Only
-        /// lateFile and fees are reset here; taxes, valuation, cityStkr, merch and cid keep adding
-        /// onto whatever the instance already held. Errors are logged rather than thrown, so the
-        /// lists may hold only the rows read before the failure.
+        /// clerkcode 0. A court_type of 0 selects add-ons and any other value selects refunds. All
+        /// running totals are reset here, so repeated calls on the same instance start from zero.
+        /// Errors are logged rather than thrown, so the lists may hold only the rows read before
+        /// the failure.
         /// </summary>
         public void getCourtItems(string year, DateTime start, DateTime end, SEARCH_TYPES type, COURT_TYPES court_type, bool sortByAlpha) {
             MySqlDataReader dr;
@@ -98,6 +98,11 @@ namespace braleLin {
             taxEntityItem = new List<taxEntityItem>();
             lateFile = 0;
             fees = 0;
+            taxes = 0;
+            valuation = 0;
+            cityStkr = 0;
+            merch = 0;
+            cid = 0;
 
             // prepopulate the entDict with the entity description groups
 
@@ -362,7 +367,7 @@ namespace braleLin {
                         valuation += item.valuation;
 
                         // add the taxes and other fees to local dictionary to build taxEntityItem
-                        foreach (entity ent in validEntities) {
+                        foreach (entity ent in item.taxEntity) {
                             taxes += ent.calcAmt;
 
                             // add sum tax grouped by group and entity per row
@@ -490,7 +495,7 @@ namespace braleLin {
             braleLin.generic.tracxUtil.prepopulateEntityGroups(MelriRia.SEARCH_TYPES.REALPP, out entDict);
 
             // This method has no catch, so a database error goes to the caller. Like
-            // getCourtItems, the running totals are added onto rather than reset.
+            // getCourtItems, the running totals start from zero.
             using (MySqlConnection cn = new MySqlConnection(ConfigurationManager.ConnectionStrings["tracx"].ConnectionString))
             using (MySqlCommand cmd = new MySqlCommand { CommandType = CommandType.Text }) {
                 // A second connection, because courtReceipt may query while cn is in use. The ids
@@ -511,6 +516,12 @@ namespace braleLin {
                     // addonItem is replaced, but taxEntityItem is only rebuilt further down. Until
                     // then it keeps whatever an earlier call left in it.
                     addonItem = new List<courtItem>();
+                    taxes = 0;
+                    valuation = 0;
+                    lateFile = 0;
+                    cityStkr = 0;
+                    merch = 0;
+                    cid = 0;
                     foreach (int courtId in courtIds) {
                         // 2. build the court items per courtId received
                         courtReceipt receipt = new courtReceipt(courtId);
