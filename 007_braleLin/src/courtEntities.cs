@@ -87,10 +87,11 @@ namespace braleLin
             mDataTable.Rows.Add(dRow);
 
             // Ungrouped items go after the Subtotal row and add to the total only. A levee-coded
-            // item with a null group field matches both loops, so it is listed and counted twice.
+            // item with a null group field was already listed above, so it is skipped here.
             foreach (entity ent in m_taxEntity)
             {
-                if (ent.groupCode == null || ent.groupDesc == null)
+                if ((ent.groupCode == null || ent.groupDesc == null) &&
+                    ent.groupCode != braleLin.generic.tracxItem.leveeGroupCode)
                 {
                     total = total + (ent.calcAmt);
                     dRow = mDataTable.NewRow();
