@@ -355,6 +355,12 @@ namespace braleLin {
 			}
 
 			//boom-boom-pow
+			if (e.CurrentRow == 0) {
+				if (counter > 0) {
+					Detail.Controls.Remove(lxrCE[counter - 1]);
+				}
+				counter = 0;
+			}
 			if (counter == 0) {
 				Detail.Controls.Add(lxrCE[counter]);
 			} else {
