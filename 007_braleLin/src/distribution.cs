@@ -215,6 +215,7 @@ namespace braleLin
             List<entity> ents = null;
             int? detailID = null;
             int rows = 0;
+            Dictionary<int, decimal> yearSurint = new Dictionary<int, decimal>();
 
             dateStart = start;
             dateEnd = end;
@@ -272,14 +273,14 @@ namespace braleLin
                                     int priorValuation = 0;
                                     int? entityCode = null;
                                     taxYearFound = null;
+                                    detailID = null;
 
                                     // One bucket per tax year, made on first sight. A null taxYear
-                                    // falls back to the current year for the new bucket, but the
-                                    // lookup above and the later GetInt32 calls still read the
-                                    // column.
+                                    // falls back to the current year for the lookup and the new
+                                    // bucket, and the later reads take the bucket's year.
                                     foreach (generic.distributionSingleYearDetails di in individualTaxYearLists)
                                     {
-                                        if (di.taxYear == rd.GetInt32("taxYear"))
+                                        if (di.taxYear == (rd["taxYear"] != DBNull.Value ? rd.GetInt32("taxYear") : sqlCollector.currentYear()))
                                         {
                                             taxYearFound = di;
                                             break;
@@ -473,6 +474,10 @@ namespace braleLin
 
                                         surtax += tr.surtaxAmt;
                                         surint += tr.surInt;
+                                        if (yearSurint.ContainsKey(taxYearFound.taxYear))
+                                            yearSurint[taxYearFound.taxYear] += tr.surInt;
+                                        else
+                                            yearSurint.Add(taxYearFound.taxYear, tr.surInt);
 
                                         taxYearFound.yearLateFile += tr.LFP;
                                         taxYearFound.yearCitySticker += tr.cityStkr;
@@ -634,7 +639,7 @@ namespace braleLin
                                                 else
                                                 {
                                                     taxItem = new generic.taxEntityItem();
-                                                    taxItem.taxYear = rd.GetInt32("taxYear");
+                                                    taxItem.taxYear = taxYearFound.taxYear;
                                                     taxItem.groupCode = Int32.Parse(e.groupCode);
                                                     taxItem.id = e.id;
                                                     taxItem.groupDesc = e.groupDesc;
@@ -655,10 +660,10 @@ namespace braleLin
                                                 taxYearFound.yearCalcTax += e.calcAmt;
                                                 e.CalcInterest = Math.Round(generic.calculations.calculateEntityInterest(tr.baseAmt + tr.LFP, tr.interest - tr.surInt, e.calcAmt), 2, MidpointRounding.AwayFromZero);
 
-                                                if (EntityHasCommissionOverride(e.entityCode, Convert.ToInt32(e.groupCode), rd.GetInt32("taxYear")))
+                                                if (EntityHasCommissionOverride(e.entityCode, Convert.ToInt32(e.groupCode), taxYearFound.taxYear))
                                                 {
-                                                    e.CommissionRate = GetCommissionRateForEntity(e.entityCode, Convert.ToInt32(e.groupCode), rd.GetInt32("taxYear"), e.curYear != rd.GetInt32("taxYear"));
-                                                    e.AssessmentRate = GetAssessmentRateForEntity(e.entityCode, Convert.ToInt32(e.groupCode), rd.GetInt32("taxYear"));
+                                                    e.CommissionRate = GetCommissionRateForEntity(e.entityCode, Convert.ToInt32(e.groupCode), taxYearFound.taxYear, e.curYear != taxYearFound.taxYear);
+                                                    e.AssessmentRate = GetAssessmentRateForEntity(e.entityCode, Convert.ToInt32(e.groupCode), taxYearFound.taxYear);
                                                 }
 
                                             }
@@ -671,7 +676,7 @@ namespace braleLin
                                                 if (LeftHandComparisonGroup != "" && RightHandComparisonGroup != "")
                                                 {
                                                     ACCT_TYPES currentAcctType = (ACCT_TYPES)rd.GetInt32("acct_type");
-                                                    int taxyr = rd.GetInt32("taxYear");
+                                                    int taxyr = taxYearFound.taxYear;
                                                     ComparativeDistributionObject.ValidateAndAddIfInComparison(taxyr, currentAcctType, ents, rd.GetDateTime("post_date"));
                                                     ComparativeDistributionObject.AddToTotalTaxLateFileandInterest(tr.baseAmt, tr.LFP, tr.interest);
                                                 }
@@ -699,10 +704,9 @@ namespace braleLin
                             }
                             catch (Exception ex)
                             {
-                                // On failure the lists keep whatever was accumulated, and the
-                                // caller gets no exception.
+                                // On failure the error is logged and passed on to the caller.
                                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR, $"Error creating distribution: {ex.Message}");
-                                return;
+                                throw;
                             }
                         }
                     }
@@ -759,13 +763,12 @@ namespace braleLin
                             itemAssessmentFund = Math.Round(calc.calculateAssessorFund(ie.calcTax, 0, ie.taxYear), 2, MidpointRounding.AwayFromZero);
                         }
 
-                        // Surtax replaces the shares computed above. It takes the whole run's
-                        // surint, not one year's share, so this value repeats in every tax year
-                        // that has a surtax item.
+                        // Surtax replaces the shares computed above. It takes the surint
+                        // collected for this tax year.
                         if (ie.entityDesc.ToUpper() == "SURTAX")
                         {
                             // surint
-                            itemInterest = surint;
+                            itemInterest = yearSurint.ContainsKey(di.taxYear) ? yearSurint[di.taxYear] : 0;
                             itemCommission = Math.Round(calc.calculateCommission(ie.calcTax, itemInterest, ie.taxYear, isDelinquent), 2, MidpointRounding.AwayFromZero);
                             itemAssessmentFund = Math.Round(calc.calculateSurtaxAssessorFund(ie.calcTax, itemInterest, ie.taxYear), 2, MidpointRounding.AwayFromZero);
                         }
