@@ -70,7 +70,10 @@ namespace braleLin {
             dateStart = start;
             dateEnd = end;
             // Reset on every call so repeated runs do not carry over earlier results. The scalar
-            // totals such as surtax and laf are not reset here and keep adding up across calls.
+            // totals such as surtax and laf are reset here as well.
+            surtax = surint = laf = lfp = cityStkr = cityStkrPen = decimal.Zero;
+            merch = clerk_fee = coll_fee = coll_comm = pubcost = decimal.Zero;
+            calcCommission = calcAssessmentFund = decimal.Zero;
             reversals = new List<distReversal>();
             entities = new List<distributionEntity>();
             entValues = new Dictionary<int, decimal>();
@@ -100,10 +103,10 @@ namespace braleLin {
 
                         StringBuilder query = new StringBuilder();
 
-                        // Dates are sent as yyyy-MM-dd strings, so the time of day of start and
-                        // end is ignored and the end date is included in full.
+                        // Dates are sent as strings: the time of day of start and end is ignored,
+                        // and the end date carries the last moment of its day so it is included in full.
                         cmd.Parameters.AddWithValue("@date_start", dateStart.ToString("yyyy-MM-dd"));
-                        cmd.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd"));
+                        cmd.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd") + " 23:59:59.999999");
                         cmd.Parameters.AddWithValue("@acctType", searchType);
 
                         query.Append("SELECT t.id AS trans_id, t.tranType AS transtype, t.date_pd, t.post_date, t.calcDate, t.drawer,\r\n" +
