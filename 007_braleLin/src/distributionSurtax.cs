@@ -34,8 +34,8 @@ namespace braleLin
         public SEARCH_TYPES searchType { get; set; }
 
         /// <summary>
-        /// Unlike the other dictionaries, this one is not cleared before loading, so calling the
-        /// report twice on one instance adds each year's rates again and doubles the shares.
+        /// Like the other dictionaries, this one is cleared before loading, so calling the
+        /// report twice on one instance does not add each year's rates again.
         /// </summary>
         private Dictionary<int, List<surtaxEnt>> surtaxDist = 
             new Dictionary<int, List<surtaxEnt>>();
@@ -50,6 +50,7 @@ namespace braleLin
         private Boolean getSurtaxPercent()
         {
             bool quit = true;
+            surtaxDist.Clear();
             using (MySqlConnection conn = new MySqlConnection(ConfigurationManager.ConnectionStrings["tracx"].ConnectionString))
             {
                 using (MySqlCommand comm = new MySqlCommand
@@ -249,10 +250,10 @@ namespace braleLin
 
                         details.Clear();
 
-                        // Dates go in as yyyy-MM-dd strings, and the end date has no time part, so
-                        // for a datetime post_date the end day is included only up to midnight.
+                        // Dates go in as strings, and the end date carries the last moment of its
+                        // day, so for a datetime post_date the whole end day is included.
                         comm.Parameters.AddWithValue("@date_start", dateStart.ToString("yyyy-MM-dd"));
-                        comm.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd"));
+                        comm.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd") + " 23:59:59.999999");
                         comm.Parameters.AddWithValue("@acctType", searchType);
 
                         sb.Append("SELECT ad.acct_type, d.id AS detail_id, d.taxYear, d.entityCode, dt.surtax AS 'surdue', dt.surint");
@@ -405,7 +406,7 @@ namespace braleLin
                     // is it already in the list?
                     if (details.yearTaxEntityItems.Count(x => x.entityCode == e.entityCode && x.groupCode==int.Parse(e.groupCode)) > 0)
                     {
-                        entity = details.yearTaxEntityItems.First(x => x.entityDesc == e.entityDesc && x.groupCode == int.Parse(e.groupCode));
+                        entity = details.yearTaxEntityItems.First(x => x.entityCode == e.entityCode && x.groupCode == int.Parse(e.groupCode));
                         entity.calcTax += calctax;
                         entity.calcInterest += calcInterest;
                     }
@@ -445,6 +446,7 @@ namespace braleLin
                 foreach (var details in details)
                 {
                     decimal bName;
+                    decimal yearPennies = details.yearTotalTax - details.yearCalcTax;
 
                     bName = 0;
                     // Interest is reset here because the first pass filled it from rate shares;
@@ -498,15 +500,14 @@ namespace braleLin
                     // The state takes the interest left after every entity's rounded share, so the
                     // year's distributed interest adds back up to the collected interest.
                     stateItem.calcInterest = stateItem.calcInterest + details.yearInterest - details.yearCalcInterest;
-                    // penniesToTheState is summed over every year before this loop runs, so each
-                    // year's state item gets the running total for all years, not only its own
-                    // remainder.
-                    stateItem.calcTax += penniesToTheState;
-                    stateItem.calcDisbursment = stateItem.calcDisbursment + (details.yearInterest - details.yearCalcInterest + penniesToTheState);
+                    // Each year's state item gets only its own year's rounding remainder.
+                    stateItem.calcTax += yearPennies;
+                    stateItem.calcDisbursment = stateItem.calcDisbursment + (details.yearInterest - details.yearCalcInterest + yearPennies);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MelriRia.log.writeToLog(-1, LOGTYPES.REPORT_ERROR, string.Format("Error creating surtax distribution: {0}", ex.Message));
             }
             #endregion
         }
