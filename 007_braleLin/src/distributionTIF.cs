@@ -41,7 +41,7 @@ namespace braleLin
                             {
                                 StringBuilder query = new StringBuilder();
                                 cmd.Parameters.AddWithValue("@date_start", dateStart.ToString("yyyy-MM-dd"));
-                                cmd.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd"));
+                                cmd.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd") + " 23:59:59.999999");
                                 cmd.Parameters.AddWithValue("@acctType", ACCT_TYPES.REAL);
                                 cmd.Parameters.AddWithValue("@taxYear", year);
                                 cmd.Parameters.AddWithValue("@tifID", tifID);
@@ -53,8 +53,8 @@ namespace braleLin
                             calcOrigOverride(d.id) AS 'totaldue',
                             t.post_date, (dt.base+dt.surtax) as 'pd', d.pdfull
                             FROM detail d 
-                            LEFT JOIN detail_trans dt ON (d.id = dt.detail_id)
-                            LEFT JOIN trans t ON (t.id = dt.trans_id AND t.post_date <= @date_end) 
+                            LEFT JOIN (detail_trans dt JOIN trans t ON (t.id = dt.trans_id AND t.post_date >= @date_start AND t.post_date <= @date_end))
+                            ON (d.id = dt.detail_id) 
                             JOIN acct_detail ad ON (d.id = ad.detail_id) JOIN acct a ON (ad.acct_id = a.id AND ad.acct_type = a.type)
                             JOIN parcel p ON (p.id = d.parcel_id AND p.tifsId = @tifID)
                             WHERE ad.acct_type = 0 AND d.pia = 0");
