@@ -35,10 +35,10 @@ namespace braleLin
                 using (MySqlCommand cmd = new MySqlCommand { CommandType = System.Data.CommandType.Text })
                 {
                         cmd.Parameters.AddWithValue("@drawerId", drawer);
-                        // Only the date part is sent, so the end day is included in full by the <=
-                        // comparison.
+                        // The end date carries the last moment of its day, so the end day is
+                        // included in full by the <= comparison.
                         cmd.Parameters.AddWithValue("@date_start", postStart.ToString("yyyy-MM-dd"));
-                        cmd.Parameters.AddWithValue("@date_end", postEnd.ToString("yyyy-MM-dd"));
+                        cmd.Parameters.AddWithValue("@date_end", postEnd.ToString("yyyy-MM-dd") + " 23:59:59.999999");
 
                         cmd.CommandText += "SELECT id FROM trans";
                         cmd.CommandText += " WHERE post_date >= @date_start AND post_date <= @date_end";
@@ -100,9 +100,8 @@ namespace braleLin
                     cmd.Parameters.AddWithValue("@rowId", rowId);
 
                         cmd.CommandText += "SELECT openDate, closeDate, closeCash, closeCredit, closeCheck, openCash, drawerId FROM drawer";
-                    // drawerID here is whatever a previous call left behind. When it is empty, the
-                    // id filter is skipped and every drawer row is read.
-                    if (drawerID != String.Empty)
+                    // drawerID here is whatever a previous call left behind. The id filter is
+                    // always applied, so only the requested drawer row is read.
                        {
                          cmd.CommandText += " WHERE id = @rowId";
                      }
@@ -350,9 +349,9 @@ namespace braleLin
                             "LEFT JOIN drainage dr on dr.id = d.leveeCode " +
                             "LEFT JOIN detail_misc dm ON (dm.detail_id = d.id) LEFT JOIN misc m on (m.id = dm.misc_id) LEFT JOIN misctypes mt on (m.typeId = mt.id)");
 
-                        // This checks the drawerID property, not the drawer argument. Callers set
-                        // drawerID before calling, so the two normally match.
-                        if (drawerID != String.Empty)
+                        // This checks the drawer argument, not the drawerID property; an empty one
+                        // adds no drawer filter.
+                        if (!string.IsNullOrEmpty(drawer))
                         {
                             sb.Append(" WHERE t.drawer = @drawerNum AND");
                         }
