@@ -27,13 +27,12 @@ namespace braleLin
             public string group_code_str;
         }
         /// <summary>
-        /// Loads both id lists once. Any database error is swallowed, which leaves
-        /// entityDetailTableID empty and nonEntityDetails null, so a later extra-entity lookup
-        /// throws.
+        /// Loads both id lists once. Any database error is passed on to the caller.
         /// </summary>
         public EntityIndexToIDMapper()
         {
             entityDetailTableID = new List<int>();
+            nonEntityDetails = new List<extraEntityDetail>();
             using (MySqlConnection MyConn2 = new MySqlConnection(ConfigurationManager.ConnectionStrings["tracx"].ConnectionString))
             {
                 using (MySqlCommand selectCommand = new MySqlCommand { CommandType = System.Data.CommandType.Text })
@@ -83,7 +82,7 @@ namespace braleLin
                             }
                             catch (Exception)
                             {
-
+                                throw;
                             }
                         }
                     }
