@@ -79,7 +79,7 @@ namespace braleLin.generic
 
         /// <summary>
         /// Loads every year from annualrates into the cache on the first miss. A failed load is
-        /// swallowed, and unknown years get 0.017.
+        /// rethrown, and unknown years get 0.017.
         /// </summary>
         public static decimal percentageAssessorDist(int taxyear)
         {
@@ -119,6 +119,8 @@ namespace braleLin.generic
             }
             catch (Exception)
             {
+                m_distAssessorPercentage = null;
+                throw;
             }
             finally
             {
