@@ -88,7 +88,7 @@ namespace braleLin.generic
             if (acct_type == ACCT_TYPES.REAL)
             {
                 realFees rfees = PenaltyFactory.getPenaltyCalculator().doFeesIntCalcReal(tyi.taxYear, tyi.yearBaseAmountWithoutFees, 0, tyi.yearPubcost, calcDate);
-                tyi.yearTotalAmountDue += rfees.total;
+                tyi.yearTotalAmountDue = rfees.total;
                 tyi.yearPubcost += rfees.pubcost;
                 tyi.yearTotalFees = rfees.totalFees;
             }
