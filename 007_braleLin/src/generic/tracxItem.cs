@@ -586,7 +586,7 @@ namespace braleLin.generic
                 // The schedule starts in the month one year past the base date.
                 currdate = currdate.AddYears(1);
 
-                for (; currdate.Month <= 12; currdate = currdate.AddMonths(1))
+                for (int schedYear = currdate.Year; currdate.Year == schedYear; currdate = currdate.AddMonths(1))
                 {
                     penaltySchedule ps = new penaltySchedule();
                     ps.monthInt = currdate.Month;
