@@ -121,10 +121,9 @@ namespace braleLin
                             sb_item.pdFull = ACCT_STATUS.PAID;
                         else
                             sb_item.pdFull = ACCT_STATUS.UNPAID;
-                        // The stored year is shifted one ahead, so an item read for tax year 2020
-                        // carries 2021 from here on. The requested year shown in the headers is
-                        // not shifted.
-                        sb_item.taxYear = myReader.GetInt32("taxyear") + 1;
+                        // The stored year is kept as read, so it matches the requested year shown
+                        // in the headers.
+                        sb_item.taxYear = myReader.GetInt32("taxyear");
                         sb_item.postDate = null;
                         if (myReader["post_date"] != System.DBNull.Value)
                         {
@@ -193,8 +192,8 @@ namespace braleLin
 
                 if (showTaxBookForward)
                 {
-                    // The forward setting adds a second year on top of the one added when reading.
-                    // A 2020 request then prints 2022 on each detail row.
+                    // The forward setting adds one year to the stored year.
+                    // A 2020 request then prints 2021 on each detail row.
                     newRow["taxYear"] = (x.taxYear + 1).ToString();
                 } else
                 {
