@@ -224,11 +224,14 @@ namespace braleLin
         /// <summary>
         /// Fires once per data row as the report moves through the table. It swaps the previous
         /// row's payment subreport out of the Detail band and puts this row's subreport in, so each
-        /// detail shows only its own schedule. counter must start at 0 and advance exactly once per
-        /// row, or the index will not match the row.
+        /// detail shows only its own schedule. counter is taken from the current row, so a new pass
+        /// over the rows starts again at 0 and first takes out the last row's subreport.
         /// </summary>
         private void onRowChanged(object sender, DataSourceRowEventArgs e)
         {
+            counter = e.CurrentRow;
+            if (counter == 0 && this.Detail.Controls.Contains(lxrCE[lxrCE.Count - 1]))
+                this.Detail.Controls.Remove(lxrCE[lxrCE.Count - 1]);
               
             if (counter == 0)
             {
