@@ -341,7 +341,7 @@ namespace braleLin
                 new SelectQuery("SELECT * FROM win32_printer");
             // Create a ManagementObjectSearcher to find printers.
             using (ManagementObjectSearcher searcher =
-                new ManagementObjectSearcher(query))
+                new ManagementObjectSearcher(query1))
             {
                 // Get the printer collection.
                 ManagementObjectCollection coll = searcher.Get();
@@ -351,9 +351,8 @@ namespace braleLin
                     default_printer = printer.Properties["Caption"].Value.ToString();
             }
                     
-            // Only the "SELECT * FROM win32_printer" query is run, and each loop pass overwrites
-            // the value. The result is the Caption of the last printer enumerated, for example the
-            // third of three, not one filtered on the default flag.
+            // Only the default-printer query is run, so the result is the Caption of the printer
+            // flagged as default.
             return default_printer;
 
         }
