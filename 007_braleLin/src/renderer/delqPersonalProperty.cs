@@ -46,6 +46,8 @@ namespace braleLin.renderer
 				m_accountNum.Text = string.Format("Account # {0}", ti.acctID);
 			else if (ti.acctID < 0)
 				m_accountNum.Text = string.Format("Control # {0}", ti.acctID);
+			else
+				m_accountNum.Text = string.Empty;
 			
 
 			// valuation
