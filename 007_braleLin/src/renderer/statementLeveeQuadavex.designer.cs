@@ -191,10 +191,11 @@ namespace braleLin.renderer {
 
             //Delinquent tax years
             System.Text.StringBuilder sbDelinqYears = new System.Text.StringBuilder();
-            if(ti.delinquentYears?.Count != 0)
+            if(ti.delinquentYears?.Count > 0)
                 sbDelinqYears.AppendLine("Delinquent years:");
 
             int idx = 0;
+            if (ti.delinquentYears != null)
             foreach (var d in ti.delinquentYears) {
                 idx++;
                 if (idx == 9) {
