@@ -220,8 +220,8 @@ namespace braleLin.renderer
             
             StringBuilder sbDelYears = new StringBuilder();
 
-            // The box is hidden only when the list is present and empty.
-            if (ti.delinquentYears?.Count == 0)
+            // The box is hidden when the list is missing or empty.
+            if ((ti.delinquentYears?.Count ?? 0) == 0)
             {
                 lblDelinquentYears.Visible = false;
             }
@@ -232,7 +232,7 @@ namespace braleLin.renderer
             // At most eight years are listed. A ninth year stops the loop and adds a note to see
             // the collector. With ten years the text is eight years, a comma and then the note.
             int i = 0;
-            foreach (braleLin.generic.taxYearItem tyi in ti.delinquentYears)
+            foreach (braleLin.generic.taxYearItem tyi in ti.delinquentYears ?? Enumerable.Empty<braleLin.generic.taxYearItem>())
             {
                 i++;
                 if (i == 9)
