@@ -279,7 +279,7 @@ namespace braleLin.renderer
             StringBuilder sbDelinquents = new StringBuilder();
 
             // An empty list hides the box, and the loop below then adds nothing.
-            if (ti.delinquentYears?.Count == 0)
+            if ((ti.delinquentYears?.Count ?? 0) == 0)
             {
                 lblDelinquentYears.Visible = false;
             }
@@ -289,7 +289,7 @@ namespace braleLin.renderer
             }
 
             int counter = 0;
-            foreach (taxYearItem t in ti.delinquentYears)
+            foreach (taxYearItem t in ti.delinquentYears ?? new List<taxYearItem>())
             {
                 counter++;
                 // At most eight years are listed. The ninth entry is replaced by a referral line
