@@ -275,7 +275,7 @@ namespace braleLin.renderer
 			StringBuilder sbDelq = new StringBuilder();
 
 			// An empty list hides both delinquent boxes, on the statement and on the stub.
-			if (ti.delinquentYears?.Count == 0)
+			if ((ti.delinquentYears?.Count ?? 0) == 0)
 			{
 				this.lblDelinquentYears.Visible = this.lblDelinquentb.Visible = false;
 			}
@@ -287,7 +287,7 @@ namespace braleLin.renderer
 			// Lists at most eight years, then a notice in place of the rest. With 10 years: the
 			// first eight, each followed by ", ", then "See collector for add'l yrs".
 			int i = 0;
-			foreach (taxYearItem ya in ti.delinquentYears)
+			foreach (taxYearItem ya in ti.delinquentYears ?? Enumerable.Empty<taxYearItem>())
 			{
 				i++;
 				if (i == 9)
