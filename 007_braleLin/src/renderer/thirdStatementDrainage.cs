@@ -65,9 +65,9 @@ namespace braleLin.renderer
             {
                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR, String.Format("TAX STATEMENT: exception {0} loading boilerplate file!", e.Message));
 
-                // If the boilerplate fails to load, the constructor stops here. Every label then
-                // keeps its designer text and no watermark handler is attached.
-                return;
+                // If the boilerplate fails to load, an empty set is used so the statement is still
+                // filled with the taxpayer data and the boilerplate texts come out empty.
+                leveeBoilerplatePayment = new Dictionary<string, string>();
             }
 
 
