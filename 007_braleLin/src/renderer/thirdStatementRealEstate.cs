@@ -59,9 +59,9 @@ namespace braleLin.renderer
                 MelriRia.log.writeToLog(-1, MelriRia.LOGTYPES.REPORT_ERROR
                     , string.Format("TAX STATEMENT: exception {0} loading boilerplate file!", exc.Message)
                     );
-                // If the boilerplate cannot be loaded, construction stops here. Every label below
-                // then keeps its designer placeholder text, and the subreports are never attached.
-                return;
+                // If the boilerplate cannot be loaded, construction continues with no boilerplate
+                // keys, so the boilerplate labels below print blank.
+                this.realBoilerplatePayment = new Dictionary<string, string>();
             }
             // A key missing from the boilerplate gives an empty string, so the matching label
             // prints blank.
@@ -103,7 +103,8 @@ namespace braleLin.renderer
             this.lblAssess.Text = paymentText;
             this.m_collectorName.Text = collectorText;
             this.xrCollectorThirdPageMessage.Text = collectorMessageText;
-            m_title.Text = string.Format("{0} Real Estate Tax Statement", county_name);
+            if (age <= 2)
+                m_title.Text = string.Format("{0} Real Estate Tax Statement", county_name);
             this.m_taxYear.Text = string.Format("Tax Year {0}", ti.taxYear);
             this.m_accountID.Text = string.Format("Account {0}", ti.acctID);
 
