@@ -71,7 +71,7 @@ namespace braleLin.renderer
                 {
                     district = tei.groupDesc;
                     t += tei.calcTax;
-                    tav += tei.valuation;
+                    tav += showAdjustedTifValuation ? tei.valuation - tei.calcTIF : tei.valuation;
                     dt.Rows.Add(dr = dt.NewRow());
                     dr["calcValue"] = tei.calcTax.ToString("c");
                     dr["entityDesc"] = tei.verboseDescription();
@@ -82,7 +82,7 @@ namespace braleLin.renderer
                     {
                         // The TIF deduction goes on a second line under the valuation, e.g.
                         // 120,000 with calcTIF 15,000 shows "120,000" then "(-15,000)"; the total
-                        // still adds the full 120,000.
+                        // still adds the full 120,000 unless showAdjustedTifValuation is set.
                         dr["valuation"] += string.Format("{1}(-{0})", tei.calcTIF.ToString("N0"), Environment.NewLine);
 
                         // The header label changes only when some entity has a TIF deduction;
