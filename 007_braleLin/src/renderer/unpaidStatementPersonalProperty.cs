@@ -74,9 +74,8 @@ namespace braleLin.renderer
             catch (System.Exception ex1)
             {
                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR, string.Format("UNPAID STATEMENT: exception {0} loading boilerplate file!", ex1.Message));
-                // Returning here leaves every field with its design-time placeholder text and no
-                // item rows.
-                return;
+                // Continuing with an empty set leaves every boilerplate text empty.
+                this.ppBoilerplatePayment = new Dictionary<string, string>();
             }
 
             // A missing boilerplate key yields an empty string instead of throwing.
@@ -84,6 +83,7 @@ namespace braleLin.renderer
             string collectorText = (this.ppBoilerplatePayment.Keys.Contains("++COLLECTOR++")) ? this.ppBoilerplatePayment["++COLLECTOR++"] : "";
 
             this.penaltyText = (this.ppBoilerplatePayment.Keys.Contains("++PENALTY++")) ? this.ppBoilerplatePayment["++PENALTY++"] : "";
+            this.m_collectorName.Text = collectorText;
 
             // Settings with any other name are ignored. A missing countyName or countyState leaves
             // that part of the title empty.
@@ -103,7 +103,6 @@ namespace braleLin.renderer
                 }
             }
 
-            this.m_collectorName.Text = collectorText;
             this.m_countyTitle.Text = string.Format("{0} {1}", county, state);
             this.m_taxYear.Text = ti.taxYear.ToString();
             this.m_accountID.Text = ti.acctID.ToString();
