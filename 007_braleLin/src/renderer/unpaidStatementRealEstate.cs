@@ -55,9 +55,8 @@ namespace braleLin.renderer
             point.Y = point.Y + vertical;
             pnlAddress.LocationF = point;
 
-            // If the boilerplate cannot be loaded, the error is logged and the constructor returns
-            // early. None of the fields below are filled, and the slip prints with its design-time
-            // text.
+            // If the boilerplate cannot be loaded, the error is logged and an empty boilerplate is
+            // used, so the boilerplate texts below are empty while the account fields are still filled.
             try
             {
                 BoilerPlateHolder bpHolder = BoilerPlateHolder.getInstance();
@@ -66,7 +65,7 @@ namespace braleLin.renderer
             catch (Exception ex)
             { 
                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR, string.Format("TAX STATEMENT: exception {0} loading boilerplate file!", ex.Message));
-                return;
+                this.realBoilerplatePayment = new Dictionary<string, string>();
             }
 
             // A missing boilerplate key gives an empty string rather than an exception.
