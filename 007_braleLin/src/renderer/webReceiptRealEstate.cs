@@ -155,6 +155,7 @@ namespace braleLin.renderer
             // The labels are created here, so this call must come before the loop below; moving
             // the loop above it would dereference null label fields.
             InitializeComponent();
+            DataSource = acct;
 
             // Keys are matched exactly and case-sensitively. Unknown keys are ignored, and a
             // missing key leaves that label's designer placeholder text in place.
