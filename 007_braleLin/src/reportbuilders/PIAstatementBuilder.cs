@@ -112,7 +112,6 @@ namespace braleLin.reportbuilders
                         {
                             reportFullSingle = new triFoldPaperRep(receipts[0]);
                             reportFullSingle.CreateDocument();
-                            reportFullSingle.Pages.Insert(recieptFormCount, reportFullSingle.Pages[0]);
                         }
                         else
                         {
@@ -147,7 +146,6 @@ namespace braleLin.reportbuilders
                         {
                             reportLandscapeSingle = new thirdPaperRep(receipts[0]);
                             reportLandscapeSingle.CreateDocument();
-                            reportLandscapeSingle.Pages.Add(reportLandscapeSingle.Pages[0]);
                         }
                         else
                         {
