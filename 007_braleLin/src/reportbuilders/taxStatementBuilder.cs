@@ -136,6 +136,7 @@ namespace braleLin.reportbuilders
 
         private String printReport(taxStatement data, String prefix = "", int paperSourceTray = 0)
         {
+            taxStatement tax = data;
             // With no details, no file is produced and an empty path is returned.
             if (tax.details == null || tax?.details?.Count == 0)
             {
@@ -143,8 +144,11 @@ namespace braleLin.reportbuilders
             }
 
             string suffix = "";
-            // The name comes from the parameters alone and is kept in the filename field.
+            // The name comes from the parameters and, for a subset, its prefix, and is kept in the
+            // filename field.
             filename = getReportFilename(out suffix);
+            if (prefix != "")
+                filename = galvomexUtil.reportFilename(string.Format("Tax Statement {0} {1}", prefix, suffix));
 
             // MapPath needs a current HTTP request, so this only runs inside an ASP.NET request.
             string fileNoPath = System.Web.HttpContext.Current.Server.MapPath("~/" + filename);
