@@ -116,9 +116,8 @@ namespace braleLin
                     lst.Add(ti.amtDue);
                 }
 
-                // Levee accounts get no court-entity subreport, so lxrCE can be shorter than lxrD.
-                // onRowChanged only looks up lxrCE when lxrCE.Count > 0, which assumes either
-                // every row has one or none does.
+                // Levee accounts get no court-entity subreport; a null entry keeps lxrCE aligned
+                // with lxrD, one entry per row.
                 if (ti.acctType != ACCT_TYPES.LEVEE )
                 {
                     courtEntities vce = new courtEntities(ti.taxEntity);
@@ -132,6 +131,8 @@ namespace braleLin
                     // which Detail_AfterPrint relies on.
                     lst.Add(vce.total);
                 }
+                else
+                    lxrCE.Add(null);
             }
 
             totals = lst.ToArray();
@@ -268,19 +269,18 @@ namespace braleLin
         {
             if (counter == 0)
             {
-                if (lxrCE.Count > 0)
+                if (lxrCE[counter] != null)
                     this.Detail.Controls.Add(lxrCE[counter]);
-                else
+                else if (!lxrCE.Exists(ce => ce != null))
                     this.Detail.HeightF = lxrD[counter].HeightF + 5f;
                 this.Detail.Controls.Add(lxrD[counter]);
             }
             else
             {
-                if (lxrCE.Count > 0)
-                {
+                if (lxrCE[counter - 1] != null)
                     this.Detail.Controls.Remove(lxrCE[counter - 1]);
+                if (lxrCE[counter] != null)
                     this.Detail.Controls.Add(lxrCE[counter]);
-                }
                 this.Detail.Controls.Remove(lxrD[counter - 1]);
                 this.Detail.Controls.Add(lxrD[counter]);
             }
