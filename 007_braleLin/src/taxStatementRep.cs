@@ -29,8 +29,8 @@ namespace braleLin
                                                             : false;
 
         /// <summary>
-        /// One subreport per statement that rendered, in input order. onRowChanged indexes this by
-        /// row count, so it only lines up with the data rows when no statement was skipped.
+        /// One entry per data row, in input order, holding null for a row whose statement was not
+        /// rendered. onRowChanged indexes this by row count.
         /// </summary>
         List<DevExpress.XtraReports.UI.XRSubreport> lxrDetail = new List<DevExpress.XtraReports.UI.XRSubreport>();
         int counter = 0;
@@ -46,7 +46,7 @@ namespace braleLin
 
         /// <summary>
         /// Builds one subreport per real, levee or personal property account in txs.details. Other
-        /// account types get no subreport even though they remain rows in the data source.
+        /// account types get a null entry, since they remain rows in the data source.
         /// </summary>
         public taxStatementRep(taxStatement txs, bool lenderTaxStatement, string serverPath)
         {
@@ -122,7 +122,7 @@ namespace braleLin
                             }
 
                             // Only added once the renderer constructor succeeds. A failed account
-                            // is logged and leaves no entry, which shifts all later rows by one.
+                            // is logged and gets a null entry so later rows stay aligned.
                             lxrDetail.Add(xrsub);
                         }
                         catch (Exception exp1)
@@ -130,12 +130,15 @@ namespace braleLin
                             log.writeToLog(-1, LOGTYPES.REPORT_ERROR, string.Format("Error in tax statement: {0}, {3}, {1}, {2}",
                                exp1.Message, exp1.TargetSite.ToString(), exp1.StackTrace,
                                string.Format("({0}: {1} {2} {3})", si, t.acctID, t.acctType, t.name)));
+                            lxrDetail.Add(null);
                         }
                     }
                     else if (t.acctType == ACCT_TYPES.LEVEE)
                     {  //
                         // Levee accounts.
                         //
+                        try
+                        {
                         DevExpress.XtraReports.UI.XRSubreport xrsub = new
                              DevExpress.XtraReports.UI.XRSubreport();
                         xrsub.ReportSource = new
@@ -145,6 +148,14 @@ namespace braleLin
                         xrsub.LeftF = m_subDetail.LeftF;
 
                         lxrDetail.Add(xrsub);
+                        }
+                        catch (Exception exp3)
+                        {
+                            log.writeToLog(-1, LOGTYPES.REPORT_ERROR, string.Format("Error in tax statement: {0}, {3}, {1}, {2}",
+                                exp3.Message, exp3.TargetSite.ToString(), exp3.StackTrace,
+                                string.Format("({0}: {1} {2} {3})", si, t.acctID, t.acctType, t.name)));
+                            lxrDetail.Add(null);
+                        }
                     }
                     else if (t.acctType == ACCT_TYPES.PP)
                     {//
@@ -190,7 +201,12 @@ namespace braleLin
                             log.writeToLog(-1, LOGTYPES.REPORT_ERROR, string.Format("Error in tax statement: {0}, {3}, {1}, {2}",
                                 exp2.Message, exp2.TargetSite.ToString(), exp2.StackTrace,
                                 string.Format("({0}: {1} {2} {3})", si, t.acctID, t.acctType, t.name)));
+                            lxrDetail.Add(null);
                         }
+                    }
+                    else
+                    {
+                        lxrDetail.Add(null);
                     }
                 }
 
@@ -210,15 +226,24 @@ namespace braleLin
         /// </summary>
         void onRowChanged(object sender, DataSourceRowEventArgs e)
         {
+            if (e.CurrentRow == 0)
+            {
+                if (counter > 0 && lxrDetail[counter - 1] != null)
+                    Detail.Controls.Remove(lxrDetail[counter - 1]);
+                counter = 0;
+            }
             if (counter == 0)
             {
                 // The placeholder m_subDetail stays in the band and is never removed here.
-                Detail.Controls.Add(lxrDetail[counter]);
+                if (lxrDetail[counter] != null)
+                    Detail.Controls.Add(lxrDetail[counter]);
             }
             else
             {
-                Detail.Controls.Remove(lxrDetail[counter - 1]);
-                Detail.Controls.Add(lxrDetail[counter]);
+                if (lxrDetail[counter - 1] != null)
+                    Detail.Controls.Remove(lxrDetail[counter - 1]);
+                if (lxrDetail[counter] != null)
+                    Detail.Controls.Add(lxrDetail[counter]);
             }
             counter++;
         }
