@@ -56,6 +56,7 @@ namespace braleLin
             singleEntity = onlyEntity;
 
             Dictionary<int, tracxItem> onlyWithEnts = new Dictionary<int,tracxItem>();
+            HashSet<string> skippedDetails = new HashSet<string>();
 
             taxEntityTotals = new List<taxEntityItem>();
             try
@@ -166,6 +167,11 @@ namespace braleLin
                         {
                             tracxItem item = null;
                             int dt = reader.GetInt32("detailID");
+                            string skipKey = dt + ":" + reader.GetInt32("type");
+                            if (skippedDetails.Contains(skipKey))
+                            {
+                                continue;
+                            }
                             // Because of the personal property joins, one bill can come back as
                             // several rows, one per property item. Only the first row builds the
                             // item; the rows after it only add their property item.
@@ -196,6 +202,7 @@ namespace braleLin
                                 item = new tracxItem();
 
                                 dt = reader.GetInt32("detailID");
+                                item.dID = dt;
 
                                 item.taxYear = reader.GetInt32("taxYear");
 
@@ -456,18 +463,18 @@ namespace braleLin
 
                                 // Bills with no listed taxing body and no drainage district are
                                 // skipped and never cached. Their totals were already added above,
-                                // and any later rows for the same detail rebuild the item again.
+                                // and any later rows for the same detail and account type are skipped.
                                 if (item.taxEntity.Count == 0 && legLev.Length == 0)
                                 {
                                     // Skipping here also skips the property item on this row.
+                                    skippedDetails.Add(skipKey);
                                     continue;
                                 }
                                 else
                                 {
-                                    // Once cached, the detail id cannot be added a second time.
-                                    // Add would throw on a duplicate key, but the reuse check
-                                    // above prevents that.
-                                    onlyWithEnts.Add(dt, item);
+                                    // A detail id already cached is replaced by the latest item
+                                    // built for it.
+                                    onlyWithEnts[dt] = item;
                                     details.Add(item);
                                 }
                             }
@@ -475,11 +482,11 @@ namespace braleLin
                             if (!totalsonly)
                             {
                                 // A property row is recorded when it has a year or a description,
-                                // but year, make, model and value are read without null checks.
+                                // but make, model and value are read without null checks.
                                 if (reader["year"] != DBNull.Value || reader["descrip"] != DBNull.Value)
                                 {
                                     indivPersPropItem pp = new indivPersPropItem();
-                                    pp.year = reader.GetInt32("year");
+                                    pp.year = reader["year"] != DBNull.Value ? reader.GetInt32("year") : 0;
                                     pp.make = reader.GetString("make");
                                     pp.model = reader.GetString("model");
                                     pp.ppdesc = reader.GetString("descrip");
