@@ -22,7 +22,7 @@ namespace braleLin
        /// <summary>
        /// This fills details for one bill. calcDate sets where the twelve-month penalty projection
        /// starts, and it is the date for current personal property and drainage fees. Nothing is
-       /// returned, and errors only go to the log.
+       /// returned, and errors are logged and then passed on to the caller.
        /// </summary>
        public void getUnpaidStatement(string detail_id, string tax_year, DateTime calcDate, string serverPath)
        {
@@ -479,10 +479,10 @@ namespace braleLin
            } //end try
            catch (Exception e)
            {
-               // Any error is logged and swallowed. In that case details keeps whatever groups
-               // were added before the failure.
+               // Any error is logged and passed on, so an incomplete details list is never
+               // taken as a finished statement.
                MelriRia.log.writeToLog(-1, MelriRia.LOGTYPES.REPORT_ERROR, string.Format("Error creating unpaid statement: {0}", e.Message));
-               return;
+               throw;
            }
            finally
            {
