@@ -165,10 +165,15 @@ namespace MelriRia.AnnualTaxbookRoll
             //reprocess files as needed.
             if (pathToVanguardTaxbookCSV.Contains('.'))
             {
-                // Everything after the first '.' anywhere in the path is dropped, then a trailing
+                // Everything after the first '.' in the file name is dropped, then a trailing
                 // "_A" is removed. For example, "C:\in\PP_A.csv" becomes "C:\in\PP_A" and then
                 // "C:\in\PP".
-                pathToVanguardTaxbookCSV = pathToVanguardTaxbookCSV.Split('.')[0];
+                int nameStart = pathToVanguardTaxbookCSV.LastIndexOfAny(new[] { '\\', '/' }) + 1;
+                int dotIndex = pathToVanguardTaxbookCSV.IndexOf('.', nameStart);
+                if (dotIndex >= 0)
+                {
+                    pathToVanguardTaxbookCSV = pathToVanguardTaxbookCSV.Substring(0, dotIndex);
+                }
             }
             if (pathToVanguardTaxbookCSV.EndsWith("_A"))
             {
