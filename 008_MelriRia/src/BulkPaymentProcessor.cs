@@ -124,14 +124,9 @@ namespace MelriRia
                     try {
                         t = new transaction(tamt, calcDate, postDate, drawerName,transactionNote,useRunningTotalAsCheck);
 
-                        if (!useRunningTotalAsCheck) {
-                            // Credit amounts add up across groups, but dr.check is overwritten for
-                            // each group, so only the last group's running total is kept.
-                            dr.credit += t.amt;
-                        } else {
+                        if (useRunningTotalAsCheck) {
                             t.check1Amt = runningTotal;
                             t.change = runningTotal - tamt;
-                            dr.check = runningTotal;
                         }
 
                         var res = sqlCollector.postPayment(pl, t, true);
@@ -141,6 +136,13 @@ namespace MelriRia
                             throw new Exception(res.message);
                         }
                         transIDs.Add(res.transID);
+
+                        if (!useRunningTotalAsCheck) {
+                            // Credit and check amounts add up across the groups that were posted.
+                            dr.credit += t.amt;
+                        } else {
+                            dr.check += runningTotal;
+                        }
 
 
                         totalAccountsPaid += pl.Count;
