@@ -212,8 +212,8 @@ namespace MelriRia.SQLcollector
                                         WHERE pia_d.taxyear = d2.taxyear and d2.pia = 0 and pia_d.pia = 1 
                                         AND ad2.acct_id = @piaAcctID and d2.taxyear = @taxYear";
                     // A non-empty parcel replaces the account-based query completely; a null
-                    // parcel also takes this branch because null is not equal to "".
-                    if (parcel != "")
+                    // or empty parcel keeps the account-based query.
+                    if (!String.IsNullOrEmpty(parcel))
                     {
                         cmd.CommandText = @"select reg.id from detail reg
                         join acct_detail reg_ad on reg_ad.detail_id = reg.id
