@@ -59,11 +59,11 @@ namespace MelriRia
                 myCmd.ExecuteNonQuery();
 
                 // now check for W15 conflicts
-                myCmd.CommandText = "update detail d set cid1name = cid2name, cidfee1 = cidfee2 where pia = 0 and taxyear=@currentYear and cid1name = 'W15';";
+                myCmd.CommandText = "update detail d set cid1name = cid2name, cidfee1 = cidfee2, cid2name = '', cidfee2 = 0.00 where pia = 0 and taxyear=@currentYear and cid1name = 'W15';";
                 myCmd.ExecuteNonQuery();
 
-                // Runs after the shift above, so a slot-2 W15, whether original or the one just
-                // copied, is emptied with a zero fee.
+                // Runs after the shift above, so a slot-2 W15 that is still present is emptied
+                // with a zero fee.
                 myCmd.CommandText = "update detail d set cid2name = '', cidfee2 = 0.00 where pia = 0 and taxyear=@currentYear and cid2name = 'W15';";
                 myCmd.ExecuteNonQuery();
 
@@ -371,8 +371,8 @@ namespace MelriRia
 
         public static List<List<string>> setLenderCodes(string pathToLenderUpdateFile, int columnIndexToRead, int lenderIdToSet, int taxyear, int fixedWidth, bool parcelNumbersAreFormatted, bool includesHeaderRow)
         {
-            // The delimiter is detected from the file. With fixedWidth > 0, the field at
-            // columnIndexToRead is then cut again into fixed-width columns using that same index.
+            // The delimiter is detected from the file. With fixedWidth > 0, the first field is
+            // instead cut into fixed-width columns and the column at columnIndexToRead is taken.
             CsvConfiguration config = new CsvConfiguration(CultureInfo.InvariantCulture)
             {
                 HasHeaderRecord = includesHeaderRow,
@@ -398,17 +398,17 @@ namespace MelriRia
 
                     while (csv.Read())
                     {
-                        string colValue = csv.GetField<string>(columnIndexToRead);
+                        string colValue = csv.GetField<string>(fixedWidth > 0 ? 0 : columnIndexToRead);
 
+                        if (fixedWidth > 0)
+                        {
+                            colValue = getColumnFromFixedWidthRow(colValue, columnIndexToRead, fixedWidth);
+                        }
                         if (parcelNumbersAreFormatted)
                         {
                             // Dots and dashes are stripped so the value compares equal to the
                             // stored unformatted parcel number.
                             colValue = CopsAccountSearch.RegexRemoveCharactersFromString(colValue, ".-");
-                        }
-                        if (fixedWidth > 0)
-                        {
-                            colValue = getColumnFromFixedWidthRow(colValue, columnIndexToRead, fixedWidth);
                         }
 
                         colValues.Add(colValue);
