@@ -61,7 +61,7 @@ namespace MelriRia
 
             // Only queues the command on the script's input; true means it was written, not that
             // the upload succeeded, which is known only once close() reads the exit code.
-            winscp.StandardInput.WriteLine(string.Format("put -nopermissions -nopreservetime {0}", filename));
+            winscp.StandardInput.WriteLine(string.Format("put -nopermissions -nopreservetime \"{0}\"", filename));
             return true;
         }
 
