@@ -35,7 +35,7 @@ namespace MelriRia.businessobjects
 
 		/// <summary>
 		/// Expects seven comma-separated fields: id, type r/p/d, tax year, total, date, group
-		/// number, parcel. Any parse failure is swallowed and leaves the object partly filled.
+		/// number, parcel. Any parse failure is rethrown to the caller.
 		/// </summary>
 		public OLPPAcct(string CSVline) {
 			string[] values = CSVline.Split(',');
@@ -73,6 +73,7 @@ namespace MelriRia.businessobjects
 				parcelNumber = Convert.ToString(values[6]);
 
 			} catch (Exception ex) {
+				throw;
 			}
 		}
 
@@ -126,6 +127,7 @@ namespace MelriRia.businessobjects
 					parcelNumber = parcelNumber.PadLeft(18, '0');
 				}
 			} catch (Exception ex) {
+				throw;
 			}
 		}
 	}
