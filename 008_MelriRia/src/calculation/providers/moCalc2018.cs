@@ -288,7 +288,7 @@ namespace MelriRia.calculation.providers
                 Fees.commission = 0;
                 Fees.clerk = 0;
                 Fees.coll = 0;
-                Fees.lf = latePen;
+                Fees.lf = latePen + LateFeeRateCut;
                 Fees.vehLateFee = vehFee;
                 Fees.totalFees = Fees.lf + Fees.vehLateFee;
                 Fees.total = taxesAfterGeneratingFees + Fees.totalFees + Fees.merch;

@@ -285,7 +285,7 @@ namespace MelriRia.calculation.providers {
 				ret.commission = 0;
 				ret.clerk = 0;
 				ret.coll = 0;
-				ret.lf = latePen;
+				ret.lf = latePen + converted2016;
 				ret.vehLateFee = vehFee;
 				ret.totalFees = ret.lf + ret.vehLateFee;
 				ret.total = origTax2 + ret.totalFees + ret.merch;
