@@ -280,6 +280,7 @@ namespace MelriRia.cama.methods
 
                     //Insert account detail record for parcel account and tax entity
                     detailID = CopsInserts.insertCamaRecIntoDetail(comm, record.taxYear, parcelID, record.tracxEntityCode(), "", record.amountDue(), record.surtaxDue(), record.resVal, record.agVal(), record.comVal, record.resBase, record.agBase, record.comBase, priorDetailID);
+                    if ((detailID == -1) || (detailID == 0)) { throw new Exception(); }
                     CopsInserts.insertIntoAcct_Detail(comm, detailID, acctID, ACCT_TYPES.REAL, acctInsert);
                     // The prior detail and its account link are then updated from this record.
                     // detailID switches to the prior detail's id for the check below.
@@ -333,7 +334,7 @@ namespace MelriRia.cama.methods
             catch (Exception e)
             {
                 // Rollback undoes every account, parcel, detail and drainage insert from this run.
-                comm.Transaction.Rollback();
+                comm.Transaction?.Rollback();
                 // totalCount is the number of records processed so far, not a file line number.
                 resultDetails = "ERROR!! An unhandled exception occurred while importing CAMA tax records into the Tracx database. The data transaction was cancelled on line "
                     + totalCount.ToString() + " with the following details: " + Environment.NewLine + Environment.NewLine + e.Message + Environment.NewLine + Environment.NewLine + e.StackTrace + Environment.NewLine + Environment.NewLine + "And the following legal descriptions: " + tracxLegalOneResult + "  |  " + tracxLegalTwoResult
