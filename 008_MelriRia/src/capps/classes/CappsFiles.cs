@@ -83,10 +83,10 @@ namespace MelriRia.capps.classes
       Map(m => m.group2).Index(17);
       Map(m => m.group3).Index(18);
       Map(m => m.group4).Index(19);
-      // The penalty amount reads the raw flag, valuation and year columns by index, not the mapped
-      // values. The column numbers here must stay in step with the mappings above.
+      // The penalty amount reads the raw flag and valuation columns and the expanded year column by
+      // index, not the mapped values. The column numbers here must stay in step with the mappings above.
       Map(m => m.penaltyFlag).Index(26);
-      Map(m => m.penaltyAmt).Convert(importFile => calcPenaltyAmount(importFile.Row[26], importFile.Row[14], importFile.Row[4]));
+      Map(m => m.penaltyAmt).Convert(importFile => calcPenaltyAmount(importFile.Row[26], importFile.Row[14], FennovioHelpers.expandFennovioYear(importFile.Row[4]).ToString()));
     }
 
     /// <summary>
