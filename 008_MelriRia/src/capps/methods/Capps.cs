@@ -723,8 +723,8 @@ namespace MelriRia.capps.methods {
 
 
                         // When a prior detail matches, it is updated with this year's values, and
-                        // detailId then points at it for the city sticker set. Items are still
-                        // attached through AcctDetailDictionary, which holds the new detail.
+                        // detailId then points at it. Items and the city sticker set still use
+                        // AcctDetailDictionary, which holds the new detail.
                         if (TracxDETDictionary.ContainsKey(o.ownerId.ToString()))
                         {
                             detailMatch d = TracxDETDictionary[o.ownerId.ToString()];
@@ -740,7 +740,7 @@ namespace MelriRia.capps.methods {
                           (int)o.penaltyAmt, 0,
                           merchantdcpas, o.commercialAcct, true);
 
-                            DetailEntityDictionary.Add(d.dID, tracxEntityRowId);
+                            DetailEntityDictionary[d.dID] = tracxEntityRowId;
                             detailId = d.dID;
                         }
 
@@ -750,7 +750,7 @@ namespace MelriRia.capps.methods {
                     // from their items.
                     if (sqlCollector.applyCityStkrForEntCode(tracxEntityRowId, o.taxYear))
                     {
-                        cityStickerSet.Add(detailId);
+                        cityStickerSet.Add(AcctDetailDictionary[acctID]);
                     }
 
 
