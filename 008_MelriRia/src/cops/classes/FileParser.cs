@@ -234,7 +234,7 @@ namespace MelriRia.cops.classes
                 throw new Exception(dupParcel);
             }
 
-            List<string> duplicateParcelListSoted = allMuniCountMap.Keys.OrderBy(x => x[x.Length-1]).ThenBy(x => x).ToList();
+            List<string> duplicateParcelListSoted = allMuniCountMap.Keys.OrderBy(x => x.Length > 0 ? x[x.Length-1] : '\0').ThenBy(x => x).ToList();
             
             // parsedLine is public and static, so it stays readable after a failure to show which
             // extended line was reached. Concurrent imports overwrite each other's count.
