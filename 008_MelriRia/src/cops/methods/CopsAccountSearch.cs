@@ -306,10 +306,16 @@ namespace MelriRia.cops.methods
 
             cmd.Parameters.AddWithValue(CurrentYearName, sqlCollector.currentYear().ToString());
 
-            // A grouped search by account or address gets the current-year parameter bound but no
+            // A grouped search of an unknown type gets the current-year parameter bound but no
             // year filter, ORDER BY or LIMIT.
             switch (searchType)
             {
+                case AcctSearch:
+                    sb.Append(" AND d.taxyear=@currentYear ORDER BY a.id DESC LIMIT 50;");
+                    break;
+                case AddressSearch:
+                    sb.Append(" AND d.taxyear=@currentYear ORDER BY ad.addr1 DESC LIMIT 50;");
+                    break;
                 case NameSearch: 
                     sb.Append(" AND d.taxyear=@currentYear ORDER BY name DESC LIMIT 50;");
                     break;
