@@ -98,7 +98,10 @@ namespace MelriRia.cops.methods
             {
                 returnSuccess = false;
                 //Abort entire insert process if an exception occurs
-                cmdObj.Transaction.Rollback();
+                if (cmdObj.Transaction != null)
+                {
+                    cmdObj.Transaction.Rollback();
+                }
 
                 log.writeToLog(-1, LOGTYPES.COPS_ERROR, e.Message + Environment.NewLine + Environment.NewLine + e.StackTrace);
             }
