@@ -164,9 +164,12 @@ namespace MelriRia.cops.methods
             catch (Exception e)
             {
                 success = false;
-                // Runs only when BeginTransaction succeeded; if conn.Open throws, cmd.Transaction
+                // Roll back only when BeginTransaction succeeded; if conn.Open throws, cmd.Transaction
                 // is still null here.
-                cmd.Transaction.Rollback();
+                if (cmd.Transaction != null)
+                {
+                    cmd.Transaction.Rollback();
+                }
 
                 // Log back end stuff
                 log.writeToLog(-1, LOGTYPES.COPS_ERROR, e.Message + Environment.NewLine + Environment.NewLine + e.StackTrace);
