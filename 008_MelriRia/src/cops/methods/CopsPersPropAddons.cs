@@ -110,7 +110,8 @@ namespace MelriRia.cops.methods
             catch (Exception e)
             {
                 success = false;
-                cmd.Transaction.Rollback();
+                if (cmd.Transaction != null)
+                    cmd.Transaction.Rollback();
 
                 // Log back end stuff
                 log.writeToLog(-1, LOGTYPES.COPS_ERROR, e.Message + Environment.NewLine + Environment.NewLine + e.StackTrace);
