@@ -111,10 +111,13 @@ namespace MelriRia.cops.methods
                                 rejected.entityRowId, rejected.courtId, false, null, null,
                                 rejected.taxYear);
                             CopsUpdates.updateCourtClerkCode(cmd, courtId, clerkCode);
-                            // The plain reject path commits and returns early even with a passed
-                            // command, so it skips the paid status recalculation and the PIA bill
-                            // update.
-                            cmd.Transaction.Commit();
+                            // The plain reject path commits its own transaction (not a passed
+                            // command's) and returns early, so it skips the paid status recalculation
+                            // and the PIA bill update.
+                            if (passcmd == null)
+                            {
+                                cmd.Transaction.Commit();
+                            }
 
                             retVal = courtId.ToString() + "|rejected";
                             return retVal;
@@ -126,6 +129,7 @@ namespace MelriRia.cops.methods
                 if (passcmd == null && cmd.Transaction != null)
                 {
                     cmd.Transaction.Commit();
+                    cmd.Transaction = null;
                 }
                             
 
