@@ -424,11 +424,12 @@ namespace MelriRia.cops.sql
                 values(@taxYear, @entityCode, {1} @township, @amtDue, @valuation, @lfp, @merch, @merchlicno, @commercial)";
             // The optional column and its parameter are spliced in through string.Format
             // placeholders {0} and {1}. Both parts must be added together or left out together, or
-            // the column count will not match the value count. The value list reuses @entityCode,
-            // so entitycodeatroll receives entityCode and not entityCodeAtRoll.Value.
-            command.CommandText = string.Format(command.CommandText, (entityCodeAtRoll.HasValue ? "entitycodeatroll, " : ""), (entityCodeAtRoll.HasValue ? "@entitycode, " : ""));
+            // the column count will not match the value count. The value list uses @entityCodeAtRoll,
+            // so entitycodeatroll receives entityCodeAtRoll.Value.
+            command.CommandText = string.Format(command.CommandText, (entityCodeAtRoll.HasValue ? "entitycodeatroll, " : ""), (entityCodeAtRoll.HasValue ? "@entityCodeAtRoll, " : ""));
             command.Parameters.AddWithValue("@taxYear", taxYear);
             command.Parameters.AddWithValue("@entityCode", entityCode);
+            command.Parameters.AddWithValue("@entityCodeAtRoll", entityCodeAtRoll);
             command.Parameters.AddWithValue("@township", township);
             command.Parameters.AddWithValue("@amtDue", amountDue);
             command.Parameters.AddWithValue("@valuation", valuation);
@@ -453,13 +454,13 @@ namespace MelriRia.cops.sql
             command.Parameters.AddWithValue("@detailTaxYear", taxYear);
             command.Parameters.AddWithValue("@entityCode", entityCode);
             // @township is added, but the SQL has no township column, so that value is not stored.
-            // The @res_val, @ag_val and @comm_val parameters are always 0, and the resValue,
-            // agValue and comValue arguments are not used.
+            // The @res_val, @ag_val and @comm_val parameters take the resValue, agValue and
+            // comValue arguments.
             command.Parameters.AddWithValue("@township", township);
             command.Parameters.AddWithValue("@parcel_Id", parcelId);
-            command.Parameters.AddWithValue("@res_val", 0);
-            command.Parameters.AddWithValue("@ag_val", 0);
-            command.Parameters.AddWithValue("@comm_val", 0);
+            command.Parameters.AddWithValue("@res_val", resValue);
+            command.Parameters.AddWithValue("@ag_val", agValue);
+            command.Parameters.AddWithValue("@comm_val", comValue);
 
             command.ExecuteNonQuery();
             return (int)command.LastInsertedId;
