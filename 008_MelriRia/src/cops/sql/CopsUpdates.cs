@@ -136,7 +136,7 @@ namespace MelriRia.cops.sql
             // counts as 0.
             cityStkrEntityCodeChange = cityStkrOverride == null ? 0 : (decimal)cityStkrOverride;
             decimal currentCityStkr = 0;
-            decimal pendingCityStkr = 0;
+            decimal pendingCityStkr = cityStkrEntityCodeChange;
             //if the entity code is changing, the citystkr on the detail record might be changing too, this is saved in cityStkrEntityCodeChange and returned with the function
             if (entityCodeRowId != null)
             {
@@ -165,8 +165,8 @@ namespace MelriRia.cops.sql
                 command.CommandText += ", entityCode=@entityCodeRowId";
             }
             // The override column is written only when the change is non-zero. When no entity code
-            // is passed, the change equals cityStkrOverride but the value stored is
-            // pendingCityStkr, which is still 0.
+            // is passed, the change equals cityStkrOverride and the value stored is
+            // pendingCityStkr, which holds that same override.
             if(cityStkrEntityCodeChange != 0)
             {
                 command.CommandText += ", citystkroverride=@newcitystkrOverride";
