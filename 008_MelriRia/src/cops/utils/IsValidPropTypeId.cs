@@ -11,7 +11,7 @@ namespace MelriRia.cops.utils
         public static List<int> validPropertyTypes = null;
 
         /// <summary>
-        /// Fills the static cache from vehType. On error, the half-filled list stays as it is and
+        /// Fills the static cache from vehType. On error, the cache is reset to null and
         /// the exception is rethrown to the caller.
         /// </summary>
         private static void loadPropertyTypes()
@@ -37,6 +37,7 @@ namespace MelriRia.cops.utils
                     catch (Exception e)
                     {
                         log.writeToLog(-1, LOGTYPES.COPS_ERROR, e.Message + Environment.NewLine + Environment.NewLine + e.StackTrace);
+                        validPropertyTypes = null;
                         throw new Exception("Could not load personal property types from table vehType: " + e.Message);
                     }
                 }
@@ -46,8 +47,8 @@ namespace MelriRia.cops.utils
         public static bool isValidPropTypeId(int typeId)
         {
             // The list is loaded once per process, so later changes to vehType are not seen. The
-            // null check has no lock. After a failed load the list is no longer null, so later
-            // calls check against whatever partial list it holds.
+            // null check has no lock. After a failed load the list is null again, so the next
+            // call retries the load.
             if (validPropertyTypes == null)
             {
                 loadPropertyTypes();
