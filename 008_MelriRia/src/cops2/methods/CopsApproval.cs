@@ -320,7 +320,7 @@ namespace MelriRia.cops2.methods
 
         /// <summary>
         /// Opens its own connection and transaction for callers without one. Failures are rolled
-        /// back and logged but not rethrown, so the caller is not told when something fails.
+        /// back, logged and rethrown to the caller.
         /// </summary>
         public static void Transaction_ApproveCourtOrder(int detailId, decimal amtDueOverride, decimal? surDueOverride, int? newEntityCodeRowId, int? priorEntityCodeRowId,
                                                         int courtId, decimal amtDelta, decimal? surtaxDelta, decimal? cityStkrDelta, decimal? cityStkrOverrideDelta, decimal? merchDelta,
@@ -350,6 +350,7 @@ namespace MelriRia.cops2.methods
             {
                 cmd.Transaction?.Rollback();
                 log.writeToLog(-1, LOGTYPES.COPS_ERROR, ex.Message + ex.StackTrace);
+                throw;
             }
             finally
             {
