@@ -35,8 +35,7 @@ namespace MelriRia
 				conn.Open();
 				cmd.Connection = conn;
 
-				// A NULL in any of these columns makes the Get calls throw, and the load stops
-				// with only the codes read so far.
+				// A NULL in any of these columns makes the Get calls throw, and the load fails.
 				cmd.CommandText = "SELECT id, name, code, acre, percent, minimum FROM drainage";
 				MySqlDataReader reader = cmd.ExecuteReader();
 				while (reader.Read())
@@ -54,14 +53,15 @@ namespace MelriRia
 			catch (System.Exception ex)
 			{
 				log.writeToLog(-1, LOGTYPES.TRACX_ERROR, String.Format("Error loading drainageCodes: {0}", ex.Message + System.Environment.NewLine + System.Environment.NewLine + ex.StackTrace));
+				details.Clear();
 			}
 			finally
 			{
 				if (conn.State == System.Data.ConnectionState.Open)
 					conn.Close();
 			}
-			// On a database error the codes read before the failure are still returned, so a
-			// partial list cannot be told from a complete one.
+			// On a database error any codes read before the failure are discarded, so an
+			// empty list is returned rather than a partial one.
 			return details;
 		}
 
