@@ -380,8 +380,9 @@ namespace MelriRia
             }
             catch (Exception e)
             {
-                // On error the rows read so far are returned, and the list may be empty.
-                log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("Error in getDrainageDetailList ({1}", e.Message, parcelID));
+                // On error the exception is logged and passed on to the caller.
+                log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("Error in getDrainageDetailList ({1}): {0}", e.Message, parcelID));
+                throw;
             }
             finally
             {
