@@ -158,7 +158,7 @@ namespace MelriRia.evtanix
                 CopsInsertAcct ciAcctParams = new CopsInsertAcct();
                 ciAcctParams.acctType = ACCT_TYPES.REAL;
                 ciAcctParams.name = name;
-                ciAcctParams.ico = "";
+                ciAcctParams.ico = inCareOf;
                 ciAcctParams.addr1 = addr1;
                 ciAcctParams.addr2 = addr2;
                 ciAcctParams.city = city;
