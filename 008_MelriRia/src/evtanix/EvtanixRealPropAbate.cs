@@ -62,7 +62,7 @@ namespace MelriRia.evtanix
             }
 
             // Make sure the sum total of user-supplied abatement is not greater than the tax bill
-            totalAbate = resVal + agVal + commVal;
+            totalAbate = Math.Abs(resVal) + Math.Abs(agVal) + Math.Abs(commVal);
             if (totalAbate < 0)
                 totalAbate = -1 * totalAbate;
             if (!IsValidAbateValue.isValidAbateValue("", "", totalAbate, detailId))
