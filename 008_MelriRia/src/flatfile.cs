@@ -45,8 +45,9 @@ namespace MelriRia
         {
             try
             {
-                OutStream.Flush();
-                OutStream.Close();
+                OutStream?.Flush();
+                OutStream?.Close();
+                OutStream = null;
             }
             catch (Exception e)
             { throw e; }
@@ -92,10 +93,12 @@ namespace MelriRia
                 throw new Exception($"Error: Must call openWrite on a FlatFile before adding data.");
 
             // add each row to current data buffer
+            bool result = true;
             foreach (var row in rows)
-                addSingleRecord(row, exportName);
+                if (!addSingleRecord(row, exportName))
+                    result = false;
 
-            return true;
+            return result;
         }
 
 
@@ -136,7 +139,7 @@ namespace MelriRia
                     if (def.fieldDelimiter != null)
                         builder.Append(def.fieldDelimiter);
 
-                    fieldValue = string.Format(formatted, row[colIndex] == null ? " " : row[colIndex].ToString());
+                    fieldValue = string.Format(formatted, row[colIndex] == null ? " " : field.field_type == IMPORT_FIELD_TYPE.CSV ? (object)row[colIndex].ToString().Replace("\"", "\"\"") : row[colIndex]);
 
                     // truncate to fit field
                     if (field.field_type != IMPORT_FIELD_TYPE.CSV)
@@ -176,6 +179,7 @@ namespace MelriRia
 
             int rowIndex = 0;
             int colIndex = 0;
+            bool result = true;
 
             List<ImportField> fields = def.fields[exportFields];
             foreach (var row in rows)
@@ -204,7 +208,7 @@ namespace MelriRia
                         if (def.fieldDelimiter != null)
                             builder.Append(def.fieldDelimiter);
 
-                        fieldValue = string.Format(formatted, row[colIndex] == null ? " " : row[colIndex].ToString());
+                        fieldValue = string.Format(formatted, row[colIndex] == null ? " " : field.field_type == IMPORT_FIELD_TYPE.CSV ? (object)row[colIndex].ToString().Replace("\"", "\"\"") : row[colIndex]);
 
                         // truncate to fit field
                         if (field.field_type != IMPORT_FIELD_TYPE.CSV)
@@ -221,6 +225,7 @@ namespace MelriRia
                 catch (Exception e)
                 {
                     log.writeToLog(-1, LOGTYPES.TRACX_ERROR, $"Flatfile {outFileName} error on row {rowIndex}, {colIndex}: {e.Message} {e.InnerException}");
+                    result = false;
                 }
 
 
@@ -228,7 +233,7 @@ namespace MelriRia
 
             outStream.Flush();
             outStream.Close();
-            return true;
+            return result;
         }
 
     }
