@@ -119,7 +119,7 @@ namespace MelriRia
       }
       catch
       {
-
+        throw;
       }
       finally
       {
