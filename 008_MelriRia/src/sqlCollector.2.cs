@@ -197,6 +197,7 @@ namespace MelriRia {
                 if (cmd.Transaction != null) {
                     cmd.Transaction.Rollback();
                 }
+                throw;
             }
         }
 
@@ -286,11 +287,11 @@ namespace MelriRia {
                 cmd.Connection = conn;
 
                 cmd.CommandText = "SELECT d.id, SUM(IFNULL(chkAmt1, 0) + IFNULL(chkAmt2, 0)) AS 'check'";
-                cmd.CommandText += ", SUM(IFNULL(chrgAmt, 0)) AS 'credit', SUM(IFNULL(cashAmt, 0) + d.openCash) AS 'cash'";
-                cmd.CommandText += ", SUM(IFNULL(amt, 0) - 'change' + d.openCash) AS 'total'";
+                cmd.CommandText += ", SUM(IFNULL(chrgAmt, 0)) AS 'credit', SUM(IFNULL(cashAmt, 0)) + d.openCash AS 'cash'";
+                cmd.CommandText += ", SUM(IFNULL(amt, 0) - IFNULL(t.change, 0)) + d.openCash AS 'total'";
                 cmd.CommandText += ", openDate ";
                 cmd.CommandText += " FROM drawer d JOIN trans t ON(d.drawerId = t.drawer)";
-                cmd.CommandText += " WHERE t.date_pd > d.openDate AND (d.closeDate IS NULL);";
+                cmd.CommandText += " WHERE t.date_pd > d.openDate AND (d.closeDate IS NULL) GROUP BY d.id;";
 
                 MySqlDataReader dr = cmd.ExecuteReader();
 
