@@ -138,7 +138,8 @@ namespace MelriRia
             }
             catch (Exception ex)
             {
-                cmd.Transaction.Rollback();
+                if (cmd.Transaction != null)
+                    cmd.Transaction.Rollback();
                 log.writeToLog(-1, LOGTYPES.TRACX_ERROR, ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace);
                 return false;
             }
