@@ -162,11 +162,12 @@ namespace MelriRia
                 ff.save(lists, "Export", outfilename);
                 // An upload failure is only logged. The file stays on disk and its path is still
                 // returned as success.
+                if (upload)
                 try
                 {
                     var filenames = new List<string>();
                     filenames.Add(outfilename);
-                    var ftp = new utilities.ftpManager("FTP_OLPP_UPLOAD");
+                    var ftp = new utilities.ftpManager(string.IsNullOrEmpty(FTP_config_key_prefix) ? "FTP_OLPP_UPLOAD" : "FTP_" + FTP_config_key_prefix + "_UPLOAD");
                     ftp.send(filenames);
                 }
                 catch (Exception e)
@@ -421,7 +422,7 @@ namespace MelriRia
                     if (per_ids.Count > 0)
                     {
                         sb = new System.Text.StringBuilder();
-                        cmd.CommandText = @"SELECT d.* FROM detail d JOIN acct_detail ad ON d.id = ad.detail_id
+                        cmd.CommandText = @"SELECT ad.acct_id, d.* FROM detail d JOIN acct_detail ad ON d.id = ad.detail_id
                             WHERE (ad.acct_type = 1 AND acct_id IN ({0}) and d.taxyear = @curTaxyear and d.pia = 0)
                             ORDER BY acct_id";
 
@@ -437,9 +438,8 @@ namespace MelriRia
                         while (dr.Read())
                         {
                             string keyName = "1|";
-                            // The key is built from per_ids by position rather than from the row,
-                            // so rows must arrive one per id in the same order as per_ids.
-                            keyName += per_ids[ctr];
+                            // The key is built from the row's own acct_id.
+                            keyName += dr["acct_id"];
                             List<string> detailValues = new List<string>();
                             foreach (string schemaName in detailSchemaList)
                             {
