@@ -151,11 +151,10 @@ namespace MelriRia
                     cmd.Parameters.AddWithValue("@now", DateTime.Now.ToString("yyyy-MM-dd"));
 
                     MySqlDataReader reader = cmd.ExecuteReader();
-                    reader.Read();
 
                     // If any effective value is NULL, the method returns before either update
                     // runs, so the PIA bill is never half written.
-                    if (reader["newamtdue"] == DBNull.Value || reader["newsurdue"] == DBNull.Value || reader["newcitystkr"] == DBNull.Value || reader["newlaf"] == DBNull.Value || reader["newlfp"] == DBNull.Value || reader["newmerch"] == DBNull.Value)
+                    if (!reader.Read() || reader["newamtdue"] == DBNull.Value || reader["newsurdue"] == DBNull.Value || reader["newcitystkr"] == DBNull.Value || reader["newlaf"] == DBNull.Value || reader["newlfp"] == DBNull.Value || reader["newmerch"] == DBNull.Value)
                     {
                         return false;
                     }
@@ -239,9 +238,8 @@ namespace MelriRia
                     cmd.Parameters.AddWithValue("@taxyear", TaxYear);
 
                     MySqlDataReader reader = cmd.ExecuteReader();
-                    reader.Read();
 
-                    if (reader["newamtdue"] == DBNull.Value || reader["newsurdue"] == DBNull.Value || reader["newcitystkr"] == DBNull.Value || reader["newlaf"] == DBNull.Value || reader["newlfp"] == DBNull.Value || reader["newmerch"] == DBNull.Value)
+                    if (!reader.Read() || reader["newamtdue"] == DBNull.Value || reader["newsurdue"] == DBNull.Value || reader["newcitystkr"] == DBNull.Value || reader["newlaf"] == DBNull.Value || reader["newlfp"] == DBNull.Value || reader["newmerch"] == DBNull.Value)
                     {
                         result.BillsUpdated = 0;
                         result.TotalBills = ExpectedRecordCount;
@@ -263,6 +261,7 @@ namespace MelriRia
                     set 
                         pia_d.entitycodeatroll = d2.entitycodeatroll,
                         pia_d.entitycode = d2.entitycode,
+                        pia_d.pdfull = (if(COALESCE(d2.amtdueoverride, d2.amt_due)>pia_d.amt_due,1,pia_d.pdfull)),
                         pia_d.amt_due = (COALESCE(d2.amtdueoverride, d2.amt_due)), 
                         pia_d.amtdueoverride=null, 
                         pia_d.surdue=(COALESCE(d2.surdueoverride, d2.surdue)), pia_d.surdueoverride=null, 
@@ -270,7 +269,6 @@ namespace MelriRia
                         pia_d.laf=calcTotalLateFee(d2.id,'laf'), 
                         pia_d.lfp=calcTotalLateFee(d2.id,'lfp'), 
                         pia_d.merch=d2.merch,
-                        pia_d.pdfull = (if(COALESCE(d2.amtdueoverride, d2.amt_due)>pia_d.amt_due,1,pia_d.pdfull)),
                         pia_d.feeovrd = 0,
                         pia_d.ovrdby = -1,
                        pia_d.piareference = d2.piareference
@@ -403,13 +401,14 @@ namespace MelriRia
             if (!Cmd.Parameters.Contains("@taxyear"))
                 Cmd.Parameters.AddWithValue("@taxyear", TaxYear);
 
-            // The reader is left open, so the caller must close it before running the command
-            // again on that connection.
+            // The reader is closed before returning, so the command can run again on that
+            // connection.
             MySqlDataReader reader = Cmd.ExecuteReader();
             while (reader.Read())
             {
                 ids.Add(reader.GetInt32("id"));
             }
+            reader.Close();
             return ids;
         }
 
