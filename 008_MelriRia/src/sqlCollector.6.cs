@@ -90,11 +90,11 @@ namespace MelriRia
                 }
                 rdr.Close();
             }
-            catch (Exception ex) { log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("ERROR - getTransactionTotals : {0}", ex.Message)); }
+            catch (Exception ex) { log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("ERROR - getTransactionTotals : {0}", ex.Message)); throw; }
             finally { if (conn.State == ConnectionState.Open) { conn.Close(); } }
 
-            // On any exception the log entry is written and a partly filled or all-zero totals
-            // object is still returned.
+            // On any exception the log entry is written and the exception is passed on to the
+            // caller.
             return results;
         }
 
@@ -262,12 +262,11 @@ namespace MelriRia
                         //in order to account for the refund.  NOTE:  THE DETAIL_PROP RECORD CONTAINS THE ORIGINAL TRANS_ID
                         //NUMBER AND WILL BE UNUSABLE FOR THIS PURPOSE
                         sql = new StringBuilder();
-                        // This clears every detail_prop row tied to the original transaction, not
-                        // only this detail. Repeating it for later records changes nothing
-                        // further.
-                        sql.Append("UPDATE detail_prop SET trans_id = NULL WHERE trans_id = @origTrans");
+                        // This clears the detail_prop link to the original transaction for this
+                        // detail only.
+                        sql.Append("UPDATE detail_prop SET trans_id = NULL WHERE trans_id = @origTrans AND detail_id = @detId");
                         // The parameters are not cleared here, so the insert's parameters remain
-                        // alongside @origTrans. Only @origTrans is used by this statement.
+                        // alongside @origTrans. Only @origTrans and @detId are used by this statement.
                         cmd.Parameters.AddWithValue("@origTrans", transId);
 
                         cmd.CommandText = sql.ToString();
@@ -455,9 +454,9 @@ namespace MelriRia
                         //in order to account for the refund.  NOTE:  THE DETAIL_PROP RECORD CONTAINS THE ORIGINAL TRANS_ID
                         //NUMBER AND WILL BE UNUSABLE FOR THIS PURPOSE
                         sql = new StringBuilder();
-                        sql.Append("UPDATE detail_prop SET trans_id = NULL WHERE trans_id = @origTrans");
-                        // The insert's parameters are still present here. Only @origTrans is
-                        // referenced by this update.
+                        sql.Append("UPDATE detail_prop SET trans_id = NULL WHERE trans_id = @origTrans AND detail_id = @detId");
+                        // The insert's parameters are still present here. Only @origTrans and
+                        // @detId are referenced by this update.
                         cmd.Parameters.AddWithValue("@origTrans", transId);
 
                         cmd.CommandText = sql.ToString();
