@@ -132,7 +132,7 @@ namespace MelriRia
                         {
                             // Full balance path: vehicle fee is the whole city sticker total less
                             // what has been paid.
-                            item.vehFee = totvehfee - reader.GetDecimal("citystkrpaid");
+                            item.vehFee = totvehfee - (reader["citystkrpaid"] != System.DBNull.Value ? reader.GetDecimal("citystkrpaid") : 0);
                         }
                         else
                         {
