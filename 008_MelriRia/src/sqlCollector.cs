@@ -20,6 +20,8 @@ namespace MelriRia
         public static MySqlConnection searchSharedCon = null;
         private static int colnum;
         private static int rownum;
+        [ThreadStatic]
+        private static bool throwPendingCityStkrFeeErrors;
 
         public static Hashtable EntCache = new Hashtable();
 
@@ -154,7 +156,7 @@ namespace MelriRia
                     if (MLIds.Count > 0)
                     {
                         csvFilterList = new StringBuilder();
-                        cmd.CommandText = @"SELECT d.* FROM detail d JOIN acct_detail ad ON d.id = ad.detail_id
+                        cmd.CommandText = @"SELECT d.*, ad.acct_id AS ml_acct_id FROM detail d JOIN acct_detail ad ON d.id = ad.detail_id
                             WHERE (ad.acct_type = 1 AND acct_id IN ({0}) and d.taxyear = @prevTaxyear and d.pia = 0)
                             ORDER BY acct_id";
 
@@ -171,20 +173,14 @@ namespace MelriRia
                         ix = 0;
                         while (dr.Read())
                         {
-                            // Stops reading once every account id has been given a row, so extra
-                            // detail rows beyond MLIds.Count are dropped rather than indexing past
-                            // the list.
+                            // Stops reading once every account id has been given a row.
                             if (ix >= MLIds.Count)
                             {
                                 break;
                             }
-                            // Rows are matched to accounts by position, not by the acct_id column:
-                            // the nth detail row read is assigned to the nth id in MLIds. This
-                            // relies on both lists being in the same acct_id order and on every
-                            // account having exactly one matching previous-year detail row; an
-                            // account with none or with two shifts every later row onto the wrong
-                            // account.
-                            string acctDetailIds = "1|" + MLIds[ix].ToString();
+                            // Rows are matched to accounts by the acct_id column, so an account
+                            // with no previous-year detail row simply gets no entry.
+                            string acctDetailIds = "1|" + dr["ml_acct_id"].ToString();
                             List<string> rowHash = new List<string>();
                             foreach (string field in tableSchemaforInsert)
                             {
@@ -192,13 +188,13 @@ namespace MelriRia
                             }
 
                             // The key always has type 1, matching the acct_type = 1 filter in the
-                            // query; a second row mapped to the same account is skipped but still
-                            // consumes an index.
+                            // query; a second row for the same account is skipped and does not
+                            // advance the count.
                             if (!fieldsForPIABills.ContainsKey(acctDetailIds))
                             {
                                 fieldsForPIABills.Add(acctDetailIds, rowHash);
+                                ix++;
                             }
-                            ix++;
                         }
                         dr.Close();
                     }
@@ -469,7 +465,8 @@ namespace MelriRia
         /// <summary>
         /// Sums the per-vehicle sticker rate over the detail's vehicles and doubles it for
         /// commercial details in configured entity codes. For example, two vehicles at 30.00 each
-        /// give 60.00, or 120.00 when doubled. Returns 0 on error after logging.
+        /// give 60.00, or 120.00 when doubled. Returns 0 on error after logging, except during
+        /// taxbook recalculation, where the error is rethrown after logging.
         /// </summary>
         public static decimal getPendingCityStkrFee(int detailId, int entityCode, int courtId, int taxyear, bool includeCourt = true)
         {
@@ -553,6 +550,7 @@ namespace MelriRia
                 catch (Exception ex)
                 {
                     log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("getPendingCityStkrFee threw exception: {0} on data (D: {1}  C: {2}  E: {3})", ex.Message, detailId, courtId, entityCode));
+                    if (throwPendingCityStkrFeeErrors) throw;
                 }
                 finally
                 {
@@ -751,7 +749,9 @@ namespace MelriRia
                         // Each fee lookup opens its own connection outside this transaction, so it
                         // reads committed vehicle data and not this run's updates. The -1 court id
                         // and includeCourt false leave court adjustments out.
+                        throwPendingCityStkrFeeErrors = true;
                         decimal vehfeeForCurrentValuation = getPendingCityStkrFee(detailId, detailEntcodes[detailId], -1, taxyear, false);
+                        throwPendingCityStkrFeeErrors = false;
                         updatedCityStkr += vehfeeForCurrentValuation;
                         // Both the sticker fee and its override are set to the new amount, so any
                         // earlier manual override is replaced.
@@ -766,6 +766,7 @@ namespace MelriRia
                 }
                 catch (Exception ex)
                 {
+                    throwPendingCityStkrFeeErrors = false;
                     if (thisTransaction != null)
                     {
                         thisTransaction.Rollback();
