@@ -100,18 +100,18 @@ namespace MelriRia
                 //get related transactions
                 query = new StringBuilder();
                 query.Append(@"SELECT 
-                        SUM(base) as 'base',
-                        SUM(surtax) as 'surtax',
-                        SUM(dt.interest) as 'interest',
-                        SUM(dt.surint) as 'surint',
-                        SUM(clerk) as 'clerk',
-                        SUM(coll) as 'coll',
-                        SUM(comm) as 'comm',
-                        SUM(lf) as 'lf',
-                        SUM(citystkr) as 'citystkr',
-                        SUM(citystkrpen) as 'citystkrpen',
-                        SUM(merch) as 'merch',
-                        SUM(pubcost) as 'pubcost'
+                        COALESCE(SUM(base), 0) as 'base',
+                        COALESCE(SUM(surtax), 0) as 'surtax',
+                        COALESCE(SUM(dt.interest), 0) as 'interest',
+                        COALESCE(SUM(dt.surint), 0) as 'surint',
+                        COALESCE(SUM(clerk), 0) as 'clerk',
+                        COALESCE(SUM(coll), 0) as 'coll',
+                        COALESCE(SUM(comm), 0) as 'comm',
+                        COALESCE(SUM(lf), 0) as 'lf',
+                        COALESCE(SUM(citystkr), 0) as 'citystkr',
+                        COALESCE(SUM(citystkrpen), 0) as 'citystkrpen',
+                        COALESCE(SUM(merch), 0) as 'merch',
+                        COALESCE(SUM(pubcost), 0) as 'pubcost'
                         FROM detail_trans dt WHERE detail_id = @dID");
 
                 cmd.CommandText = query.ToString();
@@ -194,8 +194,10 @@ namespace MelriRia
                 {
                     dbReader.Read();
 
-                    calcDate = dbReader.GetDateTime("calcDate");
-                    lastPaymentDate = dbReader.GetDateTime("lastPaymentDate");
+                    if (dbReader["calcDate"] != DBNull.Value)
+                        calcDate = dbReader.GetDateTime("calcDate");
+                    if (dbReader["lastPaymentDate"] != DBNull.Value)
+                        lastPaymentDate = dbReader.GetDateTime("lastPaymentDate");
                 }
 
                 dbReader.Close();
@@ -458,6 +460,7 @@ namespace MelriRia
             using (MySqlCommand cmd = new MySqlCommand())
             {
                 cmd.CommandType = System.Data.CommandType.Text;
+                bool committed = false;
 
                 try
                 {
@@ -480,6 +483,7 @@ namespace MelriRia
                         // The commit happens before the court order is approved. Approval runs
                         // after the abatement and refund are committed.
                         cmd.Transaction.Commit();
+                        committed = true;
 
                         // An approval failure after the commit surfaces as a failed result, with
                         // the exception message.
@@ -496,6 +500,7 @@ namespace MelriRia
                     else
                     {
                         cmd.Transaction.Commit();
+                        committed = true;
                     }
 
                     result.message = string.Format("Protested payment resolved.\nAcct: {0}\nName: {1}\nTotal: {2}", accountInfo.acctId, accountInfo.name, paymentDelta.total.ToString("c"));
@@ -503,7 +508,10 @@ namespace MelriRia
                 }
                 catch (Exception ex)
                 {
-                    cmd.Transaction.Rollback();
+                    if (!committed)
+                    {
+                        cmd.Transaction.Rollback();
+                    }
 
                     result.message = ex.Message;
                     result.success = false;
