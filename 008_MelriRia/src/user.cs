@@ -49,6 +49,8 @@ namespace MelriRia
             }
             catch (Exception e)
             {
+                id = -1;
+                permissions = new userPermissions();
                 log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("user.user - Unable to get user information.  Exception: {0}", e.Message));
             }
             finally
