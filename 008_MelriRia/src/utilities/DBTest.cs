@@ -369,6 +369,11 @@ namespace MelriRia.utilities
                 case "datetime":
                 case "varchar":
                 case "text":
+                case "char":
+                case "enum":
+                case "tinytext":
+                case "mediumtext":
+                case "time":
                     if (value == null) return "''";
                     if (value.StartsWith("'") && value.EndsWith("'")) return value;
                     return "'" + value + "'";
