@@ -32,7 +32,7 @@ namespace MelriRia.utilities
         }
 
         /// <summary>
-        /// Failures are only logged and true is still returned, so the result does not show whether
+        /// Failures are logged and false is returned, so the result shows whether
         /// a dump was made.
         /// </summary>
         public bool backup(string connectionString = "tracx")
@@ -71,6 +71,7 @@ namespace MelriRia.utilities
             catch (Exception e)
             {
                 log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("RSYNC backup threw error {0}  {1}", e.Message, e.InnerException != null ? e.InnerException.Message : ""));
+                return false;
             }
             return true;
         }
