@@ -175,6 +175,26 @@ namespace MelriRia.Tests
         }
 
         [Fact]
+        public void CourtOrderIsStoredOnAPayInAdvanceBill()
+        {
+            int acct = NewAcct();
+            int detail = Bill(acct, 1, 2024, 200.00m, "ZZMELRI COURT PIA");
+            Scalar("UPDATE detail SET pia = 1 WHERE id = @p0", detail);
+            Scalar("INSERT INTO vanguardintegration (vanguardName, tracxCode) SELECT 'ZM ENTITY 1', 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM vanguardintegration WHERE vanguardName = 'ZM ENTITY 1')");
+            var order = new JObject
+            {
+                ["reason"] = "abatement", ["note"] = "", ["type"] = 1, ["date"] = "2025-01-10", ["value"] = -1000, ["enteredBy"] = 5,
+                ["docId"] = "ZP" + acct, ["ForeignEntityCode"] = "ZM ENTITY 1", ["prevTotalValuation"] = 9000, ["approvedTotalValuation"] = 8000, ["taxYear"] = 2024,
+                ["Owner"] = new JObject { ["ownerId"] = acct, ["name"] = "ZZMELRI COURT PIA", ["addr1"] = "1 Main St", ["city"] = "Town", ["state"] = "MO", ["zip"] = "63000" },
+                ["PersonalPropertyList"] = new JArray()
+            };
+
+            int court = int.Parse(ReasonPhrase("api/courtorder", order.ToString()));
+            Assert.Equal(detail, Convert.ToInt32(Scalar("SELECT detail_id FROM detail_court WHERE court_id = @p0", court)));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM acct_detail WHERE acct_id = @p0", acct)));
+        }
+
+        [Fact]
         public void PostingStopsOnABillAlreadyPaidOrChangedSinceSelected()
         {
             int acct = NewAcct();
