@@ -133,6 +133,18 @@ namespace MelriRia.Tests
         }
 
         [Fact]
+        public void DetailPaymentsAreListedUpToTheCutOffDate()
+        {
+            var bill = Bill(0, 40.00m);
+            int trans = Row("trans", "INSERT INTO trans (tranType, post_date, date_pd, drawer, amt) VALUES (0, '2025-01-15 10:30:00', NOW(), 'ZRCUT', 40)");
+            cleanup.Add("DELETE FROM detail_trans WHERE detail_id = " + bill.detail);
+            Scalar("INSERT INTO detail_trans (detail_id, trans_id, amt, base) VALUES (@p0, @p1, 40, 40)", bill.detail, trans);
+
+            Assert.Equal(trans, (int)Send(HttpMethod.Get, "api/transactions/list/detail/" + bill.detail + "/2025-01-31").Single()["trans_id"]);
+            Assert.Empty(Send(HttpMethod.Get, "api/transactions/list/detail/" + bill.detail + "/2025-01-10"));
+        }
+
+        [Fact]
         public void AccountUpdateStoresNameAndEmail()
         {
             var bill = Bill(0, 10.00m);
