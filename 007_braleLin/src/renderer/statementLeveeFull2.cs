@@ -245,16 +245,15 @@ namespace braleLin.renderer
             // Delinquent Years
             StringBuilder sb = new StringBuilder();
 
-            // If delinquentYears is null, the comparison is true, so the heading is written and
-            // the foreach below throws. An empty list writes nothing.
-            if (ti.delinquentYears?.Count != 0)
+            // A missing or empty list writes nothing.
+            if (ti.delinquentYears?.Count > 0)
             {
                 sb.AppendLine("Delinquent years:");
             }
 
             int ctr = 0;
 
-            foreach (taxYearItem cde in ti.delinquentYears)
+            foreach (taxYearItem cde in ti.delinquentYears ?? new List<taxYearItem>())
             {
                 ctr++;
 
