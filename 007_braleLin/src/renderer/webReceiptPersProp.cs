@@ -58,6 +58,7 @@ namespace braleLin.renderer
             string stateName = String.Empty;
 
             InitializeComponent();
+            DataSource = acct;
 
             // Configuration names not listed below are ignored. For a repeated name the last value
             // wins, except the county labels, whose {0} is consumed by the first countyName.
