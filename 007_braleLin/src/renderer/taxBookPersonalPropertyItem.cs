@@ -40,8 +40,8 @@ namespace braleLin.renderer
 
             InitializeComponent();
 
-            // An acctID of zero matches neither branch, so the cell keeps its designer text. A
-            // negative ID prints with its minus sign under "Control #".
+            // An acctID of zero leaves the cell empty. A negative ID prints with its minus sign
+            // under "Control #".
             if (ti.acctID > 0)
             {
                 m_accountNum.Text = string.Format("Account # {0}", ti.acctID);
@@ -49,6 +49,10 @@ namespace braleLin.renderer
             else if (ti.acctID < 0)
             {
                 m_accountNum.Text = string.Format("Control # {0}", ti.acctID);
+            }
+            else
+            {
+                m_accountNum.Text = string.Empty;
             }
 
             // Residential, agricultural, commercial and the plain valuation are summed, with
