@@ -56,8 +56,7 @@ namespace braleLin.renderer
             // and situs labels.
             m_parcelNum.Text = string.Format(m_parcelNum.Text, ti.parcelNum);
             // A positive id prints as an account number and a negative one as a control number
-            // with its sign kept, e.g. -42 gives "Control # -42". Zero runs neither branch and
-            // leaves the designer text in place.
+            // with its sign kept, e.g. -42 gives "Control # -42". Zero leaves the cell empty.
             if (ti.acctID > 0)
             {
                 m_accountNum.Text = string.Format("Account # {0}", ti.acctID);
@@ -65,6 +64,10 @@ namespace braleLin.renderer
             else if (ti.acctID < 0)
             {
                 m_accountNum.Text = string.Format("Control # {0}", ti.acctID);
+            }
+            else
+            {
+                m_accountNum.Text = string.Empty;
             }
 
             // The second name line is added only when ico is non-empty, which relies on m_name
