@@ -13,9 +13,10 @@ namespace braleLin.renderer {
             InitializeComponent();
             // District shows the first levee's id, or stays blank when ti.levees is empty.
             m_parcelNum.Text = string.Format(m_parcelNum.Text, ti.parcelNum, ti.levees.Count > 0 ? ti.levees[0].leveeId : "");
-            // Zero keeps the designer placeholder text; negative ids print as control numbers.
+            // Zero leaves the cell empty; negative ids print as control numbers.
             if (ti.acctID > 0) m_accountNum.Text = string.Format("Account # {0}", ti.acctID);
             else if (ti.acctID < 0) m_accountNum.Text = string.Format("Control # {0}", ti.acctID);
+            else m_accountNum.Text = string.Empty;
 
             // append owner info
             m_name.Text = string.Format("{0}", ti.ico.Length > 0 ? string.Format("{0}\r\n{1}", ti.name, ti.ico) : ti.name);
