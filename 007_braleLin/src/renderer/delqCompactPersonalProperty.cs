@@ -4,8 +4,8 @@ using braleLin.generic;
 namespace braleLin.renderer {
     public partial class delqCompactPersonalProperty : DevExpress.XtraReports.UI.XtraReport {
         /// <summary>
-        /// Fills one personal property block from ti. When acctID is zero the designer placeholder
-        /// text "Account # 9999999" is left showing.
+        /// Fills one personal property block from ti. When acctID is zero the account cell is left
+        /// empty.
         /// </summary>
         public delqCompactPersonalProperty(tracxItem ti) {
             InitializeComponent();
@@ -14,6 +14,8 @@ namespace braleLin.renderer {
                 m_accountNum.Text = string.Format("Account # {0}", ti.acctID);
             } else if (ti.acctID < 0) {
                 m_accountNum.Text = string.Format("Control # {0}", ti.acctID);
+            } else {
+                m_accountNum.Text = string.Empty;
             }
 
             // Sums the three value parts and valuation as decimal, then formats with N0, e.g. 1200
