@@ -100,10 +100,8 @@ namespace braleLin.renderer
             catch (Exception e)
             {
                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR, String.Format("TAX STATEMENT: exception {0} loading boilerplate file!", e.Message));
-                // Returning here leaves every label with its designer placeholder text and no
-                // subreports or charge lines, and the BeforePrint handler is not attached, so the
-                // watermark is not set.
-                return;
+                // Continuing with an empty set leaves every boilerplate text empty.
+                leveeBoilerplatePayment = new Dictionary<string, string>();
             }
 
             // A missing boilerplate key yields an empty string rather than an exception.
