@@ -57,13 +57,12 @@ namespace braleLin.renderer {
 
             // read the boilerplate data
             try {
-                // If loading fails, the constructor returns here and everything below is skipped.
-                // The page then keeps its designer placeholder texts and has no items.
+                // If loading fails, an empty set is used, so the boilerplate texts come out empty.
                 var holder = BoilerPlateHolder.getInstance();
                 ppBoilerplatePayment = holder.ppBoilerplatePayment;
             } catch (Exception ex) {
                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR, string.Format("TAX STATEMENT: exception {0} loading boilerplate file!", ex.Message));
-                return;
+                ppBoilerplatePayment = new Dictionary<string, string>();
             }
 
             // get the individual strings for the report body
