@@ -87,9 +87,9 @@ namespace braleLin.renderer
             catch (Exception ex)
             {
                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR, string.Format("TAX STATEMENT: exception {0} loading boilerplate file!", ex.Message));
-                // If the boilerplate fails to load, the constructor stops here. The page keeps the
-                // designer placeholder texts and lists no items.
-                return;
+                // If the boilerplate fails to load, an empty set is used, so the boilerplate texts
+                // come out empty while the items are still listed.
+                ppBoilerplatePayment = new Dictionary<string, string>();
             }
 
     
