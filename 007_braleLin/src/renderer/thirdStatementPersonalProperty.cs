@@ -50,9 +50,9 @@ namespace braleLin.renderer {
                 ppBoilerplatePayment = bh.ppBoilerplatePayment;
             } catch (Exception e) {
                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR, string.Format("TAX STATEMENT: exception {0} loading boilerplate file!", e.Message));
-                // On failure the constructor stops here, so titles, address, barcode, subreports
-                // and items all keep their designer text.
-                return;
+                // On failure an empty set is used, so the boilerplate texts come out empty while
+                // titles, address, barcode, subreports and items are still filled.
+                ppBoilerplatePayment = new Dictionary<string, string>();
             }
 
             // A missing boilerplate key gives an empty string rather than an exception.
