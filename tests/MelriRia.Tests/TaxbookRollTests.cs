@@ -326,6 +326,31 @@ namespace MelriRia.Tests
             }
         }
 
+        /// <summary>
+        /// A fixed-width lender file is cut into columns before a formatted parcel number loses its
+        /// dots and dashes, so the second column holds the whole parcel number.
+        /// </summary>
+        [Fact]
+        public void LenderFile_ReadsAFormattedParcelFromTheSecondFixedWidthColumn()
+        {
+            string parcel = Parcel();
+            int lender = Convert.ToInt32(Scalar("INSERT INTO lender (lenderCode, lenderName) VALUES ('ZROLL', 'ZROLL LENDER'); SELECT LAST_INSERT_ID()"));
+            Scalar("INSERT INTO parcel (parcel, formattedParcel, taxyear) VALUES (@p0, @p1, 2169)", Clean(parcel), parcel);
+            try
+            {
+                string file = WriteFile("OTHER DATA".PadRight(12) + parcel.PadRight(12));
+                string[] result = Soap("setLendersForParcels", "pathToLenderUpdateFile", file, "ZeroBasedColumnIndexToRead", 1, "lenderIdToSet", lender,
+                    "taxyear", 2169, "fixedWidth", 12, "pacelNumberIsFormatted", true);
+
+                Assert.Equal(new[] { "Processed 1 total rows", "The following parcels were not found", "The following parcels had lenders successfully set", Clean(parcel) }, result);
+                Assert.Equal(lender, Convert.ToInt32(Scalar("SELECT lenderId FROM parcel WHERE parcel = @p0 AND taxyear = 2169", Clean(parcel))));
+            }
+            finally
+            {
+                Scalar("DELETE FROM lender WHERE lenderId = @p0", lender);
+            }
+        }
+
         /// <summary>A real bill of the year on its own parcel row (same parcel number every year).</summary>
         static int YearBill(string parcel, int year, string set)
         {
@@ -364,6 +389,22 @@ namespace MelriRia.Tests
             {
                 Scalar("DELETE FROM tifs WHERE id = @p0", tif);
             }
+        }
+
+        /// <summary>
+        /// Last year's second CID takes the place of a W15 in the first slot, and the second slot of
+        /// the new bill is emptied, so that CID is billed once.
+        /// </summary>
+        [Fact]
+        public void ForwardCid_MovesTheSecondCidIntoAW15SlotOnce()
+        {
+            string parcel = Parcel();
+            YearBill(parcel, 2168, "d.cid1name = 'W15', d.cidfee1 = 5, d.cid2name = 'IDS', d.cidfee2 = 1");
+            int bill = YearBill(parcel, 2169, "d.entityCode = " + realCode);
+
+            Soap("TaxbookForwardCIDandTIFParcels", "taxyear", 2169, "forceTifBaseToZero", false);
+
+            Assert.Equal("IDS|60.00||0.00", Scalar("SELECT CONCAT_WS('|', cid1name, cidfee1, cid2name, cidfee2) FROM detail WHERE id = @p0", bill));
         }
 
         /// <summary>

@@ -111,6 +111,14 @@ namespace MelriRia.Tests
         }
 
         [Fact]
+        public void PersonalLatePenaltyEndingInEightIsChargedWholeInTheCollectingYear()
+        {
+            var pp = Send(HttpMethod.Post, "api/calculations/mo/feesandinterest/personal", new { taxyear = 2018, entitycode = 1, tax = 100, latePen = 18, calcDate = "2018-06-01", uniqId = 44 });
+            Assert.Equal(18m, (decimal)pp["lf"]);
+            Assert.Equal(118m, (decimal)pp["total"]);
+        }
+
+        [Fact]
         public void TransactionIsEditedAndRefunded()
         {
             var bill = Bill(0, 75.00m);
