@@ -306,5 +306,18 @@ namespace MelriRiaClientProxy.Tests
             Assert.True(client.testValidPropTypeId(890001));
             Assert.False(client.testValidPropTypeId(-890001));
         }
+
+        [Fact]
+        public void AccountSearch_GroupedByNumberListsTheCurrentYearOnly()
+        {
+            int year = Convert.ToInt32(Sql("SELECT val FROM system WHERE name = 'curYear'"));
+            int acct = NewAcct();
+            AddAccount(acct, "PP", year - 1, "0COPS GROUPED");
+            Items(Soap("copsFwdAcctTaxyear", "token", "", "auth", "", "acctId", acct, "acctType", "PP", "taxYear", year,
+                "entityCodeId", 1, "weldaniaTownship", "T1", "commercial", false));
+
+            CopsSearchItem[] found = client.copsAccountSearch("", "", "acctSearch", acct.ToString(), "personalProp", true).results;
+            Assert.Equal(new[] { year.ToString() }, found.Select(r => r.taxyear));
+        }
     }
 }
