@@ -319,5 +319,21 @@ namespace MelriRiaClientProxy.Tests
             CopsSearchItem[] found = client.copsAccountSearch("", "", "acctSearch", acct.ToString(), "personalProp", true).results;
             Assert.Equal(new[] { year.ToString() }, found.Select(r => r.taxyear));
         }
+
+        [Fact]
+        public void EvtanixRealPropAbate_RefusesMixedSignValuesLargerThanTheBill()
+        {
+            string parcel = "8900000000003" + Next5();
+            int real = RealBill(2016, parcel, resVal: 1000);
+            Items(Soap("copsExistingParcelAddOn", "token", "", "auth", "", "detailId", real, "parcelNum", "", "date", new DateTime(2016, 5, 1),
+                "courtDocId", "DOC-C", "reason", "add on", "enteredBy", 1, "resVal", 300, "agVal", 0, "commVal", 0));
+            Sql("UPDATE detail SET cityStkr = 5 WHERE id = @p0", real);
+
+            // 1500 and -1500 are both abated, 3000 in all, more than the bill's 1300.
+            XElement abated = Soap("evtanixRealPropAbate", "token", "", "auth", "", "parcelNum", parcel, "taxYear", 2016, "resVal", 1500, "agVal", -1500,
+                "commVal", 0, "date", new DateTime(2016, 6, 1), "courtDocNum", "DOC-E", "reason", "abate");
+            Assert.Equal("INVALID_ABATE_AMOUNT", (string)abated.Element(Tns + "code"));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM detail_court WHERE detail_id = @p0", real)));
+        }
     }
 }
