@@ -335,5 +335,21 @@ namespace MelriRiaClientProxy.Tests
             Assert.Equal("INVALID_ABATE_AMOUNT", (string)abated.Element(Tns + "code"));
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM detail_court WHERE detail_id = @p0", real)));
         }
+
+        [Fact]
+        public void EvtanixNewParcelFromSplit_KeepsTheOwnersInCareOf()
+        {
+            string old = "8900000000004" + Next5(), parcel = "8900000000005" + Next5();
+            RealBill(2016, old, resVal: 1000);
+            parcels.Add(parcel);
+
+            XElement split = Soap("evtanixNewParcelFromSplitAddOn", "token", "", "auth", "", "name", "0COPS SPLIT", "inCareOf", "C/O HEIR", "addr1", "1 MAIN",
+                "addr2", "", "city", "TOWN", "state", "MO", "zip", "63000", "date", new DateTime(2016, 6, 1), "newParcelNum", parcel, "oldParcelNum", old,
+                "taxYear", 2016, "deedAcre", 1.5m, "fullLegalDesc", "LOT 1", "twn", "1", "rng", "2", "sec", "3", "courtDocId", "DOC-S", "reason", "split",
+                "resVal", 400, "agVal", 0, "commVal", 0);
+            Assert.Equal("SUCCESS", (string)split.Element(Tns + "code"));
+            accts.Add(Convert.ToInt32(Sql("SELECT ad.acct_id FROM acct_detail ad JOIN detail d ON d.id = ad.detail_id JOIN parcel p ON p.id = d.parcel_id WHERE p.parcel = @p0", parcel)));
+            Assert.Equal("C/O HEIR", Sql("SELECT ad.ico FROM acct_detail ad JOIN detail d ON d.id = ad.detail_id JOIN parcel p ON p.id = d.parcel_id WHERE p.parcel = @p0", parcel));
+        }
     }
 }
