@@ -80,9 +80,10 @@ namespace MelriRia.cops.methods
                 // 1250.
                 int totalVal = resVal + agVal + commVal;
 
-                // Approval runs after the commit, so if it throws the rollback in the catch acts
-                // on an already committed transaction and the new rows remain.
+                // Approval runs after the commit, so if it throws the new rows remain; the
+                // committed transaction is cleared so the catch does not roll it back.
                 trans.Commit();
+                cmd.Transaction = null;
 
                 CopsApproval.finishCourtOrderApprovalPhase(cmd, detailId, ACCT_TYPES.REAL, totalVal, commVal, entityCode, courtId, true, null, null, taxYear);
 
