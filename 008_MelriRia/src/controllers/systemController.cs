@@ -83,7 +83,8 @@ namespace MelriRia.controllers
         public string RSYNC()
         {
             MelriRia.utilities.RSYNCBackup backup = new utilities.RSYNCBackup();
-            backup.backup("tracx");
+            if (!backup.backup("tracx"))
+                return false.ToString();
             return (backup.transfer().ToString());
         }
     }
