@@ -189,6 +189,24 @@ namespace MelriRia.Tests
         }
 
         [Fact]
+        public void RefundOfOneBillKeepsTheOtherBillsVehicleOnThePayment()
+        {
+            int acct = Acct(1);
+            int refunded = Bill(acct, 1, 2016, 30), kept = Bill(acct, 1, 2016, 20);
+            int trans = Paid(refunded, 30);
+            Scalar("INSERT INTO detail_trans (detail_id, trans_id, amt, base) VALUES (@p0, @p1, 20, 20)", kept, trans);
+            foreach (int detail in new[] { refunded, kept })
+                Scalar("INSERT INTO detail_prop (persProp_id, detail_id, trans_id) VALUES (@p0, @p1, @p2)",
+                    Row("persprop", "INSERT INTO persprop (`year`, make, model, value, VIN) VALUES (2010, 'FORD', 'M', 2500, 'V')"), detail, trans);
+            string refund = "{\"r\":{\"postDate\":\"2017-01-20\",\"refCashAmt\":30,\"refTotalAmt\":30,\"refUser\":{\"id\":5}},\"refRecs\":[{\"detId\":" + refunded
+                + ",\"total\":30,\"datePd\":\"2017-01-15\"}],\"drawer\":\"ZB\",\"refDate\":\"2017-01-20\",\"reversal\":false,\"removeoriginaltrans\":false}";
+            Send(HttpMethod.Post, "api/transactions/" + trans + "/refund", refund);
+
+            Assert.Equal(DBNull.Value, Scalar("SELECT trans_id FROM detail_prop WHERE detail_id = @p0", refunded));
+            Assert.Equal(trans, Convert.ToInt32(Scalar("SELECT trans_id FROM detail_prop WHERE detail_id = @p0", kept)));
+        }
+
+        [Fact]
         public void ExtendingTaxesKeepsADrainageBillsCharge()
         {
             int next = Convert.ToInt32(Scalar("SELECT val FROM system WHERE name = 'curYear'")) + 1;
