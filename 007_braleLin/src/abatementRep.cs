@@ -335,6 +335,12 @@ namespace braleLin
             if (bTotalsOnly)
                 return;
             
+            if (e.CurrentRow == 0)
+            {
+                if (counter > 0)
+                    Detail.Controls.Remove(lxrCE[counter - 1]);
+                counter = 0;
+            }
 			if (counter == 0)
             {
                 Detail.Controls.Add(lxrCE[counter]);
