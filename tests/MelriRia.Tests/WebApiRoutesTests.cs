@@ -111,6 +111,14 @@ namespace MelriRia.Tests
         }
 
         [Fact]
+        public void PersonalLatePenaltyEndingInEightIsChargedWholeInTheCollectingYear()
+        {
+            var pp = Send(HttpMethod.Post, "api/calculations/mo/feesandinterest/personal", new { taxyear = 2018, entitycode = 1, tax = 100, latePen = 18, calcDate = "2018-06-01", uniqId = 44 });
+            Assert.Equal(18m, (decimal)pp["lf"]);
+            Assert.Equal(118m, (decimal)pp["total"]);
+        }
+
+        [Fact]
         public void TransactionIsEditedAndRefunded()
         {
             var bill = Bill(0, 75.00m);
@@ -130,6 +138,18 @@ namespace MelriRia.Tests
             int refunded = (int)Send(HttpMethod.Post, "api/transactions/" + paid + "/refund", refund);
             Assert.Equal(paid, Convert.ToInt32(Scalar("SELECT refTrans FROM trans WHERE id = @p0 AND drawer = @p1", refunded, drawer + "R")));
             Assert.Equal(-75.00m, Convert.ToDecimal(Scalar("SELECT amt FROM detail_trans WHERE trans_id = @p0 AND refund = 1", refunded)));
+        }
+
+        [Fact]
+        public void DetailPaymentsAreListedUpToTheCutOffDate()
+        {
+            var bill = Bill(0, 40.00m);
+            int trans = Row("trans", "INSERT INTO trans (tranType, post_date, date_pd, drawer, amt) VALUES (0, '2025-01-15 10:30:00', NOW(), 'ZRCUT', 40)");
+            cleanup.Add("DELETE FROM detail_trans WHERE detail_id = " + bill.detail);
+            Scalar("INSERT INTO detail_trans (detail_id, trans_id, amt, base) VALUES (@p0, @p1, 40, 40)", bill.detail, trans);
+
+            Assert.Equal(trans, (int)Send(HttpMethod.Get, "api/transactions/list/detail/" + bill.detail + "/2025-01-31").Single()["trans_id"]);
+            Assert.Empty(Send(HttpMethod.Get, "api/transactions/list/detail/" + bill.detail + "/2025-01-10"));
         }
 
         [Fact]

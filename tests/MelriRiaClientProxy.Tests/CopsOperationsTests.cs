@@ -306,5 +306,50 @@ namespace MelriRiaClientProxy.Tests
             Assert.True(client.testValidPropTypeId(890001));
             Assert.False(client.testValidPropTypeId(-890001));
         }
+
+        [Fact]
+        public void AccountSearch_GroupedByNumberListsTheCurrentYearOnly()
+        {
+            int year = Convert.ToInt32(Sql("SELECT val FROM system WHERE name = 'curYear'"));
+            int acct = NewAcct();
+            AddAccount(acct, "PP", year - 1, "0COPS GROUPED");
+            Items(Soap("copsFwdAcctTaxyear", "token", "", "auth", "", "acctId", acct, "acctType", "PP", "taxYear", year,
+                "entityCodeId", 1, "weldaniaTownship", "T1", "commercial", false));
+
+            CopsSearchItem[] found = client.copsAccountSearch("", "", "acctSearch", acct.ToString(), "personalProp", true).results;
+            Assert.Equal(new[] { year.ToString() }, found.Select(r => r.taxyear));
+        }
+
+        [Fact]
+        public void EvtanixRealPropAbate_RefusesMixedSignValuesLargerThanTheBill()
+        {
+            string parcel = "8900000000003" + Next5();
+            int real = RealBill(2016, parcel, resVal: 1000);
+            Items(Soap("copsExistingParcelAddOn", "token", "", "auth", "", "detailId", real, "parcelNum", "", "date", new DateTime(2016, 5, 1),
+                "courtDocId", "DOC-C", "reason", "add on", "enteredBy", 1, "resVal", 300, "agVal", 0, "commVal", 0));
+            Sql("UPDATE detail SET cityStkr = 5 WHERE id = @p0", real);
+
+            // 1500 and -1500 are both abated, 3000 in all, more than the bill's 1300.
+            XElement abated = Soap("evtanixRealPropAbate", "token", "", "auth", "", "parcelNum", parcel, "taxYear", 2016, "resVal", 1500, "agVal", -1500,
+                "commVal", 0, "date", new DateTime(2016, 6, 1), "courtDocNum", "DOC-E", "reason", "abate");
+            Assert.Equal("INVALID_ABATE_AMOUNT", (string)abated.Element(Tns + "code"));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM detail_court WHERE detail_id = @p0", real)));
+        }
+
+        [Fact]
+        public void EvtanixNewParcelFromSplit_KeepsTheOwnersInCareOf()
+        {
+            string old = "8900000000004" + Next5(), parcel = "8900000000005" + Next5();
+            RealBill(2016, old, resVal: 1000);
+            parcels.Add(parcel);
+
+            XElement split = Soap("evtanixNewParcelFromSplitAddOn", "token", "", "auth", "", "name", "0COPS SPLIT", "inCareOf", "C/O HEIR", "addr1", "1 MAIN",
+                "addr2", "", "city", "TOWN", "state", "MO", "zip", "63000", "date", new DateTime(2016, 6, 1), "newParcelNum", parcel, "oldParcelNum", old,
+                "taxYear", 2016, "deedAcre", 1.5m, "fullLegalDesc", "LOT 1", "twn", "1", "rng", "2", "sec", "3", "courtDocId", "DOC-S", "reason", "split",
+                "resVal", 400, "agVal", 0, "commVal", 0);
+            Assert.Equal("SUCCESS", (string)split.Element(Tns + "code"));
+            accts.Add(Convert.ToInt32(Sql("SELECT ad.acct_id FROM acct_detail ad JOIN detail d ON d.id = ad.detail_id JOIN parcel p ON p.id = d.parcel_id WHERE p.parcel = @p0", parcel)));
+            Assert.Equal("C/O HEIR", Sql("SELECT ad.ico FROM acct_detail ad JOIN detail d ON d.id = ad.detail_id JOIN parcel p ON p.id = d.parcel_id WHERE p.parcel = @p0", parcel));
+        }
     }
 }
