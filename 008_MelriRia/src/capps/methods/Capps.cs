@@ -586,7 +586,7 @@ namespace MelriRia.capps.methods {
 
                 // When true, owners with no matching entity are skipped and their items are
                 // dropped. When false, the first unmatched owner stops the roll.
-                bool igrnf = ConfigurationManager.AppSettings.AllKeys.Contains("ignoreUnmatchedEntitycodes") ? Boolean.Parse(ConfigurationManager.AppSettings["ignoreUnmatchedEntitycodes"]) : false;
+                bool ignoreUnmatchedEntityCodes = ConfigurationManager.AppSettings.AllKeys.Contains("ignoreUnmatchedEntitycodes") ? Boolean.Parse(ConfigurationManager.AppSettings["ignoreUnmatchedEntitycodes"]) : false;
                 bool doNotDetailmatch = ConfigurationManager.AppSettings.AllKeys.Contains("doNotUpdatePIAOnTaxboolRoll") ? Boolean.Parse(ConfigurationManager.AppSettings["doNotUpdatePIAOnTaxboolRoll"]) : false;
 
                 // get list of dets from cama.
@@ -653,7 +653,7 @@ namespace MelriRia.capps.methods {
                         var tracxEntityRowId = CappsUtils.tracxEntityCodeForCappsCourtOrder(o);
                         if (tracxEntityRowId == -1)
                         {
-                            if (igrnf)
+                            if (ignoreUnmatchedEntityCodes)
                                 continue;
                             else
                             return string.Format("Error: tracxEntityRowId == -1 on acct {0} values {1} {2} {3} {4}", o.ownerId, o.group1, o.group2, o.group3, o.group4);
@@ -767,7 +767,7 @@ namespace MelriRia.capps.methods {
                         // When unmatched owners are not ignored, every item is processed. An item
                         // whose owner is missing then throws at the owner lookup and rolls back
                         // the roll.
-                        if (FinalOwnerDictionary.ContainsKey(p.ownerId) || !igrnf)
+                        if (FinalOwnerDictionary.ContainsKey(p.ownerId) || !ignoreUnmatchedEntityCodes)
                     {
                         var vehtypeid = -1;
                         var cappsYear = -1;
