@@ -189,11 +189,11 @@ namespace MelriRia.cama.classes
         {
             try
             {
-                string camaz = (string)properties[0];
+                string camaIdText = (string)properties[0];
                 // Every ".0" is removed, not only a trailing one, so "10.05" becomes "105" before
                 // parsing.
-                camaz = camaz.Replace(".0", "");
-                camaId = Int32.Parse(camaz);
+                camaIdText = camaIdText.Replace(".0", "");
+                camaId = Int32.Parse(camaIdText);
                 taxYear = Int32.Parse((string)properties[1]);
 
                 fmtParcelNumber = (string)properties[3];
