@@ -1846,7 +1846,7 @@ namespace braleLinService {
             string fpath = tracxUtil.reportPath(filename);
             var LenderName = getLender().FirstOrDefault(x => x.id.ToString() == lenderCode)?.name;
             if (LenderName == null || LenderName.Length == 0) return "";
-            lenderParcelListRep GVSL = new lenderParcelListRep(LenderName);
+            lenderParcelListRep lenderReport = new lenderParcelListRep(LenderName);
             searchParameters sP = new searchParameters(SEARCH_TYPES.REAL,DateTime.Now);
             sP.lender = lenderCode;
             sP.bOnlyDue = true;
@@ -1860,16 +1860,16 @@ namespace braleLinService {
             foreach (var i in sR.results) {
                 i.city = string.Format("{0} {1}, {2}", i.city, i.state, i.zip);
             }
-            GVSL.DataSource = sR.results;
-            GVSL.CreateDocument();
+            lenderReport.DataSource = sR.results;
+            lenderReport.CreateDocument();
             //Output the pages
-            if (GVSL != null)  {
+            if (lenderReport != null)  {
                 if (printer.Length > 0) {
-                    new printer(GVSL, /*suppressPopup:*/ false, printer);
+                    new printer(lenderReport, /*suppressPopup:*/ false, printer);
                 }
 
                  var info = new pdfPrintInfo(serverpath, fpath, string.Format("Lender {0} List", LenderName), null);
-                new printer(GVSL, serverpath, false, info);
+                new printer(lenderReport, serverpath, false, info);
                 var exportPath = taxStatement.exportLenderParcelCSV(sR, lenderCode);
                 var CSVinfo = new pdfPrintInfo(exportPath, tracxUtil.reportPath(exportPath), string.Format("{0} Lender CSV", LenderName), null);
                 pdfPrintSQLList.Instance.add(CSVinfo);
