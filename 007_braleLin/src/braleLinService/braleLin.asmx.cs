@@ -711,15 +711,15 @@ namespace braleLinService {
                 var delinquntNoticeItems = reportData.createListOfDelinquentNoticeItemForThirdPageRep(pubcost);
                 
                 //Create the report
-                delinquentNoticeThirdPage dtbR = new delinquentNoticeThirdPage(
+                delinquentNoticeThirdPage report = new delinquentNoticeThirdPage(
                    ConfigurationManager.AppSettings.AllKeys.Contains("thirdPageDelinquentTopMargin") ? int.Parse(ConfigurationManager.AppSettings["thirdPageDelinquentTopMargin"]) : 0, 
                    ConfigurationManager.AppSettings.AllKeys.Contains("thirdPageDelinquentLeftMargin") ? int.Parse(ConfigurationManager.AppSettings["thirdPageDelinquentLeftMargin"]) : 0,
                    ConfigurationManager.AppSettings.AllKeys.Contains("thirdPageDelinquentTotalHeight") ? int.Parse(ConfigurationManager.AppSettings["thirdPageDelinquentTotalHeight"]) : 366
                 );
                 //Load and print
-                dtbR.DataSource = delinquntNoticeItems;
+                report.DataSource = delinquntNoticeItems;
                 var info = new pdfPrintInfo(serverpath, fpath, string.Format("{0} Delinquent Notice {1}", type.ToString(), calcDate.ToString("MM/dd/yyyy")), null);
-                new printer(dtbR, serverpath, false, info);
+                new printer(report, serverpath, false, info);
                 TaxSaleState TSS = new TaxSaleState(sqlCollector.currentYear());
                 TSS.addPhase(new TaxSaleInfoLine(sqlCollector.currentYear(), consts.TAXSALE_DELINQUENT_NOTICE_PHASE, consts.TAXSALE_DELINQUENT_NOTICE_DESC, DateTime.Now, 0M));
                 TSS.save();
@@ -742,7 +742,7 @@ namespace braleLinService {
             calcDate = TimeZone.CurrentTimeZone.ToLocalTime(calcDate);
 
 
-            taxsaleBook dtbR = null;
+            taxsaleBook report = null;
             var reportData = new delinquentNotice();
             var filename = tracxUtil.reportFilename("Tax Sale Book", SEARCH_TYPES.REAL);
             var serverpath = Server.MapPath(filename);
@@ -761,11 +761,11 @@ namespace braleLinService {
             reportData.AssignTaxSaleAdvertisementCount(persFac, calcDate.Year);
 
             //set up the variables for the taxBookRep
-            dtbR = new taxsaleBook(reportData);
-            if (dtbR != null) {
+            report = new taxsaleBook(reportData);
+            if (report != null) {
                 var info = new pdfPrintInfo(serverpath, fpath,string.Format("Tax Sale Booklet, {0}", calcDate.ToString("MM/dd/yyyy")),null);
                 //Print the report
-                new printer(dtbR, serverpath, false, info);
+                new printer(report, serverpath, false, info);
 
                 reportData.createTextSaleBooklet(txtfilename);
 
@@ -799,7 +799,7 @@ namespace braleLinService {
             // convert to view container timezone
             calcDate = TimeZone.CurrentTimeZone.ToLocalTime(calcDate);
 
-            taxsalePublication dtbR = null;
+            taxsalePublication report = null;
             delinquentNotice reportData = new delinquentNotice();
 
 
@@ -827,18 +827,18 @@ namespace braleLinService {
 
 
             //set up the variables for the taxBookRep
-            dtbR = new taxsalePublication(reportData,settings);
+            report = new taxsalePublication(reportData,settings);
 
             //	Create the new TaxSale Datasource
             TaxSale TaxSaleDataSource = new TaxSale(reportData, settings);
 
-            if (dtbR != null)
+            if (report != null)
             {
                 var rft_export_settings = new RtfExportOptions();                 
                 rft_export_settings.ExportMode = RtfExportMode.SingleFilePageByPage;
 
-                dtbR.ExportToRtf(serverpath, rft_export_settings);
-                dtbR.ExportToText(serverpathTxt);
+                report.ExportToRtf(serverpath, rft_export_settings);
+                report.ExportToText(serverpathTxt);
 
                 RTFServer rtfs = new RTFServer();
                 rtfs.GeneratePublicationFile(TaxSaleDataSource, serverpathDocx);
@@ -855,7 +855,7 @@ namespace braleLinService {
                 var info_pdf = new pdfPrintInfo(serverpathPDF, fpathPDF, string.Format("Tax Sale Publication (PDF), {0}", calcDate.ToString("MM/dd/yyyy")), null);
                 var info_txt = new pdfPrintInfo(serverpathTxt, fpathTxt, string.Format("Tax Sale Publication (plaintext), {0}", calcDate.ToString("MM/dd/yyyy")), null);
                 pdfPrintSQLList.Instance.add(info_txt);
-                new printer(dtbR, serverpathPDF, false, info_pdf);
+                new printer(report, serverpathPDF, false, info_pdf);
 
             }
 
