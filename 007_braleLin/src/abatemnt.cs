@@ -136,7 +136,7 @@ namespace braleLin
 
                                 Decimal tmpCrtAmt = 0.00m;
                                 decimal tmpCrtSurTax = 0.00m;
-                                decimal tmplfps = 0.0m;
+                                decimal tmpLateFile = 0.0m;
                                 decimal tmpCitystkr = 0.0m;
                                 decimal tmpMerch = 0.0m;
                                 decimal tmpcid = 0.0m;
@@ -220,7 +220,7 @@ namespace braleLin
                                 //grab the late fee payment and interest and vehicle fee
                                 if (sqlReader["lfp"] != DBNull.Value)
                                 {
-                                    tmplfps = sqlReader.GetDecimal("lfp");
+                                    tmpLateFile = sqlReader.GetDecimal("lfp");
                                 }
                                 if (sqlReader["citystkr"] != DBNull.Value)
                                 {
@@ -388,12 +388,12 @@ namespace braleLin
                                 // Fees are appended after the tax totals are accumulated, so they
                                 // show on the entry's lines but go to their own totals rather than
                                 // to taxes or the entity groups.
-                                if (tmplfps != 0)
+                                if (tmpLateFile != 0)
                                 {
                                     entity tcent = new entity();
                                     tcent.entityDesc = MelriRia.consts.MISC_ENT_DESC_LFP;
-                                    tcent.calcAmt = tmplfps;
-                                    this.lateFile += tmplfps;
+                                    tcent.calcAmt = tmpLateFile;
+                                    this.lateFile += tmpLateFile;
                                     ci.taxEntity.Add(tcent);
                                 }
                                 if (tmpCitystkr != 0)
