@@ -320,7 +320,7 @@ namespace braleLin {
 
 			}
 
-			#region booyakasha
+			#region Data bindings
 
 			// The bindings point at the same ds that is set as DataSource, so each label follows
 			// the current row.
