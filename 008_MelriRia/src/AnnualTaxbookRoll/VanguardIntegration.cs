@@ -366,7 +366,7 @@ namespace MelriRia.AnnualTaxbookRoll
                     string desc1 = "";
                     string desc2 = "";
                     string desc3 = "";
-                    bool is_acct_commercial = false;
+                    bool hasLateFilingPenalty = false;
 
                     //Handle the "other" types
                     if (!int.TryParse(capps.propertyType, out pType))
@@ -391,13 +391,13 @@ namespace MelriRia.AnnualTaxbookRoll
                     desc3 = (string)desc[2];
 
                     // The indexer throws when a property's owner was not in the owner list. That
-                    // throw rolls back the import. The commercial flag stored on the property
+                    // throw rolls back the import. The late-filing-penalty flag stored on the property
                     // comes from the owner's penaltyFlag.
-                    is_acct_commercial = allCappsOwners[capps.ownerId].penaltyFlag;
+                    hasLateFilingPenalty = allCappsOwners[capps.ownerId].penaltyFlag;
 
                     //insert cappsProperty and returns PropertyId 
                     int propertyId = CopsInserts.insertIntoPersProp(copsCmd, pType, capps.uniqueId, taxYear, desc1, desc2, desc3, capps.VIN,
-                        capps.value, capps.stateId, is_acct_commercial);
+                        capps.value, capps.stateId, hasLateFilingPenalty);
 
                     //insert detail_prop row with propID 
                     int detailId;
