@@ -30,8 +30,8 @@ namespace braleLin.renderer
             // Both settings shift the address panel from its designer position. A missing key
             // means no shift, but a value that is not an integer makes int.Parse throw and stops
             // the report.
-            posAdressV = ConfigurationManager.AppSettings.AllKeys.Contains("AddressVertical") ? (int)int.Parse(ConfigurationManager.AppSettings["AddressVertical"]) : 0;
-            posAdressH = ConfigurationManager.AppSettings.AllKeys.Contains("AddressHorizontal") ? (int)int.Parse(ConfigurationManager.AppSettings["AddressHorizontal"]) : 0;
+            posAdressV = ConfigurationManager.AppSettings.AllKeys.Contains("AddressVertical") ? int.Parse(ConfigurationManager.AppSettings["AddressVertical"]) : 0;
+            posAdressH = ConfigurationManager.AppSettings.AllKeys.Contains("AddressHorizontal") ? int.Parse(ConfigurationManager.AppSettings["AddressHorizontal"]) : 0;
 
             point = pnlAddress.LocationF;
             point.X = point.X + posAdressH;
