@@ -275,9 +275,9 @@ namespace MelriRia
                         if (errorMsg.Length > 0)
                             errorMsg += ", ";
 
-                        // A type value of 0 prints "r", PP prints "p", and any other type prints
+                        // REAL prints "r", PP prints "p", and any other type prints
                         // "drainage".
-                        errorMsg += acct.id.ToString() + " " + ((int)acct.type == 0 ? "r" :
+                        errorMsg += acct.id.ToString() + " " + (acct.type == ACCT_TYPES.REAL ? "r" :
                             (acct.type == ACCT_TYPES.PP ? "p" : "drainage"));
 
                         ++errCount;
