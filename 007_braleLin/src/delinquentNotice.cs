@@ -94,7 +94,7 @@ namespace braleLin
             foreach (var item in details)
             {
                 decimal pub = item.taxYearItem.Sum(y => y.yearPubcost);
-                if (includePubcost && pub == 0 && (int)item.trxItem.acctType == 0 && pubcost > 0)
+                if (includePubcost && pub == 0 && item.trxItem.acctType == ACCT_TYPES.REAL && pubcost > 0)
                 {
                     pub = pubcost;
                     item.totalCombinedAmountIncludingPubcost += pubcost;
@@ -114,7 +114,7 @@ namespace braleLin
         {
             int cutoff = ConfigurationManager.AppSettings.AllKeys.Contains(consts.APP_SETTING_TAX_SALE_CUTOFF) ? int.Parse(ConfigurationManager.AppSettings[consts.APP_SETTING_TAX_SALE_CUTOFF]) : 2;
             int saleYear = sqlCollector.currentYear() - (cutoff - 1);
-            details = details.Where(x => (int)x.trxItem.acctType == 0 && x.taxYearItem.Count > 0 && x.taxYearItem.Min(y => y.taxYear) <= saleYear).ToList();
+            details = details.Where(x => x.trxItem.acctType == ACCT_TYPES.REAL && x.taxYearItem.Count > 0 && x.taxYearItem.Min(y => y.taxYear) <= saleYear).ToList();
         }
 
         /// <summary>The sale list: the tax sale notices with the publication cost, their years showing base tax only.</summary>
