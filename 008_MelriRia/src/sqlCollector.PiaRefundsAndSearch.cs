@@ -303,7 +303,7 @@ namespace MelriRia
 
             return doSearch(token, auth, sParams, searchNum, calculationType);
         }
-        public static searchResults doSearch(string token, string auth, searchParameters sParams, int searchNum, int calculationType = 2)
+        public static searchResults doSearch(string token, string auth, searchParameters sParams, int searchNum, int calculationType = (int)SEARCH_CALC_TYPES.FULL_CALC)
 		{
             string strSearchBase;
 
@@ -311,10 +311,10 @@ namespace MelriRia
             results.results = new List<searchItem>();
             results.searchNum = searchNum;
             string strQuery = "";
-            // Any calculationType passed in is ignored. Value 2 falls to the default branch in
+            // Any calculationType passed in is ignored. FULL_CALC falls to the default branch in
             // createSearchStringBasedUponCalculationType, which selects the full-calculation
             // query.
-            calculationType = 2;
+            calculationType = (int)SEARCH_CALC_TYPES.FULL_CALC;
 
 			// rownum is shared state and is reset at the start of every search.
 			rownum = 0;
@@ -691,10 +691,10 @@ namespace MelriRia
             string searchString = m_fullCalcSearchString;
             switch (searchCalcType)
             {
-                case 0:
+                case (int)SEARCH_CALC_TYPES.NO_CALC:
                     searchString = m_NoCalcSearchString;
                     break;
-                case 1:
+                case (int)SEARCH_CALC_TYPES.AMOUNT_CALC:
                     searchString = m_AmountCalcSearchString;
                     break;
             }
