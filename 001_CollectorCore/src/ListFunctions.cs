@@ -275,8 +275,7 @@ namespace Collector.Core
             // MySQL persistence factory.
             if (DatabaseType == "MySql")
             {
-                var dbcon = new Collector.DataAccess.MySql.PersistenceFactory(ConnectionString);
-                return dbcon;
+                return new Collector.DataAccess.MySql.PersistenceFactory(ConnectionString);
             }
             else
             {

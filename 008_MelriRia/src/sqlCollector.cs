@@ -386,8 +386,7 @@ namespace MelriRia
                         )
                         ORDER BY a.id;";
             cmd.Parameters.AddWithValue("@newtaxyear", taxyear);
-            MySqlDataReader dr = cmd.ExecuteReader();
-            return dr;
+            return cmd.ExecuteReader();
         }
 
         /// <summary>

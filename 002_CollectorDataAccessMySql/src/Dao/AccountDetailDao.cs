@@ -437,8 +437,7 @@ namespace Collector.DataAccess.MySql.Dao
             var GetAllForYear = Get(AccountDetailDto.AccountId, AccountDetailDto.AccountType);
 
             var max = GetAllForYear.Count == 0 ? 1990 : GetAllForYear.Max(x => x.TaxYear);
-            var update = ((max == AccountDetailDto.TaxYear) || (max < AccountDetailDto.TaxYear));
-            return update;
+            return (max == AccountDetailDto.TaxYear) || (max < AccountDetailDto.TaxYear);
 
         }
 

@@ -333,8 +333,7 @@ namespace MelriRia.cops.methods
         public static string RegexRemoveCharactersFromString(string testString, string removeChars)
         {
             string regexremove = "[" + removeChars + "]";
-            string x = Regex.Replace(testString, regexremove, "");
-            return x;
+            return Regex.Replace(testString, regexremove, "");
         }
     }
 }
