@@ -335,10 +335,6 @@ namespace braleLin
             // A query object for obtaining the default printer.
             SelectQuery query1 =
                 new SelectQuery("select caption from win32_printer where default = true");
-            // Create a query object for obtaining all 
-            //   printers.
-            SelectQuery query =
-                new SelectQuery("SELECT * FROM win32_printer");
             // Create a ManagementObjectSearcher to find printers.
             using (ManagementObjectSearcher searcher =
                 new ManagementObjectSearcher(query1))
