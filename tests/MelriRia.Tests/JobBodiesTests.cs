@@ -11,7 +11,7 @@ using static MelriRia.Tests.SiteDatabase;
 namespace MelriRia.Tests
 {
     /// <summary>
-    /// MelriRia jobs that answered empty, a fixed value, a half-read row or a 500 on good rows (issues 12, 16), each on the
+    /// MelriRia jobs that answered empty, a fixed value, a half-read row or a 500 on good rows, each on the
     /// running site. Accounts are 860000000-869999999 (add-on accounts the negative of one).
     /// </summary>
     public class JobBodiesTests : IDisposable

@@ -10,7 +10,7 @@ using static MelriRiaClientProxy.Tests.CopsOperationsTests;
 namespace MelriRiaClientProxy.Tests
 {
     /// <summary>
-    /// CopsService operations that answered a fixed value, lost rows or dropped results (issue 12),
+    /// CopsService operations that answered a fixed value, lost rows or dropped results,
     /// through the 009 proxy on the running site. Accounts are 850000000-859999999; the new
     /// add-on account is found by its parcel number "85…".
     /// </summary>

@@ -324,7 +324,7 @@ namespace MelriRia.AnnualTaxbookRoll
                         string existingDbName = CopsUpdates.updateAcctDetail(copsCmd, matchEx.acctID, matchEx.dID, acctStructure);
                         if (existingDbName != matchEx.name)
                         {
-                            matchEx.name_mismatch = existingDbName;//issue 114. We will report at end of import
+                            matchEx.name_mismatch = existingDbName;//We will report at end of import
                             detailMatchDictionary.Add(acctIdAsItIsTheTaxbookFileKey.ToString(), matchEx);
                         }
                         //rejoin the deatilMatch with the other account info to create another copsDetail object for the insert into the db tables.
