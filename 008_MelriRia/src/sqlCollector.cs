@@ -470,7 +470,6 @@ namespace MelriRia
         public static decimal getPendingCityStkrFee(int detailId, int entityCode, int courtId, int taxyear, bool includeCourt = true)
         {
             decimal vehfee = 0;
-            //#1047
             bool bIncludeZeroValueVehs = ConfigurationManager.AppSettings.AllKeys.Contains(consts.APP_SETTING_INCLUDE_APPLY_CITYSTKR_NO_VAL_VEH) ? Convert.ToBoolean(ConfigurationManager.AppSettings[consts.APP_SETTING_INCLUDE_APPLY_CITYSTKR_NO_VAL_VEH]) : false;
             List<int> vehTypes = new List<int>();
 
@@ -515,7 +514,7 @@ namespace MelriRia
                                 where
                                 d.id = @dID
                                 ";
-                        if (!bIncludeZeroValueVehs)     // #1047
+                        if (!bIncludeZeroValueVehs)
                             cmd.CommandText += "and (pp.value > 0)";
 
                         // Each vehicle is counted once even when several joined rows match.
@@ -689,7 +688,7 @@ namespace MelriRia
                     log.writeToLog(-1, LOGTYPES.TRACX_ERROR, $"Error getting vehicle fees for type/entcode cache: {ex.Message}");
                     if (!vehfeeForVehtypeAndEntityCode.Keys.Contains("Invalid"))
                     {
-                        //Prevent from trying to reload (#755, prevent reloading attempts)
+                        //Prevent from trying to reload
                         vehfeeForVehtypeAndEntityCode.Add("Invalid", 0.00M);
                     }
                 }
