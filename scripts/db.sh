@@ -5,7 +5,7 @@ set -euo pipefail
 top=$(cd "$(dirname "$0")/.." && pwd)
 D=${COLLECTOR_DB_DIR:-/tmp/collector-mariadb}
 SOCK=$D/mysqld.sock
-SCHEMA=$top/002_CollectorDataAccessMySql/schema.sql
+SCHEMA=$top/CollectorDataAccessMySql/schema.sql
 sql() { mariadb --no-defaults --socket="$SOCK" -uroot "$@"; }
 load() {
   sql -e "DROP DATABASE IF EXISTS reports; DROP DATABASE IF EXISTS tracx; CREATE DATABASE tracx;"

@@ -9,8 +9,8 @@
 set -euo pipefail
 top=$(cd "$(dirname "$0")/.." && pwd)
 RUN=${COLLECTOR_SITE_DIR:-/tmp/collector-site}
-SITE008=$top/008_MelriRia/site
-SITE007=$top/007_braleLin/site
+SITE008=$top/MelriRia/site
+SITE007=$top/braleLin/site
 SOCK=${COLLECTOR_DB_DIR:-/tmp/collector-mariadb}/mysqld.sock
 
 stop() {
@@ -38,7 +38,7 @@ probe() {
 }
 
 start() {
-  [ -f "$SITE008/Global.asax" ] || { echo "no site at $SITE008: build 008_MelriRia first" >&2; exit 1; }
+  [ -f "$SITE008/Global.asax" ] || { echo "no site at $SITE008: build MelriRia first" >&2; exit 1; }
   if ! mariadb-admin --no-defaults --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
     bash "$top/scripts/db.sh" start
   fi

@@ -39,7 +39,7 @@ namespace MelriRiaClientProxy.Tests
             {
                 dir = dir.Parent;
             }
-            return XDocument.Load(Path.Combine(dir.FullName, "008_MelriRia", "web", "Web.config"))
+            return XDocument.Load(Path.Combine(dir.FullName, "MelriRia", "web", "Web.config"))
                 .Descendants("appSettings").Elements("add")
                 .Single(e => (string)e.Attribute("key") == key).Attribute("value").Value;
         }

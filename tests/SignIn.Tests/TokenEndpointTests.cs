@@ -116,7 +116,7 @@ namespace SignIn.Tests
             {
                 dir = dir.Parent;
             }
-            return XDocument.Load(Path.Combine(dir.FullName, "008_MelriRia", "web", "Web.config"))
+            return XDocument.Load(Path.Combine(dir.FullName, "MelriRia", "web", "Web.config"))
                 .Descendants("appSettings").Elements("add")
                 .ToDictionary(e => (string)e.Attribute("key"), e => (string)e.Attribute("value"));
         }
