@@ -28,7 +28,6 @@ namespace braleLin
         public decimal calcCommission { get; set; }
         public decimal calcAssessmentFund { get; set; }
         public decimal calcDisbursment { get; set; }
-        private decimal penniesToTheState { get; set; }
         public DateTime dateStart { get; set; }
         public DateTime dateEnd { get; set; }
         public SEARCH_TYPES searchType { get; set; }
@@ -246,7 +245,6 @@ namespace braleLin
                         calcCommission = 0m;
                         calcAssessmentFund = 0m;
                         calcDisbursment = 0m;
-                        penniesToTheState = 0m;
 
                         details.Clear();
 
@@ -382,7 +380,6 @@ namespace braleLin
             // want to round to whole pennies
             foreach (var details in details)
             {
-                decimal hundredths = 0m;
                 // Every tax year found in the transactions must have rows in the surtax table, or
                 // the indexer throws; this loop sits outside any try, so the exception reaches the
                 // caller.
@@ -429,14 +426,7 @@ namespace braleLin
                     details.yearCalcTax += calctax;
                     details.yearCalcInterest += calcInterest;
 
-                    hundredths += calctax;
-
                 }
-                // The state's share per year is the collected tax minus the sum of rounded entity
-                // shares; each share rounds to whole pennies, so this catches the leftover.
-                // Example: 100.00 split three ways at 0.3333 rounds to 33.33 each, summing 99.99,
-                // so 0.01 goes here.
-                penniesToTheState += entityTax - hundredths;
             }
 
             #region calculate_comm_assfund_to_surtax_summaries
@@ -446,6 +436,10 @@ namespace braleLin
                 foreach (var details in details)
                 {
                     decimal bName;
+                    // The state's share per year is the collected tax minus the sum of rounded
+                    // entity shares; each share rounds to whole pennies, so this catches the
+                    // leftover. Example: 100.00 split three ways at 0.3333 rounds to 33.33 each,
+                    // summing 99.99, so 0.01 goes here.
                     decimal yearPennies = details.yearTotalTax - details.yearCalcTax;
 
                     bName = 0;
