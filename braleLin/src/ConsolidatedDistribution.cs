@@ -273,10 +273,10 @@ namespace braleLin
                     entCodeList = "";
 
                     StringBuilder sb = new StringBuilder();
-                    // Dates are passed as strings and the end date carries the last moment of its
+                    // The start date goes in as a string and the end date is the last second of its
                     // day, so the comparisons against post_date cover whole days.
                     cmd.Parameters.AddWithValue("@date_start", _dateStart.ToString("yyyy-MM-dd"));
-                    cmd.Parameters.AddWithValue("@date_end", _dateEnd.ToString("yyyy-MM-dd") + " 23:59:59.999999");
+                    cmd.Parameters.AddWithValue("@date_end", tracxUtil.normalizeDateToEnd(_dateEnd));
 
                     sb.Append("SELECT d.taxYear, ad.acct_type");
                     sb.Append(" FROM trans t JOIN detail_trans dt ON (t.id = dt.trans_id) JOIN detail d ON (dt.detail_id = d.id)\n" +
@@ -589,7 +589,7 @@ namespace braleLin
 
                     StringBuilder sb = new StringBuilder();
                     cmd1.Parameters.AddWithValue("@date_start", start.ToString("yyyy-MM-dd"));
-                    cmd1.Parameters.AddWithValue("@date_end", end.ToString("yyyy-MM-dd") + " 23:59:59.999999");
+                    cmd1.Parameters.AddWithValue("@date_end", tracxUtil.normalizeDateToEnd(end));
 
                     // Resolves the chosen entity into the code list used in the IN clause. The
                     // query text is built only when that list is non-empty.

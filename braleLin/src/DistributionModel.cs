@@ -2,6 +2,7 @@ using MySql.Data.MySqlClient;
 using System;
 using System.Text;
 using MelriRia;
+using braleLin.generic;
 
 namespace braleLin
 {
@@ -24,10 +25,10 @@ namespace braleLin
             MySqlCommand cmd, string entCodeList = "")
         {
             StringBuilder query = new StringBuilder();
-            // Dates are passed as strings, and both ends are inclusive. The end date carries the
-            // last moment of its day, so a post_date stored with a time on that day is included.
+            // Both ends are inclusive: the start date goes in as a string, and the end date is the
+            // last second of its day, so a post_date stored with a time on that day is included.
             cmd.Parameters.AddWithValue("@date_start", _distribution.dateStart.ToString("yyyy-MM-dd"));
-            cmd.Parameters.AddWithValue("@date_end", _distribution.dateEnd.ToString("yyyy-MM-dd") + " 23:59:59.999999");
+            cmd.Parameters.AddWithValue("@date_end", tracxUtil.normalizeDateToEnd(_distribution.dateEnd));
             cmd.Parameters.AddWithValue("@acctType", _distribution.searchType);
             query.Append(@"SELECT t.id AS trans_id, t.tranType AS transtype, t.date_pd, t.post_date AS 'post_date', t.calcDate, t.drawer, entitycodes.name as 'code',
                             ad.acct_type, a.id AS acct_id, ad.name, a.type, mt.desc AS 'misctype', m.amt as 'miscamt',

@@ -103,10 +103,10 @@ namespace braleLin {
 
                         StringBuilder query = new StringBuilder();
 
-                        // Dates are sent as strings: the time of day of start and end is ignored,
-                        // and the end date carries the last moment of its day so it is included in full.
+                        // The time of day of start and end is ignored: the start goes in as a date
+                        // string, and the end is the last second of its day so it is included in full.
                         cmd.Parameters.AddWithValue("@date_start", dateStart.ToString("yyyy-MM-dd"));
-                        cmd.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd") + " 23:59:59.999999");
+                        cmd.Parameters.AddWithValue("@date_end", tracxUtil.normalizeDateToEnd(dateEnd));
                         cmd.Parameters.AddWithValue("@acctType", searchType);
 
                         query.Append("SELECT t.id AS trans_id, t.tranType AS transtype, t.date_pd, t.post_date, t.calcDate, t.drawer,\r\n" +

@@ -248,10 +248,10 @@ namespace braleLin
 
                         details.Clear();
 
-                        // Dates go in as strings, and the end date carries the last moment of its
-                        // day, so for a datetime post_date the whole end day is included.
+                        // The start date goes in as a string, and the end date is the last second of
+                        // its day, so for a datetime post_date the whole end day is included.
                         comm.Parameters.AddWithValue("@date_start", dateStart.ToString("yyyy-MM-dd"));
-                        comm.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd") + " 23:59:59.999999");
+                        comm.Parameters.AddWithValue("@date_end", tracxUtil.normalizeDateToEnd(dateEnd));
                         comm.Parameters.AddWithValue("@acctType", searchType);
 
                         sb.Append("SELECT ad.acct_type, d.id AS detail_id, d.taxYear, d.entityCode, dt.surtax AS 'surdue', dt.surint");

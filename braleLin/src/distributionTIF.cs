@@ -6,6 +6,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using MelriRia;
+using braleLin.generic;
 
 namespace braleLin
 {
@@ -41,7 +42,7 @@ namespace braleLin
                             {
                                 StringBuilder query = new StringBuilder();
                                 cmd.Parameters.AddWithValue("@date_start", dateStart.ToString("yyyy-MM-dd"));
-                                cmd.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd") + " 23:59:59.999999");
+                                cmd.Parameters.AddWithValue("@date_end", tracxUtil.normalizeDateToEnd(dateEnd));
                                 cmd.Parameters.AddWithValue("@acctType", ACCT_TYPES.REAL);
                                 cmd.Parameters.AddWithValue("@taxYear", year);
                                 cmd.Parameters.AddWithValue("@tifID", tifID);

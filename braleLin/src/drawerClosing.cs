@@ -10,6 +10,7 @@ using System.Text;
 using System.Collections.Generic;
 
 using MelriRia;
+using braleLin.generic;
 
 namespace braleLin
 {
@@ -35,10 +36,10 @@ namespace braleLin
                 using (MySqlCommand cmd = new MySqlCommand { CommandType = System.Data.CommandType.Text })
                 {
                         cmd.Parameters.AddWithValue("@drawerId", drawer);
-                        // The end date carries the last moment of its day, so the end day is
+                        // The end date is the last second of its day, so the end day is
                         // included in full by the <= comparison.
                         cmd.Parameters.AddWithValue("@date_start", postStart.ToString("yyyy-MM-dd"));
-                        cmd.Parameters.AddWithValue("@date_end", postEnd.ToString("yyyy-MM-dd") + " 23:59:59.999999");
+                        cmd.Parameters.AddWithValue("@date_end", tracxUtil.normalizeDateToEnd(postEnd));
 
                         cmd.CommandText += "SELECT id FROM trans";
                         cmd.CommandText += " WHERE post_date >= @date_start AND post_date <= @date_end";
