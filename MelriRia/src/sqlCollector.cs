@@ -20,8 +20,6 @@ namespace MelriRia
         public static MySqlConnection searchSharedCon = null;
         private static int colnum;
         private static int rownum;
-        [ThreadStatic]
-        private static bool throwPendingCityStkrFeeErrors;
 
         public static Hashtable EntCache = new Hashtable();
 
@@ -464,10 +462,10 @@ namespace MelriRia
         /// <summary>
         /// Sums the per-vehicle sticker rate over the detail's vehicles and doubles it for
         /// commercial details in configured entity codes. For example, two vehicles at 30.00 each
-        /// give 60.00, or 120.00 when doubled. Returns 0 on error after logging, except during
-        /// taxbook recalculation, where the error is rethrown after logging.
+        /// give 60.00, or 120.00 when doubled. Returns 0 on error after logging, or rethrows the
+        /// error after logging when throwOnError is set (the taxbook recalculation does).
         /// </summary>
-        public static decimal getPendingCityStkrFee(int detailId, int entityCode, int courtId, int taxyear, bool includeCourt = true)
+        public static decimal getPendingCityStkrFee(int detailId, int entityCode, int courtId, int taxyear, bool includeCourt = true, bool throwOnError = false)
         {
             decimal vehfee = 0;
             bool bIncludeZeroValueVehs = ConfigurationManager.AppSettings.AllKeys.Contains(consts.APP_SETTING_INCLUDE_APPLY_CITYSTKR_NO_VAL_VEH) ? Convert.ToBoolean(ConfigurationManager.AppSettings[consts.APP_SETTING_INCLUDE_APPLY_CITYSTKR_NO_VAL_VEH]) : false;
@@ -548,7 +546,7 @@ namespace MelriRia
                 catch (Exception ex)
                 {
                     log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("getPendingCityStkrFee threw exception: {0} on data (D: {1}  C: {2}  E: {3})", ex.Message, detailId, courtId, entityCode));
-                    if (throwPendingCityStkrFeeErrors) throw;
+                    if (throwOnError) throw;
                 }
                 finally
                 {
@@ -747,9 +745,7 @@ namespace MelriRia
                         // Each fee lookup opens its own connection outside this transaction, so it
                         // reads committed vehicle data and not this run's updates. The -1 court id
                         // and includeCourt false leave court adjustments out.
-                        throwPendingCityStkrFeeErrors = true;
-                        decimal vehfeeForCurrentValuation = getPendingCityStkrFee(detailId, detailEntcodes[detailId], -1, taxyear, false);
-                        throwPendingCityStkrFeeErrors = false;
+                        decimal vehfeeForCurrentValuation = getPendingCityStkrFee(detailId, detailEntcodes[detailId], -1, taxyear, false, true);
                         updatedCityStkr += vehfeeForCurrentValuation;
                         // Both the sticker fee and its override are set to the new amount, so any
                         // earlier manual override is replaced.
@@ -764,7 +760,6 @@ namespace MelriRia
                 }
                 catch (Exception ex)
                 {
-                    throwPendingCityStkrFeeErrors = false;
                     if (thisTransaction != null)
                     {
                         thisTransaction.Rollback();
