@@ -51,7 +51,7 @@ namespace braleLin {
                     command.Connection.Open(); // Payments use this
 
                     cmd.Parameters.AddWithValue("@date_start", dateStart.ToString("yyyy-MM-dd"));
-                    cmd.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd"));
+                    cmd.Parameters.AddWithValue("@date_end", tracxUtil.normalizeDateToEnd(dateEnd));
                     // searchType is bound as the enum value, so a.type is compared with the enum's
                     // number.
                     cmd.Parameters.AddWithValue("@acctType", searchType);
