@@ -125,10 +125,11 @@ namespace braleLin
                         {
                             entities = sqlCollector.getEntityCodes(onlyEntity, mysqlcmd2);
                         }
-                        // The dates are bound as yyyy-MM-dd text, so the range covers whole days
-                        // from start to end inclusive.
+                        // The start is bound as yyyy-MM-dd text and the end as the last second of its
+                        // day, so the range covers whole days from start to end inclusive, and the
+                        // valuations are taken as of the end of the end day.
                         mysqlcmd.Parameters.AddWithValue("@date_start", dateStart.ToString("yyyy-MM-dd"));
-                        mysqlcmd.Parameters.AddWithValue("@date_end", dateEnd.ToString("yyyy-MM-dd"));
+                        mysqlcmd.Parameters.AddWithValue("@date_end", tracxUtil.normalizeDateToEnd(dateEnd));
                         mysqlcmd.Parameters.AddWithValue("@acctType", searchType);
                         sb.Append(@"SELECT d.taxYear, d.entityCode, d.id AS detail_id, d.leveecode, 
                         calcValue(d.id, a.type, @date_end) AS 'value', (d.comm_val + calcCrtVal(d.id, @date_end, 'comm')) AS 'comm_val',
