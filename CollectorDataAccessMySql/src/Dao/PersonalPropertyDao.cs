@@ -280,13 +280,10 @@ namespace Collector.DataAccess.MySql.Dao
         {
             var record = new DetailPropTable(dto);
 
-            var existing = _database.SingleOrDefault<DetailPropTable>("where persprop_id=@0 and detail_id=@1", dto.persProp_id, dto.detail_id);
-            var transId = existing == null ? dto.trans_id : existing.asDto().trans_id;
-
             var query = Sql.Builder;
 
              query.Append("update Detail_Prop")
-                .Append(" set trans_id=@0", transId)
+                .Append(" set trans_id=COALESCE(@0, trans_id)", dto.trans_id)
                 .Append(" where persprop_id=@0 and detail_id=@1 ", dto.persProp_id, dto.detail_id);
             _database.Execute(query);
 
