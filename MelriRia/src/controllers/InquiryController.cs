@@ -284,7 +284,7 @@ namespace MelriRia.controllers
             dto.refTrans = originalTransaction.refTrans;
             dto.tranType = originalTransaction.tranType;
             dto.uId = originalTransaction.uId;
-            dto.note = originalTransaction.note;
+            dto.note = dto.note ?? originalTransaction.note;
             dao.Save(dto);
 
             if ((int)ACCT_TYPES.REAL == type)
