@@ -85,7 +85,7 @@ namespace MelriRia.controllers
         /// <returns></returns>
         [Route("api/logging/validatepermissions")]
         [HttpPost]
-        public bool checkNamedPermission(string un, string pwd, string permission, string reason, string token)
+        public bool checkNamedPermission(string un, [FromBody] string pwd, string permission, string reason, string token)
         {
             bool flag = false;
             user authuser = sqlCollector.login(un, pwd);
