@@ -155,6 +155,11 @@ namespace MelriRia.Tests
             // a real bill has no late penalty: the personal property list would count laf
             Assert.Equal(0m, (decimal)list["latePen"]);
             Assert.Equal(40.00m, (decimal)list["total"]);
+            Assert.Equal("", (string)list["transactions"][0]["note"]);
+
+            // a corrected note is saved with the update
+            list = JObject.Parse(Send(HttpMethod.Put, "api/inquiries/transaction/" + detail + "/0/update", "{\"id\":" + trans + ",\"post_date\":\"2017-01-16\",\"chkNo1\":\"\",\"chkNo2\":\"\",\"note\":\"check 110\"}"));
+            Assert.Equal("check 110", (string)list["transactions"][0]["note"]);
         }
 
         [Fact]

@@ -128,8 +128,8 @@ namespace MelriRia.Tests
             Assert.Equal(-1, Convert.ToInt32(Scalar("SELECT userID FROM log WHERE msg = @p0 ORDER BY id DESC LIMIT 1",
                 "Failed to validate credentials for user " + coll + " to perform Refund " + tag)));
 
-            // validatepermissions passes collector admins alone, whatever the reason.
-            Func<string, string> check = un => Send(HttpMethod.Post, "api/logging/validatepermissions?un=" + un + "&pwd=pw&permission=abate&reason=Approve+abatement&token=t");
+            // validatepermissions takes the password from the body and passes collector admins alone, whatever the reason.
+            Func<string, string> check = un => Send(HttpMethod.Post, "api/logging/validatepermissions?un=" + un + "&permission=abate&reason=Approve+abatement&token=t", "\"pw\"");
             Assert.Equal("true", check(coll));
             Assert.Equal("false", check(clerk));
         }
