@@ -279,30 +279,31 @@ namespace MelriRia
 
                 var curcid = sqlCollector.totalDueForParcel(this.d.id);
 
-                // All three writes share one transaction. Each step runs only if the one before
-                // returned true. The log entry is written only after a commit.
+                // All three writes, and the surtax override for a parcel with a tif, share one
+                // transaction. Each step runs only if the one before returned true. The log entry
+                // is written only after a commit.
                 if (updateParcel(userID, cmd, updatedParcel) == true &&
                     updateDetail( userID, cmd, updatedDetail) == true &&
                     drainageDetailRecord.updateDrainageDetail(cmd, listOfDrainageRecords, parcelRowId)==true
                     )
                 {
+                    if (p.tifsId != null || p.tifsId != updatedParcel.tifsId)
+                    {
+                        var surtaxAsPercentageOfOldBalance = sqlCollector.detailsEntities(this.d.id, ACCT_TYPES.REAL, true);
+                        var oldtotalBalance = surtaxAsPercentageOfOldBalance.ents.Sum(x => x.calcAmt);
+                        var surtaxEntity = sqlCollector.getSurtaxEntity();
+                        var oldsurtax = surtaxAsPercentageOfOldBalance.ents.Find(x => x.id == surtaxEntity.id)?.calcAmt ?? 0;
+                        var baseDueNoSurtax = oldtotalBalance - oldsurtax;
+                        updateDetail(userID, cmd, updatedDetail, baseDueNoSurtax, oldsurtax);
+
+                    }
+
                     cmd.Transaction.Commit();
                     succeeded = true;
                     log.writeToLog(userID, LOGTYPES.PARCEL_EDIT, buildString);
                 }
                 else
                     cmd.Transaction.Rollback();
-
-                if (p.tifsId != null || p.tifsId != updatedParcel.tifsId)
-                {
-                    var surtaxAsPercentageOfOldBalance = sqlCollector.detailsEntities(this.d.id, ACCT_TYPES.REAL, true);
-                    var oldtotalBalance = surtaxAsPercentageOfOldBalance.ents.Sum(x => x.calcAmt);
-                    var surtaxEntity = sqlCollector.getSurtaxEntity();
-                    var oldsurtax = surtaxAsPercentageOfOldBalance.ents.Find(x => x.id == surtaxEntity.id)?.calcAmt ?? 0;
-                    var baseDueNoSurtax = oldtotalBalance - oldsurtax;
-                    updateDetail(userID, cmd, updatedDetail, baseDueNoSurtax, oldsurtax);
-
-                }
 
             }
             catch (Exception ex)
