@@ -47,16 +47,15 @@ namespace MelriRia.cops.utils
                     myReader = selectCmd.ExecuteReader();
 
                     // With several matching rows the last one wins. A null twn, sec or rng throws,
-                    // and the flag stays 0.
+                    // and the flag stays 0 unless an earlier row was read. When no row matched, the
+                    // flag stays 0 and the three values are empty strings.
                     while (myReader.Read())
                     {
                         twn = myReader.GetString("twn");
                         sec = myReader.GetString("sec");
                         rng = myReader.GetString("rng");
+                        found = 1;
                     }
-                    // The flag is set once the query runs without error, even when no row matched.
-                    // In that case it is 1 and the three values are empty strings.
-                    found = 1;
                 }
                 catch (Exception e)
                 {
