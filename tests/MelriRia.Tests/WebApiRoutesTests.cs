@@ -184,6 +184,19 @@ namespace MelriRia.Tests
             }));
             Assert.Equal("2.25|LOT 9|12  Main St", Scalar("SELECT CONCAT_WS('|', deedacre, legdesc1, propadd) FROM parcel WHERE id = @p0", parcel));
             Assert.Equal("500|routes", Scalar("SELECT CONCAT_WS('|', res_base, note) FROM detail WHERE id = @p0", detail));
+
+            // A drainage bill needs the parcel's real account, which this parcel lacks, so the
+            // update of a parcel with a tif is rolled back whole.
+            int tif = Row("tifs", "INSERT INTO tifs (name) VALUES ('ZZROUTES TIF')");
+            Assert.False((bool)Send(HttpMethod.Put, "api/parcels/" + number + "/2024", new
+            {
+                userID = 5,
+                updateParcel = new { deedacre = 3.5, legdesc1 = "LOT 10", situsAddr = "12", situsDir = "", situsStreet = "Main", situsSuffix = "St", tifsId = tif },
+                updateDetail = new { id = detail, res_base = 700, note = "drained", taxsale = "" },
+                listOfDrainageRecords = new[] { new { detailID = -1, drainageID = 7, assessedBenefit = 10, amt_due = 5 } }
+            }));
+            Assert.Equal("2.25|", Scalar("SELECT CONCAT_WS('|', deedacre, IFNULL(tifsId, '')) FROM parcel WHERE id = @p0", parcel));
+            Assert.Equal("500|routes|", Scalar("SELECT CONCAT_WS('|', res_base, note, IFNULL(surdueoverride, '')) FROM detail WHERE id = @p0", detail));
         }
 
         [Fact]

@@ -308,6 +308,17 @@ namespace MelriRiaClientProxy.Tests
         }
 
         [Fact]
+        public void ParcelPLS_IsFoundForTheParcelsTaxYearOnly()
+        {
+            string parcel = "8900000000006" + Next5();
+            parcels.Add(parcel);
+            Sql("INSERT INTO parcel (parcel, taxyear, formattedParcel, twn, sec, rng) VALUES (@p0, 2016, @p0, '45', '12', '9')", parcel);
+
+            Assert.Equal(new object[] { 1, "45", "12", "9" }, client.getParcelPLS(parcel, 2016));
+            Assert.Equal(new object[] { 0, "", "", "" }, client.getParcelPLS(parcel, 2017));
+        }
+
+        [Fact]
         public void AccountSearch_GroupedByNumberListsTheCurrentYearOnly()
         {
             int year = Convert.ToInt32(Sql("SELECT val FROM system WHERE name = 'curYear'"));
