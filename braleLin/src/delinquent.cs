@@ -75,7 +75,7 @@ namespace braleLin
             }
             
             if (searchType == SEARCH_TYPES.REAL) { acctType = ACCT_TYPES.REAL; }
-            else if (searchType == SEARCH_TYPES.PP) { acctType = ACCT_TYPES.PP; }
+            else if (searchType == SEARCH_TYPES.PP || searchType == SEARCH_TYPES.PERSONAL_LEVEE) { acctType = ACCT_TYPES.PP; }
             else if (searchType == SEARCH_TYPES.LEVEE) { acctType = ACCT_TYPES.LEVEE; }
 
             int counter = 0;
