@@ -42,7 +42,8 @@ namespace braleLin
         {
             systemInfo localSysInfo = new systemInfo();
             InitializeComponent();
-            this.DataSource = txs.details;
+            // The rows are the statements built below, so each row shows its own subreport.
+            this.DataSource = lxrDetail;
 
             // A statement is flagged as current-year when the item's year equals this value.
             int currentYear = sqlCollector.currentYear();
@@ -56,8 +57,8 @@ namespace braleLin
             catch (Exception e)
             {
                 log.writeToLog(-1, MelriRia.LOGTYPES.REPORT_ERROR, string.Format("TAX STATEMENT: exception {0} loading boilerplate file!", e.Message));
-                // Without boilerplate no subreports are built, so lxrDetail stays empty while
-                // DataSource still has rows.
+                // Without boilerplate no subreports are built, so lxrDetail stays empty and
+                // no statement prints.
                 return;
             }
 
@@ -72,9 +73,9 @@ namespace braleLin
                         detailInfoCmd.Connection.Open();
 
                         int i = 0;
-                        // Only real estate and personal property items get a subreport. A row of
-                        // any other type, or one whose build throws, adds nothing, so lxrDetail
-                        // can end up shorter than txs.details and out of step with it.
+                        // Only real estate and personal property items get a subreport. An item of
+                        // any other type, or one whose build throws, adds nothing, so it gets no
+                        // statement.
                         foreach (searchItemExtended thisSearchItem in txs.details)
                         {
                             ++i;
@@ -126,9 +127,8 @@ namespace braleLin
         }
  
         /// <summary>
-        /// Relies on rows arriving in DataSource order and on lxrDetail lining up one-to-one with
-        /// those rows. counter is never reset, so a second pass over the rows would index past the
-        /// end of the list.
+        /// Relies on rows arriving in DataSource order; the rows are lxrDetail itself. counter is
+        /// never reset, so a second pass over the rows would index past the end of the list.
         /// </summary>
         private void onRowChanged(object sender, DataSourceRowEventArgs e)
         {
