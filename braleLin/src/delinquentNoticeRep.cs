@@ -71,9 +71,9 @@ namespace braleLin
             m_cyear5.DataBindings.Add("Text", DataSource, "year5");
             m_camount5.DataBindings.Add("Text", DataSource, "amount5");
 
-            // The loops below walk this sorted list, so lxrNoteType is built in name, then ico,
-            // order.
-            delqNote.details = delqNote.details.OrderBy(x => x.trxItem.name).ThenBy(x => x.trxItem.ico).ToList();
+            // Sorted in place, so the data-source rows and lxrNoteType, which the loops below
+            // build, both follow name, then ico, order.
+            delqNote.details.Sort((a, b) => (a.trxItem.name, a.trxItem.ico).CompareTo((b.trxItem.name, b.trxItem.ico)));
 
             foreach (generic.delinquentNoticeItem item in delqNote.details)
             {
