@@ -245,9 +245,9 @@ namespace braleLin.generic
                         this.saleCode = "X";
                         break;
 
-                    // Six or more years reset the code to blank, the same as a single year.
+                    // Six or more years keep the highest code, the same as five.
                     default:
-                        this.saleCode = "";
+                        this.saleCode = "X";
                         break;
                 }
             }
