@@ -132,7 +132,7 @@ namespace braleLin
 
             passcmd.Parameters.Clear();
             passcmd.Parameters.AddWithValue("@detailID", detailID);
-            passcmd.Parameters.AddWithValue("@endDate", end.ToString("yyyy-MM-dd"));
+            passcmd.Parameters.AddWithValue("@endDate", generic.tracxUtil.normalizeDateToEnd(end));
             passcmd.CommandText = @"SELECT 
                     SUM(dt.base) AS 'baseamt',
                     SUM(dt.surtax) AS 'surtax',
