@@ -502,6 +502,7 @@ namespace braleLin
             catch (Exception e)
             {
                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR, string.Format("Error creating taxbook: {0}", e.Message));
+                throw;
             }
 
             List<tracxItem> trItemsList = new List<tracxItem>();
