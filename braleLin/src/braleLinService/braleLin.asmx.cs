@@ -982,7 +982,6 @@ namespace braleLinService {
                 filename = tracxUtil.reportFilename(string.Format("Distribution {0}", taxyear), searchType);
                 serverpath = Server.MapPath(filename);
                 fpath = tracxUtil.reportPath(serverpath);
-                ret.Add(serverpath);
                 reportData.getDistribution(dateStart, dateEnd, taxyear.ToString(), searchType,resolvedProtest, partialProtest, bCondensed , "",ComparativeDisHistoryLeftGroup, ComparativeDisHistoryRightGroup);
 
                
@@ -1018,6 +1017,7 @@ namespace braleLinService {
                    
                 }
             }
+            ret.Insert(0, serverpath);
             pages.PrintingSystem.ContinuousPageNumbering = true;
             var info = new pdfPrintInfo(serverpath, fpath, string.Format("{0} Distribution Report, {1}-{2}",  searchType.ToString(), dateStart.ToString("MM/dd/yyyy"), dateEnd.ToString("MM/dd/yyyy")),null);
             new printer(pages, serverpath, false, info);
@@ -1188,7 +1188,6 @@ namespace braleLinService {
                 string filename = tracxUtil.reportFilename(string.Format("Distribution {0}", taxyear), searchType);
                 string serverpath = Server.MapPath(filename);
                 string fpath = tracxUtil.reportPath(serverpath);
-                ret.Add( serverpath);
                 reportData.getDistribution(dateStart, dateEnd, taxyear.ToString(), searchType,resolvedProtest,partialProtest, bForce,"","","");
                 if (reportData.taxes != 0) {
 
@@ -1200,6 +1199,7 @@ namespace braleLinService {
 
                     var info = new pdfPrintInfo(serverpath, fpath, string.Format("{0} Distribution Report, {1}-{2}", searchType.ToString(), dateStart.ToString("MM/dd/yyyy"), dateEnd.ToString("MM/dd/yyyy")),null);
                     new printer(reportModel, serverpath, false,info);
+                    ret.Add(serverpath);
                 }
             }
             List<string> retorno = new List<string>();
