@@ -38,11 +38,10 @@ namespace braleLin
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(" AND (");
             // Moves the time to the same minute and second past noon, e.g. 15:30:10 becomes
-            // 12:30:10. Only the time-of-day text is bound as the parameter, so no date is part of
-            // the match.
+            // 12:30:10 on the same day.
             closedDate = closedDate.AddHours(-closedDate.Hour).AddHours(12);
             cmd.Parameters.Clear();
-            cmd.Parameters.AddWithValue("@closedDate", closedDate.ToLongTimeString());
+            cmd.Parameters.AddWithValue("@closedDate", closedDate);
             cmd.CommandText = @"SELECT drawerID, opendate, closedate FROM drawer WHERE openDate < @closedDate AND closeDate > @closedDate";
             // The flag is true once a clause has been written, so " OR " goes before every clause
             // except the first. If no drawer matches, the result is " AND ( ) " with nothing
@@ -59,7 +58,7 @@ namespace braleLin
                     {
                         sb.Append(" OR ");
                     }
-                    sb.AppendLine(string.Format("(drawer = {0} AND date_pd >= '{1}' AND date_pd <= '{2}')", drawer, openDate.ToLongTimeString(), closeDate.ToLongTimeString()));
+                    sb.AppendLine(string.Format("(drawer = {0} AND date_pd >= '{1}' AND date_pd <= '{2}')", drawer, openDate.ToString("yyyy-MM-dd HH:mm:ss"), closeDate.ToString("yyyy-MM-dd HH:mm:ss")));
                     first = true;
                 }
             }
