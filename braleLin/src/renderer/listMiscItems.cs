@@ -44,7 +44,7 @@ namespace braleLin.renderer {
                                     // blank entry becomes its own line rather than being merged.
                                     if (subdetail.miscType.Length > 0 && misc.miscType == subdetail.miscType) {
                                         //Add to the total
-                                        misc.amtDue = misc.amtDue + subdetail.amtDue + subdetail.fees;
+                                        misc.amtDue = misc.amtDue + subdetail.amtDue;
                                         misc.name = subdetail.miscType;
                                         bExists = true;
                                     }
@@ -105,9 +105,8 @@ namespace braleLin.renderer {
                     if (misc.acctType == acctType) {
                         foreach (drawerDetailItem dwcItem in MiscUsed) {
                             if (acctType == ACCT_TYPES.MISC) {
-                                // In the abstract, matched receipts add amtDue only, while a new
-                                // group starts with amtDue plus fees. This is the opposite of the
-                                // drawer closing constructor.
+                                // A misc receipt's amtDue is the whole amount paid, fees included,
+                                // so misc groups add amtDue only, matched or new.
                                 if (misc.miscType.Length > 0 && dwcItem.miscType == misc.miscType) {
                                     //Add to the total
                                     dwcItem.amtDue = dwcItem.amtDue + misc.amtDue;
@@ -138,7 +137,7 @@ namespace braleLin.renderer {
                                     dwcItem.name = misc.drainageDist;
                                 }
                             }
-                            dwcItem.amtDue = dwcItem.amtDue + misc.amtDue + misc.fees;
+                            dwcItem.amtDue = dwcItem.amtDue + misc.amtDue + (acctType == ACCT_TYPES.LEVEE ? misc.fees : 0);
                             MiscUsed.Add(dwcItem);
                         }
                     }
@@ -185,7 +184,7 @@ namespace braleLin.renderer {
                                     dwcItem.name = misc.drainageDist;
                                 }
                             }
-                            dwcItem.amtDue = dwcItem.amtDue + misc.amtDue + misc.fees;
+                            dwcItem.amtDue = dwcItem.amtDue + misc.amtDue + (acctType == ACCT_TYPES.LEVEE ? misc.fees : 0);
                             MiscUsed.Add(dwcItem);
                         }
 					}
