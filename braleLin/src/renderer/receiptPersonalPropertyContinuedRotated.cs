@@ -63,6 +63,8 @@ namespace braleLin.renderer {
             // Uses the designer text "Note: {0}" as the template, so this must run only once per
             // report.
             m_notes.Text = String.Format(m_notes.Text, ti.note);
+            lblDatePd.Text = ti.postDate.Value.ToString("MM/dd/yyyy");
+            lblPdMethod.Text = ti.pdString;
 
             // Entries go left, right, left, right…; the list order decides both column and row.
             foreach (indivPersPropItem ppitem in ppItem) {
