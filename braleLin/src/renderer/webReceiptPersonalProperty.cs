@@ -12,10 +12,6 @@ namespace braleLin.renderer
     {
         public webReceiptPersonalProperty(braleLin.generic.OLPPAccount acct, List<braleLin.generic.indivPersPropItem> ppItem, systemInfo sysInfo)
         {
-            // The account is set as the data source before InitializeComponent, which assigns its
-            // own design-time object source to DataSource afterwards.
-            this.DataSource = acct;
-
             float rowOffset = 00;
             int itemCount = 0;
             String countyName = String.Empty;
@@ -24,6 +20,8 @@ namespace braleLin.renderer
             // Required for report designer support
             //
             InitializeComponent();
+            // Set after InitializeComponent, which assigns its own design-time object source.
+            this.DataSource = acct;
 
             foreach ( systemValue sys in sysInfo.SystemConfigurationProperty)
             {
