@@ -65,13 +65,23 @@ namespace Collector.Core
         }
 
         /// <summary>
-        /// Mapster copies members with matching names onto the new detail record; members with no
-        /// counterpart are left at their defaults.
+        /// Mapster copies members with exactly matching names onto the new detail record; the
+        /// others are copied by hand, as BindAccountInfo reads them.
         /// </summary>
         AccountDetailDto BindToDto()
         {
             AccountDetailDto dto = new AccountDetailDto();
             this.Adapt(dto);
+            dto.AccountId = id;
+            dto.InCareOfMailingName = InCareOfName;
+            dto.Address2 = address2;
+            dto.City = city;
+            dto.State = state;
+            dto.Zip = zip;
+            dto.AddOnDate = addOnDate;
+            dto.note = notes;
+            dto.Country = country;
+            dto.Phone = phone;
             return dto;
         }
 
