@@ -389,9 +389,9 @@ namespace braleLin
                             {
                                 if (mdr["misctype"] != DBNull.Value)
                                 {
-                                    // For miscellaneous rows, the amount due becomes the whole
-                                    // transaction total instead of base plus surtax.
-                                    ai.amtDue = mdr.GetDecimal("total");
+                                    // For miscellaneous rows, the amount due becomes the
+                                    // transaction total less its fees instead of base plus surtax.
+                                    ai.amtDue = mdr.GetDecimal("total") - feeAmt;
                                     ai.miscType = mdr.GetString("misctype");
                                 }
                             }
