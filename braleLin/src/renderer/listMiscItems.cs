@@ -105,11 +105,11 @@ namespace braleLin.renderer {
                     if (misc.acctType == acctType) {
                         foreach (drawerDetailItem dwcItem in MiscUsed) {
                             if (acctType == ACCT_TYPES.MISC) {
-                                // A misc receipt's amtDue is the whole amount paid, fees included,
-                                // so misc groups add amtDue only, matched or new.
+                                // In the abstract, misc and drainage items both add fees, matched
+                                // or starting a group: their amtDue leaves the fees out.
                                 if (misc.miscType.Length > 0 && dwcItem.miscType == misc.miscType) {
                                     //Add to the total
-                                    dwcItem.amtDue = dwcItem.amtDue + misc.amtDue;
+                                    dwcItem.amtDue = dwcItem.amtDue + misc.amtDue + misc.fees;
                                     dwcItem.miscType = misc.miscType;
                                     dwcItem.name = misc.miscType;
                                     bExists = true;
@@ -137,7 +137,7 @@ namespace braleLin.renderer {
                                     dwcItem.name = misc.drainageDist;
                                 }
                             }
-                            dwcItem.amtDue = dwcItem.amtDue + misc.amtDue + (acctType == ACCT_TYPES.LEVEE ? misc.fees : 0);
+                            dwcItem.amtDue = dwcItem.amtDue + misc.amtDue + misc.fees;
                             MiscUsed.Add(dwcItem);
                         }
                     }
@@ -158,7 +158,7 @@ namespace braleLin.renderer {
                             if (acctType == ACCT_TYPES.MISC) {
                                 if (misc.miscType.Length > 0 && dwcItem.miscType == misc.miscType) {
                                     //Add to the total
-                                    dwcItem.amtDue = dwcItem.amtDue + misc.amtDue;
+                                    dwcItem.amtDue = dwcItem.amtDue + misc.amtDue + misc.fees;
                                     dwcItem.miscType = misc.miscType;
                                     dwcItem.name = misc.miscType;
                                     bExists = true;
@@ -184,7 +184,7 @@ namespace braleLin.renderer {
                                     dwcItem.name = misc.drainageDist;
                                 }
                             }
-                            dwcItem.amtDue = dwcItem.amtDue + misc.amtDue + (acctType == ACCT_TYPES.LEVEE ? misc.fees : 0);
+                            dwcItem.amtDue = dwcItem.amtDue + misc.amtDue + misc.fees;
                             MiscUsed.Add(dwcItem);
                         }
 					}
