@@ -139,6 +139,7 @@ namespace MelriRia.utilities
                 // the log.
                 var resObj = (FtpWebResponse)request.GetResponse();
                 log.writeToLog(-1, LOGTYPES.GENERAL, string.Format("Upload File {0} complete with status {1}", file, resObj.StatusDescription));
+                resObj.Close();
             }
             return FTPStatus.SUCCESS;
         }
@@ -169,6 +170,7 @@ namespace MelriRia.utilities
                 }
                 StreamReader reader = new StreamReader(file);
                 byte[] fileToUpload = File.ReadAllBytes(file);
+                reader.Close();
                 request.ContentLength = fileToUpload.Length;
 
                 Stream arbitrary = request.GetRequestStream();
@@ -176,6 +178,7 @@ namespace MelriRia.utilities
                 arbitrary.Close();
                 var resObj = (FtpWebResponse)request.GetResponse();
                 log.writeToLog(-1, LOGTYPES.GENERAL, string.Format("Upload File {0} complete with status {1}", file, resObj.StatusDescription));
+                resObj.Close();
             }
             return FTPStatus.SUCCESS;
         }
