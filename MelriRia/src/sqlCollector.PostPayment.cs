@@ -75,7 +75,7 @@ namespace MelriRia
                     // instead.
                     acctId = (cmd.LastInsertedId > 0 ? cmd.LastInsertedId : mr.acctId);
                     //save it for return email
-                    acctDetails = (accts != null ? accts.First(x => x.id == mr.acctId && x.type == ACCT_TYPES.MISC && x.amt == mr.amt) : null);
+                    acctDetails = (accts != null ? accts.FirstOrDefault(x => x.id == mr.acctId && x.type == ACCT_TYPES.MISC && x.amt == mr.amt) : null);
                     if (acctDetails != null)
                     {
                         // The new account and detail ids, along with the tax year, are written
