@@ -217,21 +217,21 @@ namespace MelriRia {
                 con.Open();
 
                 cmd.Connection = con;
-                cmd.Transaction = con.BeginTransaction();
 
                 if (lent.Count == 0) {
                     return false;
                 }
 
                 if (levyNeedsExtension) {
-                    // ALTER TABLE causes an implicit commit in MySQL, so these new columns stay
-                    // even if the row updates later roll back. Example: a newest year of 2025 adds
-                    // columns 2025 and 2026.
+                    // ALTER TABLE causes an implicit commit in MySQL, so it runs before the
+                    // transaction begins and these new columns stay even if the row updates later
+                    // roll back. Example: a newest year of 2025 adds columns 2025 and 2026.
                     cmd.CommandText = string.Format(@"ALTER TABLE entityDetails ADD COLUMN `{0}` DECIMAL(10,5) NULL DEFAULT 0 AFTER `showOnlyReal`;", newLevyForYear);
                     cmd.ExecuteNonQuery();
                     cmd.CommandText = string.Format(@"ALTER TABLE entityDetails ADD COLUMN `{0}` DECIMAL(10,5) NULL DEFAULT 0 AFTER `showOnlyReal`;", newLevyForYear + 1);
                     cmd.ExecuteNonQuery();
                 }
+                cmd.Transaction = con.BeginTransaction();
 
                 //save
                 cmd.CommandText = "SELECT * FROM entityDetails ORDER BY (groupCode+0), entityCode";
