@@ -337,9 +337,12 @@ namespace MelriRia
                             }
                             // First row for the detail: the header totals come from this row.
                             // Total valuation is the detail valuation plus the court valuation as
-                            // of today.
+                            // of today. The rows of one detail come together, so the transactions
+                            // and property lines seen are counted afresh for each detail.
                             if (persList == null)
                             {
+                                transIDs.Clear();
+                                persPropIDs.Clear();
                                 persList = new persRecList();
                                 persList.detailId = msr.GetInt32("detailId");
                                 persList.entity = msr.GetInt32("entity");
@@ -384,6 +387,10 @@ namespace MelriRia
                                     // same transaction id are not counted as a new payment.
                                     transIDs.Add(persList.transId);
                                 }
+                                if (msr["ppFees"] != DBNull.Value)
+                                {
+                                    persList.totalFees = msr.GetDecimal("ppFees");
+                                }
                                 persList.note = "";
                                 if (msr["detailNote"] != DBNull.Value)
                                 {
@@ -409,7 +416,7 @@ namespace MelriRia
                                 transIDs.Add(msr.GetInt32("trans_id"));
                                 if (msr["ppFees"] != DBNull.Value)
                                 {
-                                    persList.totalFees = msr.GetDecimal("ppFees");
+                                    persList.totalFees += msr.GetDecimal("ppFees");
                                 }
 
                                 // The trans_id check below always passes, because the branch
@@ -498,7 +505,8 @@ namespace MelriRia
                                     persList.addPersRec(persLine);
 
                                 // The id is recorded even when the line was not listed, so a
-                                // skipped zero-value item is never tried again on a later row.
+                                // skipped zero-value item is never tried again on a later row of
+                                // the detail.
                                 persPropIDs.Add(msr.GetInt32("persId"));
                             }
 
