@@ -45,7 +45,7 @@ namespace MelriRia
                     (dt.interest+dt.surint+dt.coll+dt.comm+dt.clerk+dt.citystkr+dt.merch+dt.pubcost) AS 'fees', 
                     dt.pubcost as 'pdPubcost', d.pub_cost,
                     calcCrtField(d.id, @now, 'base') AS 'crt',
-                    dt.amt AS 'pay' ");
+                    calcPayments(d.id) AS 'pay' ");
 
                 if (type == ACCT_TYPES.PP)
                 {
