@@ -109,7 +109,7 @@ namespace MelriRia
         /// drawer, writes a negative detail_trans row per refunded bill, and marks every matched
         /// bill pdfull = 3 with piacount reset. All statements share one transaction. On an
         /// exception it is rolled back, logged and not rethrown. The return value is transID, which
-        /// starts at -1 and is set only after the trans insert succeeds.
+        /// starts at -1, is set after the trans insert and goes back to -1 on a rollback.
         /// </summary>
         public static int refundUnpaidPIAAccounts(int taxyear, int paymentnum, string drawerID, bool removePIAAccounts)
         {
@@ -251,7 +251,9 @@ namespace MelriRia
                     {
                         //something messed up, rollback the changes and return
                         command.Transaction.Rollback();
-                        // Only the message is logged. The caller still receives transID.
+                        // Only the message is logged. The rolled back trans row is gone, so the
+                        // caller receives -1.
+                        transID = -1;
                         log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("Error in refundUnpaidPIAAccounts: {0}", x.Message));
                     }
                 }
@@ -454,7 +456,7 @@ namespace MelriRia
 
                     // An address search runs three prefix queries, on mailing address, property
                     // address and situs address, each with its own parameter. They are joined with
-                    // UNION.
+                    // UNION, and each takes the filters and grouping added below.
                     sb.Append(strUnion);
 
                     sb.Append(string.Format(strSearchBase, " `p`.`propadd` LIKE(@propadd) "));
@@ -486,6 +488,9 @@ namespace MelriRia
                 {
                     sb.Append(string.Format(strSearchBase, "1=1"));
                 }
+
+                // the filters start here, after the search key
+                int filtersStart = sb.Length;
 
                 //now, lets add the res, comm, misccriteria
                 if (sParams.type == SEARCH_TYPES.RE)
@@ -592,6 +597,8 @@ namespace MelriRia
                 }
 
                 sb.Append($"  group by detailId ");
+                // the address search's first two selects get the same filters and grouping as the last
+                sb.Replace(strUnion, sb.ToString(filtersStart, sb.Length - filtersStart) + strUnion);
 
                 if (sParams.searchByAlpha == 2)
                 {
