@@ -90,6 +90,22 @@ namespace MelriRia.Tests
         }
 
         [Fact]
+        public void PersonalHistoryListsAVehicleUnderEachYearAndSumsTheFeesOfEveryPayment()
+        {
+            int acct = Acct(1);
+            int bill = Bill(acct, 1, 2016, 30, "valuation = 5000"), older = Bill(acct, 1, 2015, 30, "valuation = 5000");
+            int car = Row("persprop", "INSERT INTO persprop (`year`, make, model, value, VIN) VALUES (2010, 'FORD', 'M', 2500, 'V')");
+            Scalar("INSERT INTO detail_prop (persProp_id, detail_id) VALUES (@p0, @p1), (@p0, @p2)", car, bill, older);
+            foreach (decimal interest in new[] { 2m, 3m })
+                Scalar("UPDATE detail_trans SET interest = @p0 WHERE trans_id = @p1", interest, Paid(bill, 12));
+
+            var years = JObject.Parse(Send(HttpMethod.Get, "api/inquiries/personal/" + acct + "/false"))["persRecords"];
+
+            Assert.Equal(5.00m, (decimal)years.Single(y => (int)y["detailId"] == bill)["totalFees"]);
+            Assert.Equal("FORD", (string)years.Single(y => (int)y["detailId"] == older)["persRecords"].Single()["make"]);
+        }
+
+        [Fact]
         public void DrainageRecordsAreListedByParcelNumberAndYear()
         {
             string number;
@@ -188,8 +204,10 @@ namespace MelriRia.Tests
                 + ",\"total\":10,\"datePd\":\"2017-01-15\"}],\"drawer\":\"ZB\",\"refDate\":\"2017-01-20\",\"reversal\":false,\"removeoriginaltrans\":false}";
             Send(HttpMethod.Post, "api/transactions/" + trans + "/refund", refund);
 
-            var rows = JObject.Parse(Send(HttpMethod.Get, "api/inquiries/real/" + detail + "/transactions"))["transactions"];
+            var list = JObject.Parse(Send(HttpMethod.Get, "api/inquiries/real/" + detail + "/transactions"));
+            var rows = list["transactions"];
             Assert.Equal(new[] { 30.00m, -10.00m }, rows.Select(t => (decimal)t["cash"]));
+            Assert.Equal(20.00m, (decimal)list["payments"]);
             Assert.Equal(new[] { "", "" }, new[] { (string)rows[1]["check1Num"], (string)rows[1]["note"] });
         }
 

@@ -95,6 +95,19 @@ namespace MelriRia.Tests
         }
 
         [Fact]
+        public void AddressSearchKeepsToTheYearAsked()
+        {
+            int acct = NewAcct();
+            string addr = "9 Elm " + acct;
+            int parcelId = Convert.ToInt32(Scalar("INSERT INTO parcel (parcel, formattedParcel, taxyear, propadd) VALUES (@p0, @p0, 2024, @p1); SELECT LAST_INSERT_ID()", "ZM" + acct, addr));
+            int[] bills = { Bill(acct, 0, 2024, 110.00m, "ZZMELRI ADDRESS", parcelId), Bill(acct, 0, 2023, 90.00m, "ZZMELRI ADDRESS", parcelId) };
+            Func<string, IEnumerable<int>> found = year => JObject.Parse(Send(HttpMethod.Get, Search("address", "prop=" + Uri.EscapeDataString(addr)).Replace("taxyear=any", "taxyear=" + year)))["results"].Select(r => (int)r["detailId"]);
+
+            Assert.Equal(bills.OrderBy(b => b), found("any").OrderBy(b => b));
+            Assert.Equal(new[] { bills[1] }, found("2023"));
+        }
+
+        [Fact]
         public void AccountAndInquiryReadTheStoredBill()
         {
             int acct = NewAcct();

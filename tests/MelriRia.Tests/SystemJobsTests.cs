@@ -159,6 +159,27 @@ namespace MelriRia.Tests
         }
 
         [Fact]
+        public void FailedLevySaveThatAddsYearColumnsChangesNoEntity()
+        {
+            string yearColumns = "FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = 'tracx' AND TABLE_NAME = 'entitydetails' AND COLUMN_NAME REGEXP '^[0-9]+$'";
+            int year = Convert.ToInt32(Scalar("SELECT MAX(CAST(COLUMN_NAME AS UNSIGNED)) " + yearColumns)) + 1;
+            cleanup.Add(string.Format("ALTER TABLE entitydetails DROP COLUMN IF EXISTS `{0}`, DROP COLUMN IF EXISTS `{1}`", year, year + 1));
+            int[] ids = new[] { "A", "B" }.Select(c => Convert.ToInt32(Scalar(@"INSERT INTO entitydetails (groupCode, groupDesc, entityCode, entityDesc, fee, rate, curYear, tifApplies, hide, showOnlyReal)
+                VALUES ('92', 'SYSJOBS', @p0, 'SYSJOBS LEVY', 0, 0, 0.5, 0, 1, 0); SELECT LAST_INSERT_ID()", "SJ" + c + tag))).ToArray();
+            cleanup.Add("DELETE FROM entitydetails WHERE id IN (" + string.Join(",", ids) + ")");
+            Scalar("UPDATE entitydetails SET " + (string)Scalar("SELECT GROUP_CONCAT(CONCAT('`', COLUMN_NAME, '` = 0.5')) " + yearColumns) + " WHERE id IN (" + string.Join(",", ids) + ")");
+
+            // The first entity brings the next levy year; the second's description is too long to store.
+            var mine = JArray.Parse(Send(HttpMethod.Get, "api/entities")).Where(e => ids.Contains((int)e["id"])).OrderBy(e => (int)e["id"]).ToArray();
+            mine[0]["entityDesc"] = "SYSJOBS LEVY 2";
+            ((JArray)mine[0]["years"]).Add(new JObject { ["year"] = year, ["rate"] = 0.6m });
+            mine[1]["entityDesc"] = new string('X', 300);
+            Assert.Equal("false", Send(HttpMethod.Put, "api/entities", new JArray(mine).ToString()));
+
+            Assert.Equal("SYSJOBS LEVY", Scalar("SELECT entityDesc FROM entitydetails WHERE id = @p0", ids[0]));
+        }
+
+        [Fact]
         public void CommissionRollIsRefusedWhileTheNewYearHasNoLevyColumn()
         {
             // The roll copies the levy column named after the calendar year into curYear and moves
