@@ -470,7 +470,7 @@ namespace braleLin
             {
                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR,
                     string.Format("Error creating abatement: {0}", e.Message));
-
+                throw;
             }
         }
 
