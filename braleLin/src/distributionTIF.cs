@@ -15,7 +15,7 @@ namespace braleLin
         public string tifID;
         /// <summary>
         /// Fills accts with one item per real-estate detail in the district, sorted by owner name.
-        /// On any error it logs and returns, and accts may then be null or only partly filled.
+        /// On any error it logs and passes the error on.
         /// </summary>
         public void getDistributionTIF(DateTime start, DateTime end, string year, int tifID, bool resolvedProtest, bool prepay)
         {
@@ -131,6 +131,7 @@ namespace braleLin
                             {
                                 MelriRia.log.writeToLog(-1, LOGTYPES.REPORT_ERROR,
                                 String.Format("Error creating distribution: {0}", ex.Message));
+                                throw;
                             }
                         }
                     }
