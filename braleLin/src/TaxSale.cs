@@ -90,9 +90,9 @@ namespace braleLin
             }
             catch (Exception ex)
             {
-                // Any failure ends the whole list at the failing parcel; lines already built stay
-                // in ParcelList.
+                // A failure is logged and passed on, so no partial list is published.
                 log.writeToLog(-1, LOGTYPES.REPORT_ERROR, string.Format("Taxsale Publication: {0}", ex.Message));
+                throw;
             }
         }
 
