@@ -58,7 +58,7 @@ namespace braleLin
                     {
                         sb.Append(" OR ");
                     }
-                    sb.AppendLine(string.Format("(drawer = {0} AND date_pd >= '{1}' AND date_pd <= '{2}')", drawer, openDate.ToString("yyyy-MM-dd HH:mm:ss"), closeDate.ToString("yyyy-MM-dd HH:mm:ss")));
+                    sb.AppendLine(string.Format("(drawer = '{0}' AND date_pd >= '{1}' AND date_pd <= '{2}')", drawer, openDate.ToString("yyyy-MM-dd HH:mm:ss"), closeDate.ToString("yyyy-MM-dd HH:mm:ss")));
                     first = true;
                 }
             }
@@ -600,9 +600,9 @@ namespace braleLin
             }
             catch (Exception ex)
             {
-                // Every error is only logged. The lists and totals keep whatever was added before
-                // the failure.
+                // Every error is logged and passed on, so no report is made from partial lists and totals.
                 MelriRia.log.writeToLog(-1, MelriRia.LOGTYPES.REPORT_ERROR, "Error creating abstract report: " + ex.Message);
+                throw;
             }
         }
     }
