@@ -1100,6 +1100,8 @@ namespace braleLinService {
            {
                filename = tracxUtil.reportFilename(string.Format("Itemized Distribution {0}",singleEntity), SEARCH_TYPES.DELQ);
                serverpath = Server.MapPath(filename);
+               fpath = tracxUtil.reportPath(serverpath);
+               info = new pdfPrintInfo(serverpath, fpath, string.Format("Itemized Distribution Report {2}, {0}-{1}", dateStart.ToString("MM/dd/yyyy"), dateEnd.ToString("MM/dd/yyyy"), singleEntity), null);
 
                try
                {
