@@ -96,8 +96,8 @@ namespace braleLin.renderer
                 m_collectorAddress1.Text.Trim(),
                 m_collectorAddress2.Text.Trim());
 
-            // The card prints TotalDue as the paid amount, while the PAID box binds AmtPaid.
-            m_cardCert.Text = String.Format(m_cardCert.Text, acct.Tax_Year.ToString(), acct.RcptTimePaid, acct.TotalDue);
+            // The card prints the amount paid, as the PAID box does.
+            m_cardCert.Text = String.Format(m_cardCert.Text, acct.Tax_Year.ToString(), acct.RcptTimePaid, acct.AmtPaid);
 
 
             rowOffset = 0;
