@@ -109,7 +109,7 @@ namespace braleLin.renderer
             // labels that the loop sets. Otherwise the designer texts "Address1" and "Address2"
             // would print on the card.
             this.m_cardLabel.Text = String.Format(this.m_cardLabel.Text, acct.Tax_Year, countyName, this.m_collectorAddress1.Text.Trim(), this.m_collectorAddress2.Text.Trim());
-            this.m_cardCert.Text = String.Format(this.m_cardCert.Text, acct.Tax_Year.ToString(), acct.RcptTimePaid, acct.TotalDue);
+            this.m_cardCert.Text = String.Format(this.m_cardCert.Text, acct.Tax_Year.ToString(), acct.RcptTimePaid, acct.AmtPaid);
 
             elevWithTax = 0;
 
