@@ -127,11 +127,17 @@ namespace braleLin
         }
  
         /// <summary>
-        /// Relies on rows arriving in DataSource order; the rows are lxrDetail itself. counter is
-        /// never reset, so a second pass over the rows would index past the end of the list.
+        /// Relies on rows arriving in DataSource order; the rows are lxrDetail itself. counter
+        /// starts again at the first row, so a second pass over the rows shows them again.
         /// </summary>
         private void onRowChanged(object sender, DataSourceRowEventArgs e)
         {
+            if (e.CurrentRow == 0)
+            {
+                if (counter > 0)
+                    Detail.Controls.Remove(lxrDetail[counter - 1]);
+                counter = 0;
+            }
             if (counter == 0)
             {
                 Detail.Controls.Add(lxrDetail[counter]);
