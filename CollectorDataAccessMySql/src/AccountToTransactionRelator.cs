@@ -30,7 +30,7 @@ namespace Collector.DataAccess.MySql
                 //
                 // Return null to indicate we're not done with this account yet
                 if (t.detail_id > 0 && !current.Transactions.Exists(x => x.trans_id == t.trans_id)) current.Transactions.Add(t);
-                current.CourtOrders.Add(c);
+                if (c.id > 0 && !current.CourtOrders.Exists(x => x.id == c.id)) current.CourtOrders.Add(c);
                 return null;
             }
 
@@ -43,9 +43,9 @@ namespace Collector.DataAccess.MySql
             // Setup the new current account
             current = a;
             current.Detail = d;
-            // A detail_Id of 0 or less means the join found no match, so the list starts empty
-            // instead of holding a blank row.
-            current.CourtOrders = c.detail_Id <= 0 ? new List<CourtTable>() : new List<CourtTable> { c };
+            // A detail_id (court: id) of 0 or less means the join found no match, so the list starts
+            // empty instead of holding a blank row.
+            current.CourtOrders = c.id <= 0 ? new List<CourtTable>() : new List<CourtTable> { c };
             current.Transactions = t.detail_id <= 0 ? new List<TransactionDetailTable>() : new List<TransactionDetailTable> { t };
 
             // Return the completed account

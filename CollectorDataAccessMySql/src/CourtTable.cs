@@ -56,7 +56,7 @@ namespace Collector.DataAccess.MySql
         public decimal? overrideTotal { get; set; }
         /// <summary>
         /// These result columns come from joined queries and are never saved to the court table.
-        /// AccountToTransactionRelator reads detail_Id to tell an empty join row from a real order.
+        /// AccountToTransactionRelator reads id to tell an empty join row from a real order.
         /// </summary>
         [ResultColumn] public int detail_Id { get; set; }
         [ResultColumn] public int taxYear { get; set; }
