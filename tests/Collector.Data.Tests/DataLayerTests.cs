@@ -181,10 +181,12 @@ namespace Collector.Data.Tests
                 var paid = rows.Single(r => r.DetailId == bill.id);
                 Assert.Equal(200m, paid.Detail.AmountDue);
                 Assert.Equal(new[] { 50m, 100m }, paid.Transactions.Select(t => t.amt).OrderBy(a => a));
-                // The last bill is handed back by the closing call, with no payments.
+                Assert.Equal(new[] { -50m, 30m }, paid.CourtOrders.Select(c => c.amtDelta).OrderBy(a => a));
+                // The last bill is handed back by the closing call, with no payments or orders.
                 var last = rows.Single(r => r.DetailId == bare.id);
                 Assert.Equal(60m, last.Detail.AmountDue);
                 Assert.Empty(last.Transactions);
+                Assert.Empty(last.CourtOrders);
             }
         }
 
