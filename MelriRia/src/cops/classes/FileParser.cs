@@ -300,7 +300,7 @@ namespace MelriRia.cops.classes
             Dictionary<int, CappsTaxbookOwner> ownerMap = new Dictionary<int, CappsTaxbookOwner>();
             int x1 = 0;
             // The first failing account, such as a duplicate ownerId, stops the owner load. The
-            // error is only logged, and parsing goes on with the owners read so far. x1 already
+            // error is logged and thrown, so the import stops with it. x1 already
             // counts the failing row, so for a duplicate the logged position is that row's 1-based
             // index among the loaded accounts.
             try
@@ -323,7 +323,7 @@ namespace MelriRia.cops.classes
                 string msg = "error" + e.Message + " " + e.InnerException + "  issue occured at" + x1.ToString();
 
                 log.writeToLog(-1, "Parser error", msg);
-
+                throw new Exception(msg, e);
             }
 
             string deletedPIN = "";
@@ -528,7 +528,7 @@ namespace MelriRia.cops.classes
                 string msg = "error" + e.Message + " " + e.InnerException + "  issue occured at" + x1.ToString();
 
                 log.writeToLog(-1, "Paser error", msg);
-
+                throw new Exception(msg, e);
             }
 
             Dictionary<string, int> itemCountMap = new Dictionary<string, int>();
