@@ -242,6 +242,41 @@ namespace MelriRia.Tests
                       JOIN detail_prop dp ON dp.detail_id = d.id JOIN persprop p ON p.id = dp.persProp_id WHERE a.id = @p0 AND a.type = 1 AND d.taxYear = 2168", owner));
         }
 
+        /// <summary>An owner id repeated in the accounts file stops the roll, with the row it stopped at.</summary>
+        [Fact]
+        public void MeltarelPersonalRoll_StopsOnARepeatedOwnerId()
+        {
+            int owner = Next(), other = Next();
+            accts.Add(owner); accts.Add(other);
+            string prefix = "/tmp/taxbookroll-" + Guid.NewGuid().ToString("N");
+            File.WriteAllLines(prefix + ".txt", new[] { "h" }.Concat(new[] { owner, owner, other }.Select(id => id + "\t2168\tZROLL MELTAREL PP\t\t\t\t\t\t7000\t\tZROLL MELT PP\t\t5 ROLL RD\t\tTOWN, MO 65101")));
+            File.WriteAllLines(prefix + "Items.txt", new[] { "h", other + "\tx\t2012 FORD F150 PICKUP\tx\t2500\tVIN" + other });
+            files.Add(prefix + ".txt"); files.Add(prefix + "Items.txt");
+
+            string[] result = Soap("meltarelRollPPTaxbook", "pathToTaxbookCSV", prefix);
+
+            Assert.EndsWith("issue occured at2", result[0]);
+            Assert.Null(Scalar("SELECT id FROM acct WHERE id IN (@p0, @p1)", owner, other));
+        }
+
+        /// <summary>An account row of the Vanguard roll that fails to parse stops the roll, with the row it stopped at.</summary>
+        [Fact]
+        public void VanguardPersonalRoll_StopsOnAnAccountRowThatFailsToParse()
+        {
+            int owner = Next();
+            accts.Add(owner);
+            string prefix = "/tmp/taxbookroll-" + Guid.NewGuid().ToString("N");
+            File.WriteAllLines(prefix + "_A.CSV", new[] { "h", "9x,,ZROLL BAD,1 ROLL RD,,TOWN,MO,,65101,Y,", owner + ",,ZROLL VANG PP,1 ROLL RD,,TOWN,MO,,65101,Y," });
+            File.WriteAllLines(prefix + "_G.CSV", new[] { "h", owner + ",,2,,0,0,4000,ZROLL MELTAREL PP" + new string(',', 22) });
+            File.WriteAllLines(prefix + "_I.CSV", new[] { "h", owner + "," + owner + ",,Y,ZZ,,2012,,2012 FORD F150,MO,VIN" + owner + ",,,,,2500" });
+            files.AddRange(new[] { "_A.CSV", "_G.CSV", "_I.CSV" }.Select(f => prefix + f));
+
+            string[] result = Soap("vanguardRollPPTaxbook", "pathToVanguardTaxbookCSV", prefix + "_A.CSV");
+
+            Assert.EndsWith("issue occured at0", result[0]);
+            Assert.Null(Scalar("SELECT id FROM acct WHERE id = @p0", owner));
+        }
+
         [Fact]
         public void CappsPersonalRoll_WritesOwnerAndSummaryRowsAsAccountBillAndItem()
         {
