@@ -43,8 +43,8 @@ namespace Collector.DataAccess.MySql
             // Setup the new current account
             current = a;
             current.Detail = d;
-            // A detail_id (court: id) of 0 or less means the join found no match, so the list starts
-            // empty instead of holding a blank row.
+            // A payment's detail_id, or a court order's id, of 0 or less means the join found no
+            // match, so that list starts empty instead of holding a blank row.
             current.CourtOrders = c.id <= 0 ? new List<CourtTable>() : new List<CourtTable> { c };
             current.Transactions = t.detail_id <= 0 ? new List<TransactionDetailTable>() : new List<TransactionDetailTable> { t };
 
