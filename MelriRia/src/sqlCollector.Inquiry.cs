@@ -23,7 +23,7 @@ namespace MelriRia
             persRec persLine = new persRec();
 
             // A missing setting means false. A value that bool.Parse cannot read throws here,
-            // before the try block, so the caller gets the exception instead of a logged error.
+            // before the try block, so the caller gets the exception without it being logged.
             bool zeroValPP = System.Configuration.ConfigurationManager.AppSettings.AllKeys.Contains(consts.APP_SETTING_SHOW_ZERO_VALUE_PERSPROP) ? bool.Parse(System.Configuration.ConfigurationManager.AppSettings[consts.APP_SETTING_SHOW_ZERO_VALUE_PERSPROP]) : false;
             miscRec miscRec;
 
@@ -521,7 +521,7 @@ namespace MelriRia
                                 miscRec.amt = msr.GetDecimal("mAmt");
                                 miscRec.detailId = msr.GetInt32("detailId");
                                 miscRec.miscId = msr.GetInt32("mId");
-                                miscRec.notes = msr.GetString("mNotes");
+                                if (msr["mNotes"] != DBNull.Value) miscRec.notes = msr.GetString("mNotes");
                                 miscRec.taxyear = msr.GetInt32("taxyear");
                                 miscRec.type = msr.GetInt32("mType");
 
@@ -534,9 +534,10 @@ namespace MelriRia
             }
             catch (Exception e)
             {
-                // Errors are logged and not rethrown. The caller cannot tell a failure from an
-                // account with no history, except by a null or partial result.
+                // Errors are logged and passed on, so a failure never reads as an account with
+                // little history.
                 log.writeToLog(-1, LOGTYPES.TRACX_ERROR, string.Format("SEARCH ERROR - inquiryHistory: {0}", e.Message));
+                throw;
             }
             finally
             {
