@@ -125,9 +125,8 @@ namespace MelriRia.utilities
                     request.Credentials = new NetworkCredential(ftplogin_credentials.username, ftplogin_credentials.password, ftplogin_credentials.domain);
                 }
                 StreamReader reader = new StreamReader(file);
-                // The file is decoded and re-encoded with the reader's detected encoding, so the
-                // bytes sent can differ from the bytes on disk.
-                byte[] fileToUpload = reader.CurrentEncoding.GetBytes(reader.ReadToEnd());
+                // The file's bytes are sent as they are on disk, whatever their encoding.
+                byte[] fileToUpload = File.ReadAllBytes(file);
                 reader.Close();
                 // ContentLength has to be set before GetRequestStream opens the data connection.
                 request.ContentLength = fileToUpload.Length;
@@ -216,8 +215,7 @@ namespace MelriRia.utilities
                 // its last path segment.
                 var localDownloadFile = Path.Combine(downloadDirectory, "incoming\\", fname);
 
-                // Only text mode writes the response to disk. With binary set, the path is
-                // returned without any file being written there.
+                // Text mode writes the response as text, and binary mode copies its bytes.
                 if (!binary)
                 {
                     StreamReader sr = new StreamReader(response.GetResponseStream());
@@ -227,6 +225,11 @@ namespace MelriRia.utilities
                     sr.Close();
                     sw.Close();
 
+                }
+                else
+                {
+                    using (FileStream fs = File.Create(localDownloadFile))
+                        response.GetResponseStream().CopyTo(fs);
                 }
 
                 return localDownloadFile;
