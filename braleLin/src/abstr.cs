@@ -259,12 +259,12 @@ namespace braleLin
                                     sb.Append(" AND d.protest = 1 AND d.proresdate IS NULL");
                                     break;
                             }
-                            // The merch total always matches the tax year exactly, even when the
-                            // year was given with a trailing "-". @taxYear only exists when a year
-                            // was given.
+                            // The merch total takes the same years as the detail query: a year given
+                            // with a trailing "-" (kept in taxYear) takes the earlier years too.
+                            // @taxYear only exists when a year was given.
                             if (year != string.Empty)
                             {
-                                sb.Append(" AND d.taxYear = @taxYear");
+                                sb.Append(taxYear.EndsWith("-") ? " AND d.taxYear <= @taxYear" : " AND d.taxYear = @taxYear");
                             }
                             sb.Append(";");
                         }
