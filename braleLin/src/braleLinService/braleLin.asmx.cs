@@ -1688,7 +1688,7 @@ namespace braleLinService {
             string paidLendersSL = "";
             Int32 iLenderCode= 0;
             Int32.TryParse(lenderCode, out iLenderCode);
-            if (lenderCode.Length > 0 && iLenderCode>=0) {
+            if (lenderCode.Length > 0 && iLenderCode>0) {
                 paidLendersSL = xrLenderParcelList(lenderCode,tax_year,printer);
             }
 
