@@ -498,28 +498,25 @@ namespace braleLin
                                     info.user.fName = "?";
                                     info.user.lName = "[unknown]";
                                 }
-                                // Check for fees here
-                                if (dr["lf"] != DBNull.Value)
-                                {
-                                    // The fee totals are added once per transaction, from its
-                                    // first row only, so lf, cityStkr and merch on later detail
-                                    // rows of the same transaction are not added to them. These
-                                    // totals build up across calls because nothing here resets
-                                    // them.
-                                    penaltyFee += dr.GetDecimal("lf");
-                                }
-                                if (dr["cityStkr"] != DBNull.Value)
-                                {
-                                    vehicleFee += dr.GetDecimal("cityStkr");
-                                }
-                                if (dr["merch"] != DBNull.Value)
-                                {
-                                    merchantFee += dr.GetDecimal("merch");
-                                }
-
                                 details.Add(info);
                             }
 
+                            // Check for fees here
+                            if (dr["lf"] != DBNull.Value)
+                            {
+                                // The fee totals add the lf, cityStkr and merch of every detail
+                                // row of the transaction. These totals build up across calls
+                                // because nothing here resets them.
+                                penaltyFee += dr.GetDecimal("lf");
+                            }
+                            if (dr["cityStkr"] != DBNull.Value)
+                            {
+                                vehicleFee += dr.GetDecimal("cityStkr");
+                            }
+                            if (dr["merch"] != DBNull.Value)
+                            {
+                                merchantFee += dr.GetDecimal("merch");
+                            }
 
                             generic.drawerDetailItem detailInfo = new generic.drawerDetailItem();
                             // Detail Level
