@@ -235,6 +235,11 @@ namespace MelriRia.Tests
             Assert.Equal("routes misc", (string)Send(HttpMethod.Get, "api/inquiries/misc/" + bill.acct)["miscRecords"].Single()["notes"]);
             Assert.Equal(paid, (int)Send(HttpMethod.Get, "api/inquiries/misc/" + bill.detail + "/transactions")["transactions"].Single()["transId"]);
             Assert.Contains(Send(HttpMethod.Post, "api/inquiries/misc/types"), t => (int)t["id"] == type);
+
+            Scalar("UPDATE misc SET notes = NULL WHERE id = @p0", misc);   // a record without notes is still listed
+            Assert.Single(Send(HttpMethod.Get, "api/inquiries/misc/" + bill.acct)["miscRecords"]);
+            Scalar("UPDATE misc SET typeId = NULL WHERE id = @p0", misc);   // a record that can't be read fails the inquiry, not answers an empty history
+            Assert.False(client.GetAsync(Site + "api/inquiries/misc/" + bill.acct).Result.IsSuccessStatusCode);
         }
 
         [Fact]
