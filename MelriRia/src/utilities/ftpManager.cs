@@ -124,10 +124,8 @@ namespace MelriRia.utilities
                 {
                     request.Credentials = new NetworkCredential(ftplogin_credentials.username, ftplogin_credentials.password, ftplogin_credentials.domain);
                 }
-                StreamReader reader = new StreamReader(file);
                 // The file's bytes are sent as they are on disk, whatever their encoding.
                 byte[] fileToUpload = File.ReadAllBytes(file);
-                reader.Close();
                 // ContentLength has to be set before GetRequestStream opens the data connection.
                 request.ContentLength = fileToUpload.Length;
 
@@ -167,9 +165,7 @@ namespace MelriRia.utilities
                 {
                     request.Credentials = new NetworkCredential(ftplogin_credentials.username, ftplogin_credentials.password, ftplogin_credentials.domain);
                 }
-                StreamReader reader = new StreamReader(file);
                 byte[] fileToUpload = File.ReadAllBytes(file);
-                reader.Close();
                 request.ContentLength = fileToUpload.Length;
 
                 Stream arbitrary = request.GetRequestStream();
